@@ -1,0 +1,384 @@
+namespace Octopus.ChartView
+{
+    partial class frmSupplierTimeStock
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSupplierTimeStock));
+            this.QDateEnd = new Octopus.MyBar.myDateTimeInput();
+            this.myLabel2 = new Octopus.MyBar.myLabel();
+            this.QDateStart = new Octopus.MyBar.myDateTimeInput();
+            this.myLabel1 = new Octopus.MyBar.myLabel();
+            this.QDateSel = new Octopus.MyBar.myComboBoxAddItems();
+            this.comboItem1 = new DevComponents.Editors.ComboItem();
+            this.comboItem2 = new DevComponents.Editors.ComboItem();
+            this.comboItem3 = new DevComponents.Editors.ComboItem();
+            this.comboItem4 = new DevComponents.Editors.ComboItem();
+            this.comboItem5 = new DevComponents.Editors.ComboItem();
+            this.comboItem6 = new DevComponents.Editors.ComboItem();
+            this.comboItem7 = new DevComponents.Editors.ComboItem();
+            this.comboItem8 = new DevComponents.Editors.ComboItem();
+            this.comboItem9 = new DevComponents.Editors.ComboItem();
+            this.comboItem10 = new DevComponents.Editors.ComboItem();
+            this.comboItem21 = new DevComponents.Editors.ComboItem();
+            this.myLabel3 = new Octopus.MyBar.myLabel();
+            this.QQuery = new Octopus.MyBar.myButton_b();
+            this.QDetpSelClearButton = new Octopus.MyBar.myLabelWithClearButton();
+            this.QDetpSelButton = new Octopus.MyBar.myLabelWithButton();
+            this.QDetpSel = new Octopus.MyBar.myTextBoxXWithButton();
+            this.QGoodsSel = new Octopus.MyBar.myButton_b();
+            ((System.ComponentModel.ISupportInitialize)(this.MyTopTool)).BeginInit();
+            this.myQueryPanel.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.QDateEnd)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.QDateStart)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // MyTopTool
+            // 
+            this.MyTopTool.Size = new System.Drawing.Size(1031, 25);
+            // 
+            // myChart3
+            // 
+            this.myChart3.Location = new System.Drawing.Point(959, 17);
+            // 
+            // myChart2
+            // 
+            this.myChart2.Location = new System.Drawing.Point(894, 17);
+            // 
+            // myChart1
+            // 
+            this.myChart1.Location = new System.Drawing.Point(831, 17);
+            // 
+            // myQueryPanel
+            // 
+            this.myQueryPanel.Controls.Add(this.QGoodsSel);
+            this.myQueryPanel.Controls.Add(this.QDetpSelClearButton);
+            this.myQueryPanel.Controls.Add(this.QDetpSelButton);
+            this.myQueryPanel.Controls.Add(this.QDetpSel);
+            this.myQueryPanel.Controls.Add(this.QQuery);
+            this.myQueryPanel.Controls.Add(this.myLabel3);
+            this.myQueryPanel.Controls.Add(this.QDateEnd);
+            this.myQueryPanel.Controls.Add(this.myLabel2);
+            this.myQueryPanel.Controls.Add(this.QDateStart);
+            this.myQueryPanel.Controls.Add(this.myLabel1);
+            this.myQueryPanel.Controls.Add(this.QDateSel);
+            this.myQueryPanel.Size = new System.Drawing.Size(1031, 50);
+            this.myQueryPanel.Controls.SetChildIndex(this.myChart1, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.myChart2, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.myChart3, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.QDateSel, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.myLabel1, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.QDateStart, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.myLabel2, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.QDateEnd, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.myLabel3, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.QQuery, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.QDetpSel, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.QDetpSelButton, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.QDetpSelClearButton, 0);
+            this.myQueryPanel.Controls.SetChildIndex(this.QGoodsSel, 0);
+            // 
+            // MyLog
+            // 
+            this.MyLog.Size = new System.Drawing.Size(1031, 36);
+            // 
+            // QDateEnd
+            // 
+            this.QDateEnd.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.QDateEnd.ButtonDropDown.Visible = true;
+            this.QDateEnd.DisabledBackColor = System.Drawing.Color.White;
+            this.QDateEnd.Enabled = false;
+            this.QDateEnd.FocusHighlightEnabled = true;
+            this.QDateEnd.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
+            this.QDateEnd.Location = new System.Drawing.Point(309, 14);
+            this.QDateEnd.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
+            this.QDateEnd.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.QDateEnd.MonthCalendar.ClearButtonVisible = true;
+            this.QDateEnd.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.QDateEnd.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.QDateEnd.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
+            this.QDateEnd.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.SingleLine;
+            this.QDateEnd.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.QDateEnd.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.QDateEnd.MonthCalendar.DisplayMonth = new System.DateTime(2010, 4, 1, 0, 0, 0, 0);
+            this.QDateEnd.MonthCalendar.MarkedDates = new System.DateTime[0];
+            this.QDateEnd.MonthCalendar.MonthlyMarkedDates = new System.DateTime[0];
+            this.QDateEnd.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.QDateEnd.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.QDateEnd.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.QDateEnd.MonthCalendar.ShowWeekNumbers = true;
+            this.QDateEnd.MonthCalendar.TodayButtonVisible = true;
+            this.QDateEnd.MyBar_Text = "2010-04-02";
+            this.QDateEnd.Name = "QDateEnd";
+            this.QDateEnd.Size = new System.Drawing.Size(109, 21);
+            this.QDateEnd.TabIndex = 1000012;
+            this.QDateEnd.Value = new System.DateTime(2010, 4, 2, 0, 0, 0, 0);
+            // 
+            // myLabel2
+            // 
+            this.myLabel2.AutoSize = true;
+            this.myLabel2.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel2.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.myLabel2.Location = new System.Drawing.Point(286, 18);
+            this.myLabel2.MyBar_Value = null;
+            this.myLabel2.Name = "myLabel2";
+            this.myLabel2.Size = new System.Drawing.Size(17, 12);
+            this.myLabel2.TabIndex = 1000011;
+            this.myLabel2.Text = "至";
+            // 
+            // QDateStart
+            // 
+            this.QDateStart.BackgroundStyle.Class = "DateTimeInputBackground";
+            this.QDateStart.ButtonDropDown.Visible = true;
+            this.QDateStart.DisabledBackColor = System.Drawing.Color.White;
+            this.QDateStart.Enabled = false;
+            this.QDateStart.FocusHighlightEnabled = true;
+            this.QDateStart.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
+            this.QDateStart.Location = new System.Drawing.Point(171, 14);
+            this.QDateStart.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
+            this.QDateStart.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
+            this.QDateStart.MonthCalendar.ClearButtonVisible = true;
+            this.QDateStart.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
+            this.QDateStart.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
+            this.QDateStart.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
+            this.QDateStart.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.SingleLine;
+            this.QDateStart.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
+            this.QDateStart.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
+            this.QDateStart.MonthCalendar.DisplayMonth = new System.DateTime(2010, 4, 1, 0, 0, 0, 0);
+            this.QDateStart.MonthCalendar.MarkedDates = new System.DateTime[0];
+            this.QDateStart.MonthCalendar.MonthlyMarkedDates = new System.DateTime[0];
+            this.QDateStart.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
+            this.QDateStart.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
+            this.QDateStart.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
+            this.QDateStart.MonthCalendar.ShowWeekNumbers = true;
+            this.QDateStart.MonthCalendar.TodayButtonVisible = true;
+            this.QDateStart.MyBar_Text = "2010-04-02";
+            this.QDateStart.Name = "QDateStart";
+            this.QDateStart.Size = new System.Drawing.Size(109, 21);
+            this.QDateStart.TabIndex = 1000008;
+            this.QDateStart.Value = new System.DateTime(2010, 4, 2, 0, 0, 0, 0);
+            // 
+            // myLabel1
+            // 
+            this.myLabel1.AutoSize = true;
+            this.myLabel1.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel1.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.myLabel1.Location = new System.Drawing.Point(23, 18);
+            this.myLabel1.MyBar_Value = null;
+            this.myLabel1.Name = "myLabel1";
+            this.myLabel1.Size = new System.Drawing.Size(59, 12);
+            this.myLabel1.TabIndex = 1000010;
+            this.myLabel1.Text = "时段选择:";
+            // 
+            // QDateSel
+            // 
+            this.QDateSel.DisabledBackColor = System.Drawing.Color.White;
+            this.QDateSel.DisplayMember = "Text";
+            this.QDateSel.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
+            this.QDateSel.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.QDateSel.FocusHighlightEnabled = true;
+            this.QDateSel.FormattingEnabled = true;
+            this.QDateSel.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
+            this.QDateSel.ItemHeight = 15;
+            this.QDateSel.Items.AddRange(new object[] {
+            this.comboItem1,
+            this.comboItem2,
+            this.comboItem3,
+            this.comboItem4,
+            this.comboItem5,
+            this.comboItem6,
+            this.comboItem7,
+            this.comboItem8,
+            this.comboItem9,
+            this.comboItem10,
+            this.comboItem21});
+            this.QDateSel.Location = new System.Drawing.Point(84, 14);
+            this.QDateSel.Name = "QDateSel";
+            this.QDateSel.Size = new System.Drawing.Size(81, 21);
+            this.QDateSel.TabIndex = 1000009;
+            this.QDateSel.SelectedIndexChanged += new System.EventHandler(this.QDateSel_SelectedIndexChanged);
+            // 
+            // comboItem1
+            // 
+            this.comboItem1.Text = "今天";
+            // 
+            // comboItem2
+            // 
+            this.comboItem2.Text = "本周";
+            // 
+            // comboItem3
+            // 
+            this.comboItem3.Text = "上周";
+            // 
+            // comboItem4
+            // 
+            this.comboItem4.Text = "本月";
+            // 
+            // comboItem5
+            // 
+            this.comboItem5.Text = "本月上旬";
+            // 
+            // comboItem6
+            // 
+            this.comboItem6.Text = "本月中旬";
+            // 
+            // comboItem7
+            // 
+            this.comboItem7.Text = "本月下旬";
+            // 
+            // comboItem8
+            // 
+            this.comboItem8.Text = "上月";
+            // 
+            // comboItem9
+            // 
+            this.comboItem9.Text = "本年";
+            // 
+            // comboItem10
+            // 
+            this.comboItem10.Text = "上年";
+            // 
+            // comboItem21
+            // 
+            this.comboItem21.Text = "自定义";
+            // 
+            // myLabel3
+            // 
+            this.myLabel3.AutoSize = true;
+            this.myLabel3.BackColor = System.Drawing.Color.Transparent;
+            this.myLabel3.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.myLabel3.Location = new System.Drawing.Point(425, 19);
+            this.myLabel3.MyBar_Value = null;
+            this.myLabel3.Name = "myLabel3";
+            this.myLabel3.Size = new System.Drawing.Size(59, 12);
+            this.myLabel3.TabIndex = 1000017;
+            this.myLabel3.Text = "业务部门:";
+            // 
+            // QQuery
+            // 
+            this.QQuery.BackColor = System.Drawing.Color.Transparent;
+            this.QQuery.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("QQuery.BackgroundImage")));
+            this.QQuery.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.QQuery.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.QQuery.FlatAppearance.BorderSize = 0;
+            this.QQuery.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.QQuery.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.QQuery.Location = new System.Drawing.Point(731, 15);
+            this.QQuery.Name = "QQuery";
+            this.QQuery.Size = new System.Drawing.Size(55, 21);
+            this.QQuery.TabIndex = 1000018;
+            this.QQuery.Text = "刷新";
+            this.QQuery.UseVisualStyleBackColor = true;
+            this.QQuery.Click += new System.EventHandler(this.QQuery_Click);
+            // 
+            // QDetpSelClearButton
+            // 
+            this.QDetpSelClearButton.BackColor = System.Drawing.Color.Transparent;
+            this.QDetpSelClearButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.QDetpSelClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.QDetpSelClearButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.QDetpSelClearButton.Image = ((System.Drawing.Image)(resources.GetObject("QDetpSelClearButton.Image")));
+            this.QDetpSelClearButton.Location = new System.Drawing.Point(610, 17);
+            this.QDetpSelClearButton.Name = "QDetpSelClearButton";
+            this.QDetpSelClearButton.Size = new System.Drawing.Size(15, 17);
+            this.QDetpSelClearButton.TabIndex = 1000099;
+            this.QDetpSelClearButton.Click += new System.EventHandler(this.QDetpSelClearButton_Click);
+            // 
+            // QDetpSelButton
+            // 
+            this.QDetpSelButton.BackColor = System.Drawing.Color.Transparent;
+            this.QDetpSelButton.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.QDetpSelButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.QDetpSelButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.QDetpSelButton.Image = ((System.Drawing.Image)(resources.GetObject("QDetpSelButton.Image")));
+            this.QDetpSelButton.Location = new System.Drawing.Point(627, 17);
+            this.QDetpSelButton.Name = "QDetpSelButton";
+            this.QDetpSelButton.Size = new System.Drawing.Size(15, 17);
+            this.QDetpSelButton.TabIndex = 1000098;
+            this.QDetpSelButton.Click += new System.EventHandler(this.QDetpSelButton_Click);
+            // 
+            // QDetpSel
+            // 
+            this.QDetpSel.BackColor = System.Drawing.Color.White;
+            this.QDetpSel.Border.BackColor = System.Drawing.Color.White;
+            this.QDetpSel.Border.BackColor2 = System.Drawing.Color.White;
+            this.QDetpSel.Border.Class = "TextBoxBorder";
+            this.QDetpSel.FocusHighlightEnabled = true;
+            this.QDetpSel.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
+            this.QDetpSel.Location = new System.Drawing.Point(486, 15);
+            this.QDetpSel.MaxLength = 40;
+            this.QDetpSel.MyBar_ID = "";
+            this.QDetpSel.Name = "QDetpSel";
+            this.QDetpSel.ReadOnly = true;
+            this.QDetpSel.Size = new System.Drawing.Size(158, 21);
+            this.QDetpSel.TabIndex = 1000097;
+            // 
+            // QGoodsSel
+            // 
+            this.QGoodsSel.BackColor = System.Drawing.Color.Transparent;
+            this.QGoodsSel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("QGoodsSel.BackgroundImage")));
+            this.QGoodsSel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.QGoodsSel.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.QGoodsSel.FlatAppearance.BorderSize = 0;
+            this.QGoodsSel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.QGoodsSel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.QGoodsSel.Location = new System.Drawing.Point(650, 15);
+            this.QGoodsSel.Name = "QGoodsSel";
+            this.QGoodsSel.Size = new System.Drawing.Size(75, 21);
+            this.QGoodsSel.TabIndex = 1000100;
+            this.QGoodsSel.Text = "供应商选择";
+            this.QGoodsSel.UseVisualStyleBackColor = true;
+            this.QGoodsSel.Click += new System.EventHandler(this.QGoodsSel_Click);
+            // 
+            // frmSupplierTimeStock
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.ClientSize = new System.Drawing.Size(1031, 617);
+            this.Location = new System.Drawing.Point(0, 0);
+            this.Name = "frmSupplierTimeStock";
+            this.PMasterFilter = " 1=1 ";
+            this.PMasterSQLStr = "";
+            ((System.ComponentModel.ISupportInitialize)(this.MyTopTool)).EndInit();
+            this.myQueryPanel.ResumeLayout(false);
+            this.myQueryPanel.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.QDateEnd)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.QDateStart)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        private Octopus.MyBar.myDateTimeInput QDateEnd;
+        private Octopus.MyBar.myLabel myLabel2;
+        private Octopus.MyBar.myDateTimeInput QDateStart;
+        private Octopus.MyBar.myLabel myLabel1;
+        private Octopus.MyBar.myComboBoxAddItems QDateSel;
+        private DevComponents.Editors.ComboItem comboItem1;
+        private DevComponents.Editors.ComboItem comboItem2;
+        private DevComponents.Editors.ComboItem comboItem3;
+        private DevComponents.Editors.ComboItem comboItem4;
+        private DevComponents.Editors.ComboItem comboItem5;
+        private DevComponents.Editors.ComboItem comboItem6;
+        private DevComponents.Editors.ComboItem comboItem7;
+        private DevComponents.Editors.ComboItem comboItem8;
+        private DevComponents.Editors.ComboItem comboItem9;
+        private DevComponents.Editors.ComboItem comboItem10;
+        private DevComponents.Editors.ComboItem comboItem21;
+        private Octopus.MyBar.myLabel myLabel3;
+        private Octopus.MyBar.myButton_b QQuery;
+        private Octopus.MyBar.myLabelWithClearButton QDetpSelClearButton;
+        private Octopus.MyBar.myLabelWithButton QDetpSelButton;
+        private Octopus.MyBar.myTextBoxXWithButton QDetpSel;
+        private Octopus.MyBar.myButton_b QGoodsSel;
+    }
+}

@@ -1,0 +1,12 @@
+/*
+ * Declares an empty internal class with only a parameterless constructor.
+ */
+namespace Octopus.Common
+{
+    class Class1
+    {
+        public Class1()
+        {
+        }
+    }
+}

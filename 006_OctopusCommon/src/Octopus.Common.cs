@@ -1,0 +1,9 @@
+namespace Octopus.Common
+{
+    public abstract class DbManagerSQL
+    {
+        protected DbManagerSQL()
+        {
+        }
+    }
+}
