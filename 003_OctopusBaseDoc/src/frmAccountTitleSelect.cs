@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Drawing;
 using Octopus.Common.BaseForm;
-using Octopus.Common.ModuleCode;
-using Octopus.Common.FormCode;
 using DevComponents.AdvTree;
 
 namespace Octopus.BaseDoc

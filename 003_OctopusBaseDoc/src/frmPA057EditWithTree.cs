@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using Octopus.Common.MODCommon;
-using Octopus.Common.MODDatabase;
 using Octopus.Common.BaseForm;
 namespace Octopus.BaseDoc
 {

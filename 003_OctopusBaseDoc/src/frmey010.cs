@@ -4,10 +4,7 @@ using System.Data;
 using DevComponents.DotNetBar;
 using DevComponents.AdvTree;
 using Octopus;
-using Octopus.Common.DAL;
 using Octopus.Common.BaseForm;
-using Octopus.Controls;
-using Octopus.CSharp.Common;
 
 namespace Octopus.BaseDoc
 {

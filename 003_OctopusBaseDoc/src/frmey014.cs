@@ -1,4 +1,3 @@
-using Octopus.Common.BaseClass;
 using System;
 using System.Data;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.BaseReport;
 using Octopus.MyBar;
 
 

@@ -3,11 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Octopus.Common.FrameWork.DBOperationPro;
-using Octopus.Common.FrameWork.Util.UT;
 using Octopus.MyBar;
-using Octopus.MyBar.MessageBoxEx;
-using Octopus.MyBar.UiPageOperator;
 namespace Octopus.BaseDoc
 {
     /// <summary>

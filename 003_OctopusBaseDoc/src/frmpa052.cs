@@ -2,8 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.BusinessLogic;
-using Octopus.Common.BusinessObject;
 
 namespace Octopus.BaseDoc {
     public class frmpa052 : frmListBaseForm {

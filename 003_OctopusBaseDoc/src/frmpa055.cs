@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.MyDev;
 using DevComponents.DotNetBar;
  
 

@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Octopus;
-using Octopus.Common.DAL;
-using Octopus.CSharp.Common;
 using Octopus.Common.BaseForm;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using Octopus.MyBar;
-using Octopus.Controls;
 
 namespace Octopus.BaseDoc
 {

@@ -3,8 +3,6 @@ using System;
 using System.Windows.Forms;
 
 using Octopus.Common;
-using Octopus.GlobalUtility;
-using Octopus.GlobalUtility.Pinyin;
 using Octopus.Common.BaseForm;
 
 using DevComponents.DotNetBar;

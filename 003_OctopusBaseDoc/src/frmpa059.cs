@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Octopus;
-using Octopus.Common.DAL;
-using Octopus.CSharp.Common;
 using Octopus.Common.BaseForm;
 using Octopus.MyBar;
 using DevComponents.DotNetBar;

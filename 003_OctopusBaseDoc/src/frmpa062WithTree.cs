@@ -12,14 +12,6 @@ using DevComponents.DotNetBar;
 using DevComponents.AdvTree;
 
 
-using Octopus.Common.ClassList;
-using Octopus.Common.Entation;
-using Octopus.Common.Connection;
-using Octopus.Common.ConstLib;
-using Octopus.Common.Declare;
-using Octopus.Common.Enum;
-using Octopus.Common.Function;
-using Octopus.Common.ReportCtrl;
 
 using Octopus.Common.BaseForm;
 #endregion

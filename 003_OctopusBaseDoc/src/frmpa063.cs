@@ -9,9 +9,7 @@ using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Octopus.Common;
-using Octopus.Common.BaseClass;
 using Octopus.Common.BaseForm;
-using Octopus.Common.BaseReport;
 using Octopus.MyBar;
 
 namespace Octopus.BaseDoc

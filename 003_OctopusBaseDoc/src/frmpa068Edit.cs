@@ -1,5 +1,4 @@
 #region 引用命名空间
-using Octopus.Common.Tools;
 using System;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;

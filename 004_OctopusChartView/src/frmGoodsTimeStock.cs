@@ -4,13 +4,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.SuperGrid;
-using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.AdvTree;
-using Octopus.Control;
 using Octopus.Common.BaseForm;
-using Octopus.Common.BaseForm.BaseClass;
-using Octopus.Common.PRB;
 using Octopus.MyBar;
 
 

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 
 using Octopus.Common.BaseForm;
-using Octopus.Common.Factory;
-using Octopus.Common.Tools;
 using FastReport;
 using Octopus.BaseDoc;
 using DevComponents.AdvTree;

@@ -7,7 +7,6 @@
  */
 using System;
 using System.Windows.Forms;           
-using Octopus.Common.Class;
 using Octopus.Common.BaseForm;
 
 namespace Octopus.ChartView

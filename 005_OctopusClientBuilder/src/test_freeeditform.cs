@@ -9,10 +9,6 @@ using System.Data;
 using System.Windows.Forms;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.BaseService;
-using Octopus.Common.Model;
-using Octopus.Common.CommonClass;
-using Octopus.MyBar.MyGeneral;
 
 namespace Octopus.ClientBuilder
 {

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using Octopus.Common.BaseForm;
-using Octopus.Common.Control;
 #endregion
 namespace Octopus.DepotMgr
 {

@@ -10,7 +10,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using Octopus.Common;
-using Octopus.Common.BaseFunction;
 using Octopus.MyBar;
 
 using Octopus.Common.BaseForm;

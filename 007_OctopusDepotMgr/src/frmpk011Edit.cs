@@ -13,7 +13,6 @@ using System.Data;
 using System.Windows.Forms;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.DBA;
 
 using Octopus.BaseDoc;
 namespace Octopus.DepotMgr

@@ -15,7 +15,6 @@ using System.Windows.Forms;
 
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.UserInterface;
 
 using DevComponents.DotNetBar;
 

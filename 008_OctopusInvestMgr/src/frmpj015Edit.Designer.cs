@@ -7,7 +7,6 @@ namespace Octopus.InvestMgr
     using DevComponents.AdvTree;
     using DevComponents.DotNetBar;
     using DevComponents.DotNetBar.Controls;
-    using DevComponents.DotNetBar.Rendering;
     using DevComponents.Editors;
     using DevComponents.Editors.DateTimeAdv;
     using System;

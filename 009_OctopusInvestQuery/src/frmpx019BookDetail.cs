@@ -3,7 +3,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using Octopus.MyBar;
-using Octopus.Common.Public;
 using Octopus.Common.BaseForm;
 using Octopus.SaleMgr;
 using Octopus.InvestMgr;

@@ -10,7 +10,6 @@ using System.Windows.Forms;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
 using Octopus.MyBar;
-using Octopus.Common.Common;
 namespace Octopus.OperateAnalysis
 {
     /// <summary>

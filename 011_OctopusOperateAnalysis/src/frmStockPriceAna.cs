@@ -13,7 +13,6 @@ using System.Data.SqlClient;
 using Octopus.MyBar;
 using DevComponents.DotNetBar;
 using Octopus.Common.BaseForm;
-using Octopus.Common.DB;
 
 namespace Octopus.OperateAnalysis
 {

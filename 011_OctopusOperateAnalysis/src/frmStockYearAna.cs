@@ -11,7 +11,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using Octopus.Common;
-using Octopus.Common.DB;
 
 namespace Octopus.OperateAnalysis
 {

@@ -18,7 +18,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.usercontrols;
 using Octopus.MyBar;
 #endregion
 

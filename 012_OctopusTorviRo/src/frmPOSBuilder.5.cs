@@ -10,8 +10,6 @@
 using System.Windows.Forms;
 using Octopus.Common.BaseForm;
 using Octopus.Common;
-using Octopus.Common.BaseDoc;
-using Octopus.Common.My;
 using Octopus.MyBar;
 using FastReport;
 using System;

@@ -10,13 +10,8 @@
 using System.Windows.Forms;
 using System.Data;
 using System.Threading;
-using Octopus.Common.BaseClass;
 using Octopus.Common.BaseForm;
-using Octopus.Common.BaseData;
-using Octopus.Common.BaseCodeTable;
 using Octopus.Common;
-using Octopus.TorviRo.BaseData;
-using Octopus.TorviRo.BaseForm;
 using Octopus.MyBar;
 using Octopus.BaseDoc;
 using FastReport;

@@ -11,9 +11,7 @@ using System.Data;
 using System.Windows.Forms;
 using Octopus.MyBar;
 using Octopus.Common;
-using Octopus.Common.ExtDataAccess;
 using Octopus.Common.BaseForm;
-using Octopus.Common.BaseDoc;
 using FastReport;
 
 namespace Octopus.TorviRo

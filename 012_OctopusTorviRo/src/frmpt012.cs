@@ -14,7 +14,6 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 
-using DevComponents.DotNetBar.SuperGrid;
 using Octopus.Common.BaseForm;
 namespace Octopus.TorviRo
 {

@@ -2,8 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using Octopus.Common.BaseForm;
-using Octopus.Common.UserManage;
-using Octopus.Common.DataSetServer;
 
 namespace Octopus.TorviRo
 {

@@ -2,11 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 
-using Octopus.BaseDoc.DataSetServer;
 using Octopus.Common.BaseForm;
-using Octopus.Common.UserManage;
-using Octopus.Common.DataSetServer;
-using Octopus.Common.DAL;
 
 namespace Octopus.TorviRo
 {

@@ -14,8 +14,6 @@ using System.Drawing.Printing;
 using System.Drawing;
 
 using Octopus.Common.BaseForm;
-using DevComponents;
-using Octopus.Common.ClassFun;
 
 
 

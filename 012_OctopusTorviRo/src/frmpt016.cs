@@ -14,9 +14,6 @@ using System.Data.SqlClient;
 using System.Resources;
 using DevComponents.DotNetBar;
 using Octopus.MyBar;
-using Octopus.Common.Public;
-using Octopus.Common.TreeGridControls;
-using Octopus.Common.Report;
 
 namespace Octopus.TorviRo
 {

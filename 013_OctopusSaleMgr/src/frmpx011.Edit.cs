@@ -16,8 +16,6 @@ using System.Data.SqlClient;
 using DevComponents.DotNetBar;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.BaseBLL;
-using Octopus.Common.LoginForm;
 using Octopus.MyBar;
 using Octopus.BaseDoc;
 

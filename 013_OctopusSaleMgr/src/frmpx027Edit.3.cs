@@ -12,14 +12,7 @@ using System.Data;
 using System.Data.Common;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using Octopus.Common.MyString;
-using Octopus.Common.MyFileServer;
-using Octopus.Common.MyDataBase;
-using Octopus.Common.MyConfig;
-using Octopus.Common.BasePublic;
 using Octopus.Common.BaseForm;
-using Octopus.Common.MyDataTable;
-using Octopus.Common.AutoCode;
 using Octopus.MyBar;
 using Octopus.BaseDoc;
 

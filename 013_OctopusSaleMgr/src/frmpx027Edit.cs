@@ -14,14 +14,8 @@ using System.Data;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Data;
-using DevComponents.DotNetBar.Schedule;
 using Octopus.Common.BaseForm;
-using Octopus.Common.DB;
-using Octopus.Common.DateTime;
-using Octopus.Common.Utility;
 using Octopus.MyBar;
-using DevComponents.DotNetBar.Rendering;
 using System.Drawing.Printing;
 
 namespace Octopus.SaleMgr

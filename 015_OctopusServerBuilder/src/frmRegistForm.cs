@@ -12,7 +12,7 @@ using Octopus.SCommon;
 namespace Octopus.ServerBuilder
 {
     /// <summary>服务器软件注册窗体实现类。</summary>
-    public class frmRegistForm : frmParentForm
+    public partial class frmRegistForm : frmParentForm
     {
         public frmRegistForm()
         {

@@ -15,8 +15,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
-using Octopus.Common.OpTool;
-using Octopus.Common.BaseForm.BaseGeneralDialog;
 using Octopus.BaseDoc;
 using Octopus.MyBar;
 

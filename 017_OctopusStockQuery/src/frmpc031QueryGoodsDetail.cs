@@ -8,10 +8,6 @@ using DevComponents.Editors;
 
 using Octopus.Common.BaseForm;
 using Octopus.MyBar;
-using Octopus.Common.BaseGlobal;
-using Octopus.Common.BaseObject;
-using Octopus.Common.ShowMessageBox;
-using Octopus.Common.MyCommand;
 
 using Octopus.StockMgr;
 

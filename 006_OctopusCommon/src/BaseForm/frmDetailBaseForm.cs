@@ -10,8 +10,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Octopus.Common.Data;
-using Octopus.Data;
 
 namespace Octopus.Common.BaseForm
 {

@@ -15,7 +15,6 @@ using System.Drawing;
 using System.ComponentModel;
 using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using Octopus.MyBar;
 using Octopus.Common.Properties;
 

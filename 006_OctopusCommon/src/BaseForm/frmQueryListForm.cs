@@ -16,7 +16,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Octopus.MyBar;
 using DevComponents.DotNetBar;
-using Octopus.Common.Report;
 using FastReport;
 using Octopus.Common.Properties;
 
