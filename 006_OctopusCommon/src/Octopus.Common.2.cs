@@ -31,6 +31,17 @@ namespace Octopus.Common
             return Color.FromArgb(224, 247, 219);
         
         }
+
+        //消息类型(0:正确)
+        public const int PI_Message = 0;
+        //主表区域(FGetDataFromDataSet等的Section)
+        public const int PSection_Mase = 1;
+        //新增状态(PMasterStatus)
+        public const int FDsEditStateAddNew = (int)BaseForm.enumBillStatus.bsAdd;
+        //未审核
+        public const int FInitUnCheck = (int)BaseForm.enumCheckStatus.csUnCheck;
+        //空值
+        public const string FInitEmpty = "";
         
     }
 }

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
+using Octopus.MyBar;
 namespace Octopus.SCommon
 {
 	public class frmParentForm : System.Windows.Forms.Form
@@ -80,6 +81,13 @@ namespace Octopus.SCommon
         protected void FMyMessageBox(string _Msn, int _Type)
         {
             using (frmMessageBox frm = new frmMessageBox(_Msn, _Type))
+            {
+                frm.ShowDialog();
+            }
+        }
+        protected void FMyMessageBox(string _Msn, frmMesShow.enmDialogType _Type)
+        {
+            using (frmMesShow frm = new frmMesShow(_Msn, _Type))
             {
                 frm.ShowDialog();
             }

@@ -63,7 +63,7 @@ namespace Octopus.ServerBuilder
 
                 dgvListForm.Columns["ID"].FillWeight = 12;
                 dgvListForm.Columns["用户名"].FillWeight = 16;
-                dgvListForm.Columns["IP"].FillWeight = 16;
+                dgvListForm.Columns["IP地址"].FillWeight = 16;
                 dgvListForm.Columns["登陆帐套"].FillWeight = 28;
                 dgvListForm.Columns["登陆时间"].FillWeight = 24;
 

@@ -8,6 +8,7 @@ using Microsoft.Win32;
 using SQLDMO;
 
 using Octopus.SCommon;
+using Octopus.MyBar;
 using Octopus.AgentConfg;
 
 namespace Octopus.ServerBuilder

@@ -252,6 +252,16 @@ namespace Octopus.Common.BaseForm
             catch (Exception) { FMyMessageBox("读取数据失败!", 0); }
         }
         /// <summary>
+        /// 切换图形类型(1柱状图,2折线图,3圆环图),以报表参数ChartType交给图形模板并重新生成
+        /// </summary>
+        /// <param name="chartType">图形类型</param>
+        protected void ChartTypeChange(int chartType)
+        {
+            FReport.SetParameterValue("ChartType", chartType);
+            FReport.Prepare();
+            FReport.ShowPrepared();
+        }
+        /// <summary>
         /// 退出事件
         /// </summary>
         /// <param name="sender"></param>

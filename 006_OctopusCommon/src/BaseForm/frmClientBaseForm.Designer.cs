@@ -26,7 +26,7 @@ namespace Octopus.Common.BaseForm
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponent()
+        protected void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmClientBaseForm));
             this.MyLog = new Octopus.MyBar.myPanelTop();

@@ -1757,7 +1757,7 @@ namespace Octopus.Common.BaseForm
         /// <param name="edit">编辑方式可用属性</param>
         /// <param name="LockType">锁定类型，0为Enabled，1为ReadOnly,0是默认值</param>
         /// <returns></returns>
-        protected void FLockControl(int OpType, Control cnl, bool browse, bool add, bool edit, int LockType)
+        protected void FLockControl(int OpType, Control cnl, bool browse = false, bool add = true, bool edit = true, int LockType = 0)
         {
             try
             {

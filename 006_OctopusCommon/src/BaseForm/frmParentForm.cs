@@ -9,6 +9,7 @@ using System.IO.Ports;
 using System.Text.RegularExpressions;
 using System.Runtime.Serialization.Formatters.Binary;
 using DevComponents.DotNetBar;
+using Octopus.MyBar;
 
 namespace Octopus.Common.BaseForm
 {
@@ -220,6 +221,14 @@ namespace Octopus.Common.BaseForm
             {
                 frmeMessageBox.ShowDialog();
             }
+        }
+
+        /// <summary>
+        /// 显示消息窗口(消息类型为枚举,按其数值)
+        /// </summary>
+        protected void FMyMessageBox(string _Msn, Enum _Type)
+        {
+            FMyMessageBox(_Msn, Convert.ToInt32(_Type));
         }
 
         /// <summary>

@@ -1,0 +1,138 @@
+// Stand-in for the DevComponents control library, written from its callers: simple controls on WinForms bases.
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace DevComponents.DotNetBar
+{
+    public enum eSplitterStyle { Office2003, Office2007, MultipleLine }
+
+    public class ButtonX : Button { }
+
+    public class LabelX : Label
+    {
+        StringAlignment h = StringAlignment.Near, v = StringAlignment.Center;
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        public Color SingleLineColor { get; set; }
+        public StringAlignment TextAlignment { get { return h; } set { h = value; Align(); } }
+        public StringAlignment TextLineAlignment { get { return v; } set { v = value; Align(); } }
+        public LabelX() { Align(); }
+        void Align() { TextAlign = (ContentAlignment)((1 << (int)h) << (4 * (int)v)); }
+        protected override void OnPaint(PaintEventArgs e) { if (Markup.Has(Text)) Markup.Draw(e.Graphics, Text, Font, ForeColor, ClientRectangle, h); else base.OnPaint(e); }
+    }
+
+    // Draws the text markup the callers use (<b>, <font size="+n" color="#rrggbb">) as plain runs on one line.
+    internal static class Markup
+    {
+        public static bool Has(string t) { return t != null && t.IndexOf('<') >= 0 && t.IndexOf('>') > 0; }
+
+        public static void Draw(Graphics g, string text, Font font, Color color, Rectangle r, StringAlignment align)
+        {
+            var runs = new System.Collections.Generic.List<Tuple<string, Font, Color>>();
+            var stack = new System.Collections.Generic.Stack<Tuple<Font, Color>>();
+            Font f = font; Color c = color;
+            foreach (string part in System.Text.RegularExpressions.Regex.Split(text, "(<[^>]*>)"))
+            {
+                if (part.Length == 0) continue;
+                if (part[0] != '<') { runs.Add(Tuple.Create(part, f, c)); continue; }
+                string tag = part.ToLowerInvariant();
+                if (tag.StartsWith("</")) { if (stack.Count > 0) { var t = stack.Pop(); f = t.Item1; c = t.Item2; } continue; }
+                stack.Push(Tuple.Create(f, c));
+                if (tag == "<b>") f = new Font(f, f.Style | FontStyle.Bold);
+                var size = System.Text.RegularExpressions.Regex.Match(tag, "size=\"?([+-]?\\d+)");
+                if (size.Success) { int n = int.Parse(size.Groups[1].Value); f = new Font(f.FontFamily, Math.Max(1f, size.Groups[1].Value[0] == '+' || n < 0 ? f.Size + n : n), f.Style); }
+                var col = System.Text.RegularExpressions.Regex.Match(tag, "color=\"?#([0-9a-f]{6})");
+                if (col.Success) c = Color.FromArgb(Convert.ToInt32("FF" + col.Groups[1].Value, 16));
+            }
+            int w = 0;
+            foreach (var run in runs) w += TextRenderer.MeasureText(g, run.Item1, run.Item2, Size.Empty, TextFormatFlags.NoPadding).Width;
+            int x = align == StringAlignment.Center ? r.X + (r.Width - w) / 2 : align == StringAlignment.Far ? r.Right - w : r.X;
+            foreach (var run in runs)
+            {
+                Size s = TextRenderer.MeasureText(g, run.Item1, run.Item2, Size.Empty, TextFormatFlags.NoPadding);
+                TextRenderer.DrawText(g, run.Item1, run.Item2, new Rectangle(x, r.Y, s.Width + 1, r.Height), run.Item3, TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+                x += s.Width;
+            }
+        }
+    }
+
+    // A splitter that can also fold away its ExpandableControl (click without dragging toggles Expanded).
+    public class ExpandableSplitter : Splitter
+    {
+        bool expanded = true;
+        Point down;
+        public bool Expandable { get; set; }
+        public Control ExpandableControl { get; set; }
+        public bool Expanded
+        {
+            get { return expanded; }
+            set { expanded = value; if (ExpandableControl != null) ExpandableControl.Visible = value; }
+        }
+        protected override void OnMouseDown(MouseEventArgs e) { down = Cursor.Position; base.OnMouseDown(e); }
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            if (Expandable && e.Button == MouseButtons.Left && Cursor.Position == down) Expanded = !Expanded;
+        }
+        public int AnimationTime { get; set; }
+        public eSplitterStyle Style { get; set; }
+        public Color BackColor2 { get; set; }
+        public eColorSchemePart BackColorSchemePart { get; set; }
+        public eColorSchemePart BackColor2SchemePart { get; set; }
+        public Color ExpandFillColor { get; set; }
+        public eColorSchemePart ExpandFillColorSchemePart { get; set; }
+        public Color ExpandLineColor { get; set; }
+        public eColorSchemePart ExpandLineColorSchemePart { get; set; }
+        public Color GripDarkColor { get; set; }
+        public eColorSchemePart GripDarkColorSchemePart { get; set; }
+        public Color GripLightColor { get; set; }
+        public eColorSchemePart GripLightColorSchemePart { get; set; }
+        public Color HotBackColor { get; set; }
+        public eColorSchemePart HotBackColorSchemePart { get; set; }
+        public Color HotBackColor2 { get; set; }
+        public eColorSchemePart HotBackColor2SchemePart { get; set; }
+        public Color HotExpandFillColor { get; set; }
+        public eColorSchemePart HotExpandFillColorSchemePart { get; set; }
+        public Color HotExpandLineColor { get; set; }
+        public eColorSchemePart HotExpandLineColorSchemePart { get; set; }
+        public Color HotGripDarkColor { get; set; }
+        public eColorSchemePart HotGripDarkColorSchemePart { get; set; }
+        public Color HotGripLightColor { get; set; }
+        public eColorSchemePart HotGripLightColorSchemePart { get; set; }
+    }
+}
+
+namespace DevComponents.DotNetBar.Controls
+{
+    public class TextBoxX : TextBox
+    {
+        public ElementStyle Border { get; } = new ElementStyle();
+        public bool FocusHighlightEnabled { get; set; }
+        public string WatermarkText { get; set; }
+    }
+
+    public class ComboBoxEx : ComboBox
+    {
+        public Color DisabledBackColor { get; set; }
+        public bool FocusHighlightEnabled { get; set; }
+    }
+
+    public class CheckBoxX : CheckBox { }
+
+    public class DataGridViewX : DataGridView
+    {
+        public bool HighlightSelectedColumnHeaders { get; set; }
+        public bool PaintEnhancedSelection { get; set; }
+    }
+
+    public class ReflectionLabel : Label
+    {
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+        protected override void OnPaint(PaintEventArgs e) { if (Markup.Has(Text)) Markup.Draw(e.Graphics, Text, Font, ForeColor, ClientRectangle, StringAlignment.Near); else base.OnPaint(e); }
+    }
+
+    public class ReflectionImage : PictureBox
+    {
+        public ElementStyle BackgroundStyle { get; } = new ElementStyle();
+    }
+}

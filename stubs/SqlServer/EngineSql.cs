@@ -1,0 +1,376 @@
+// SQL Server stand-in's T-SQL engine over SQLite: translation of T-SQL queries and expressions into SQLite SQL, with T-SQL typing.
+using System.Text;
+using Microsoft.Data.Sqlite;
+
+namespace SqlServerStandIn
+{
+    sealed class ColInfo { public string Name; public TypeSpec T; public bool PK, NotNull; }
+
+    /// <summary>Tables, views and temp tables of one connection, with their declared T-SQL column types.</summary>
+    sealed class Schema
+    {
+        readonly SqliteConnection conn;
+        readonly Dictionary<string, List<ColInfo>> tables = new(StringComparer.OrdinalIgnoreCase);
+        Dictionary<string, TypeSpec> cols;
+        public readonly int Version;
+        public SqliteConnection Conn => conn;
+        public Schema(SqliteConnection c, int version) { conn = c; Version = version; }
+
+        public List<ColInfo> Table(string name)
+        {
+            if (tables.TryGetValue(name, out var l)) return l;
+            l = new List<ColInfo>();
+            foreach (var db in new[] { "temp", "main" })
+            {
+                using var cmd = conn.CreateCommand();
+                cmd.CommandText = $"PRAGMA {db}.table_info({Runner.Q(name)})";
+                using var r = cmd.ExecuteReader();
+                while (r.Read())
+                    l.Add(new ColInfo { Name = r.GetString(1), T = TypeSpec.Parse(r.GetString(2)) ?? new TypeSpec("sql_variant"), NotNull = r.GetInt64(3) != 0, PK = r.GetInt64(5) != 0 });
+                if (l.Count > 0) break;
+            }
+            return tables[name] = l.Count > 0 ? l : null;
+        }
+
+        public TypeSpec Column(string col)
+        {
+            if (cols == null)
+            {
+                cols = new Dictionary<string, TypeSpec>(StringComparer.OrdinalIgnoreCase);
+                using var cmd = conn.CreateCommand();
+                cmd.CommandText = "SELECT name FROM temp.sqlite_master WHERE type='table' UNION ALL SELECT name FROM main.sqlite_master WHERE type IN ('table','view') AND name NOT LIKE 'sqlite%' AND name NOT LIKE '\\_\\_%' ESCAPE '\\'";
+                var names = new List<string>();
+                using (var r = cmd.ExecuteReader()) while (r.Read()) names.Add(r.GetString(0));
+                foreach (var n in names)
+                    foreach (var c in Table(n) ?? new List<ColInfo>())
+                        if (c.T.Name != "sql_variant") cols.TryAdd(c.Name, c.T);
+            }
+            return cols.TryGetValue(col, out var t) ? t : null;
+        }
+    }
+
+    sealed partial class Runner
+    {
+        HashSet<string> used = new(StringComparer.OrdinalIgnoreCase);   // variables the statement being translated refers to
+        bool usesDatabases;                                             // it reads the database list
+        bool bareOrder;                                                 // ORDER BY of a wrapped UNION: unqualified names only
+        HashSet<string> live;                                           // variables a SELECT assigns row by row
+
+        public static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
+        static string Str(string s) => "'" + s.Replace("'", "''") + "'";
+
+        static readonly Dictionary<string, string> SysViews = new(StringComparer.OrdinalIgnoreCase)
+        {
+            ["sysobjects"] = "sysobjects", ["sys.objects"] = "sys.objects", ["sys.tables"] = "sys.objects", ["sys.views"] = "sys.objects",
+            ["sys.procedures"] = "sys.objects", ["sysdatabases"] = "sysdatabases", ["sys.databases"] = "sysdatabases",
+            ["information_schema.tables"] = "INFORMATION_SCHEMA.TABLES", ["information_schema.routines"] = "INFORMATION_SCHEMA.ROUTINES",
+            ["information_schema.columns"] = "INFORMATION_SCHEMA.COLUMNS"
+        };
+
+        /// <summary>A table name as SQLite knows it: prefixes dropped, catalog views mapped.</summary>
+        string Tab(string[] parts)
+        {
+            var name = parts[^1];
+            var key = parts.Length >= 2 && parts[^2].Length > 0 && !parts[^2].Equals("dbo", StringComparison.OrdinalIgnoreCase) ? parts[^2] + "." + name : name;
+            if (SysViews.TryGetValue(key, out var sys) || SysViews.TryGetValue(name, out sys) && name.StartsWith("sys", StringComparison.OrdinalIgnoreCase))
+            {
+                if (sys == "sysdatabases") usesDatabases = true;
+                if (key.StartsWith("sys.", StringComparison.OrdinalIgnoreCase) && key.Length > 4 && key[4..] is var kind && kind != "objects" && kind != "databases")
+                    return $"(SELECT * FROM {Q(sys)} WHERE type = '{(kind.ToLowerInvariant() == "tables" ? "U" : kind.ToLowerInvariant() == "views" ? "V" : "P")}')";
+                return Q(sys);
+            }
+            return Q(name);
+        }
+
+        // ---------- queries ----------
+        string Query(Query q)
+        {
+            var sb = new StringBuilder();
+            if (q.With.Count > 0)
+                sb.Append("WITH ").Append(string.Join(", ", q.With.Select(w => Q(w.Name) + (w.Cols != null ? "(" + string.Join(", ", w.Cols.Select(Q)) + ")" : "") + " AS (" + Query(w.Q) + ")"))).Append(' ');
+            if (q.Parts.Count == 1) return sb.Append(Core(q.First, q.OrderBy)).ToString();
+            var body = new StringBuilder(Core(q.Parts[0], null));
+            for (int k = 1; k < q.Parts.Count; k++) body.Append(' ').Append(q.Ops[k - 1]).Append(' ').Append(Core(q.Parts[k], null));
+            if (q.OrderBy.Count == 0) return sb.Append(body).ToString();
+            bareOrder = true;
+            try { return sb.Append("SELECT * FROM (").Append(body).Append(") ").Append(Order(q.OrderBy)).ToString(); }
+            finally { bareOrder = false; }
+        }
+
+        string Core(SelectCore c, List<OrderItem> order)
+        {
+            var sb = new StringBuilder("SELECT ");
+            if (c.Distinct) sb.Append("DISTINCT ");
+            sb.Append(string.Join(", ", c.Items.Select(Item)));
+            if (c.From.Count > 0) sb.Append(" FROM ").Append(From(c.From));
+            if (c.Where != null) sb.Append(" WHERE ").Append(X(c.Where));
+            if (c.GroupBy.Count > 0) sb.Append(" GROUP BY ").Append(string.Join(", ", c.GroupBy.Select(X)));
+            if (c.Having != null) sb.Append(" HAVING ").Append(X(c.Having));
+            if (order != null && order.Count > 0) sb.Append(' ').Append(Order(order));
+            if (c.Top != null) sb.Append(" LIMIT ").Append(X(c.Top));
+            return sb.ToString();
+        }
+
+        string Item(SelItem it)
+        {
+            if (it.E is StarRef s) return s.Table == null ? "*" : Q(s.Table[^1]) + ".*";
+            var x = X(it.E);
+            return it.Alias != null ? x + " AS " + Q(it.Alias) : x;
+        }
+
+        string Order(List<OrderItem> l)
+        {
+            foreach (var o in l)
+                if (o.E is Lit { V: string })
+                    throw new SqlServerError($"A constant expression was encountered in the ORDER BY list, position {l.IndexOf(o) + 1}.", 408, 16);
+            return "ORDER BY " + string.Join(", ", l.Select(o => X(o.E) + (o.Desc ? " DESC" : "")));
+        }
+
+        string From(List<Source> l) => string.Join(", ", l.Select(Src));
+
+        string Src(Source s) => s switch
+        {
+            TableSrc t => Tab(t.Name) + (t.Alias != null ? " AS " + Q(t.Alias) : ""),
+            DerivedSrc d => "(" + Query(d.Q) + ")" + (d.Alias != null ? " AS " + Q(d.Alias) : ""),
+            JoinSrc j => "(" + Src(j.L) + " " + j.Kind + " " + Src(j.R) + (j.On != null ? " ON " + X(j.On) : "") + ")",
+            _ => throw new InvalidOperationException()
+        };
+
+        /// <summary>The FROM item that an UPDATE/DELETE target names (by alias or table name), with the name to qualify its rowid.</summary>
+        static TableSrc FindTarget(IEnumerable<Source> l, string target)
+        {
+            foreach (var s in l)
+            {
+                if (s is TableSrc t && (t.Alias ?? t.Name[^1]).Equals(target, StringComparison.OrdinalIgnoreCase)) return t;
+                if (s is JoinSrc j && FindTarget(new[] { j.L, j.R }, target) is { } f) return f;
+            }
+            return null;
+        }
+
+        // ---------- expressions ----------
+        string X(Expr e)
+        {
+            switch (e)
+            {
+                case Lit l:
+                    if (l.V == null) return "NULL";
+                    if (l.V is NumText n) return n.T.StartsWith("0x", StringComparison.OrdinalIgnoreCase) ? (n.T.Length == 2 ? "X''" : "X'" + n.T[2..] + (n.T.Length % 2 == 1 ? "0" : "") + "'") : n.T;
+                    return Str((string)l.V);
+                case ColRef c:
+                    if (bareOrder || c.Parts.Length == 1) return Q(c.Name);
+                    return Q(c.Parts[^2]) + "." + Q(c.Name);
+                case VarRef v: return VarSql(v.Name);
+                case StarRef: return "*";
+                case Unary u: return u.Op == "NOT" ? "NOT (" + X(u.E) + ")" : u.Op + "(" + X(u.E) + ")";
+                case Binary b: return BinarySql(b);
+                case Between b:
+                {
+                    bool dt = TypeOf(b.E)?.IsDate == true;
+                    return "(" + X(b.E) + (b.Not ? " NOT" : "") + " BETWEEN " + DateSide(b.Lo, dt) + " AND " + DateSide(b.Hi, dt) + ")";
+                }
+                case InX x:
+                {
+                    bool dt = TypeOf(x.E)?.IsDate == true;
+                    return "(" + X(x.E) + (x.Not ? " NOT" : "") + " IN (" + (x.Sub != null ? Query(x.Sub) : string.Join(", ", x.List.Select(a => DateSide(a, dt)))) + "))";
+                }
+                case IsNullX x: return "(" + X(x.E) + (x.Not ? " IS NOT NULL)" : " IS NULL)");
+                case LikeX l:
+                    if (l.Pat is Lit { V: string p } && p.Contains('[') && l.Esc == null)
+                        return (l.Not ? "NOT " : "") + "tsql_like(" + X(l.E) + ", " + X(l.Pat) + ")";
+                    return "(" + X(l.E) + (l.Not ? " NOT" : "") + " LIKE " + X(l.Pat) + (l.Esc != null ? " ESCAPE " + X(l.Esc) : "") + ")";
+                case ExistsX x: return "EXISTS (" + Query(x.Q) + ")";
+                case SubQ s: return "(" + Query(s.Q) + ")";
+                case CaseX c:
+                {
+                    var sb = new StringBuilder("CASE");
+                    if (c.Operand != null) sb.Append(' ').Append(X(c.Operand));
+                    foreach (var (w, t) in c.Whens) sb.Append(" WHEN ").Append(X(w)).Append(" THEN ").Append(X(t));
+                    if (c.Else != null) sb.Append(" ELSE ").Append(X(c.Else));
+                    return sb.Append(" END").ToString();
+                }
+                case CastX c:
+                    return $"tsql_cast({X(c.E)}, {Str(c.T.ToString())}, {(c.Style != null ? X(c.Style) : "NULL")}, {(TypeOf(c.E) is { } st ? Str(st.ToString()) : "NULL")})";
+                case Call f: return CallSql(f);
+            }
+            throw new InvalidOperationException(e.GetType().Name);
+        }
+
+        string DateSide(Expr e, bool dateContext) => dateContext && TypeOf(e) is { IsString: true } ? "tsql_dt(" + X(e) + ")" : X(e);
+
+        string BinarySql(Binary b)
+        {
+            switch (b.Op)
+            {
+                case "AND": case "OR": return "(" + X(b.L) + " " + b.Op + " " + X(b.R) + ")";
+                case "=": case "<>": case "!=": case "<": case ">": case "<=": case ">=": case "!<": case "!>":
+                {
+                    var op = b.Op switch { "!=" => "<>", "!<" => ">=", "!>" => "<=", _ => b.Op };
+                    bool ld = TypeOf(b.L)?.IsDate == true, rd = TypeOf(b.R)?.IsDate == true;
+                    return "(" + DateSide(b.L, rd) + " " + op + " " + DateSide(b.R, ld) + ")";
+                }
+                case "+":
+                {
+                    TypeSpec lt = TypeOf(b.L), rt = TypeOf(b.R);
+                    if (lt != null && rt != null && lt.IsString && rt.IsString) return "(" + X(b.L) + " || " + X(b.R) + ")";
+                    if (lt != null && rt != null && lt.IsNumeric && rt.IsNumeric) return "(" + X(b.L) + " + " + X(b.R) + ")";
+                    return "tsql_add(" + X(b.L) + ", " + X(b.R) + ")";
+                }
+                case "^": return "((" + X(b.L) + " | " + X(b.R) + ") - (" + X(b.L) + " & " + X(b.R) + "))";
+                case "||": return "(" + X(b.L) + " || " + X(b.R) + ")";
+                default: return "(" + X(b.L) + " " + b.Op + " " + X(b.R) + ")";
+            }
+        }
+
+        string VarSql(string name)
+        {
+            if (name.StartsWith("@@")) return Literal(Global(name));
+            if (!frame.Vars.ContainsKey(name)) throw new SqlServerError($"Must declare the scalar variable \"{name}\".", 137, 15);
+            if (live?.Contains(name) == true) return "tsql_getvar(" + Str(name) + ")";
+            used.Add(name);
+            return "@" + name[1..].ToLowerInvariant();
+        }
+
+        static string Literal(object v) => v switch
+        {
+            null or DBNull => "NULL",
+            string s => Str(s),
+            double d => d.ToString("R", System.Globalization.CultureInfo.InvariantCulture),
+            IFormattable f => f.ToString(null, System.Globalization.CultureInfo.InvariantCulture),
+            _ => Str(v.ToString())
+        };
+
+        static readonly HashSet<string> Native = new(StringComparer.OrdinalIgnoreCase)
+        {
+            "COALESCE","NULLIF","ABS","UPPER","LOWER","LTRIM","RTRIM","REPLACE","SIGN","FLOOR","SQRT","EXP","LOG","LOG10","PI","SIN","COS","TAN",
+            "COUNT","SUM","AVG","MIN","MAX","ROW_NUMBER","RANK","DENSE_RANK","NTILE"
+        };
+        static readonly HashSet<string> Custom = new(StringComparer.OrdinalIgnoreCase)
+        {
+            "LEN","DATALENGTH","LEFT","RIGHT","CHARINDEX","PATINDEX","SPACE","REPLICATE","STUFF","REVERSE","STR","CHAR","NCHAR","ASCII","UNICODE",
+            "ISNUMERIC","ISDATE","CONCAT","QUOTENAME","NEWID","DATEPART","DATENAME","DATEADD","DATEDIFF","ROUND"
+        };
+
+        string CallSql(Call f)
+        {
+            var a = f.Args.Select(X).ToList();
+            string args = string.Join(", ", a);
+            switch (f.Name)
+            {
+                case "__SETVAR": return $"tsql_setvar({args})";
+                case "ISNULL": return $"ifnull({args})";
+                case "SUBSTRING": return $"substr({args})";
+                case "CEILING": return $"ceil({args})";
+                case "POWER": return $"pow({args})";
+                case "COUNT_BIG": f.Name = "COUNT"; break;
+                case "GETDATE": case "CURRENT_TIMESTAMP": case "SYSDATETIME": case "GETUTCDATE": return "tsql_getdate()";
+                case "YEAR": case "MONTH": case "DAY": return $"tsql_datepart('{f.Name.ToLowerInvariant()}', {args})";
+                case "IIF": return $"CASE WHEN {a[0]} THEN {a[1]} ELSE {a[2]} END";
+                case "OBJECT_ID":
+                    return $"(SELECT id FROM \"sysobjects\" WHERE name = tsql_objname({a[0]})" + (a.Count > 1 ? $" AND xtype = rtrim({a[1]}))" : ")");
+                case "OBJECTPROPERTY":
+                {
+                    var p = f.Args[1] is Lit { V: string s } ? s.ToUpperInvariant() : "";
+                    var xt = p switch { "ISPROCEDURE" => "P", "ISUSERTABLE" or "ISTABLE" => "U", "ISVIEW" => "V", _ => "?" };
+                    return $"(SELECT count(*) FROM \"sysobjects\" WHERE id = {a[0]} AND xtype = '{xt}')";
+                }
+                case "DB_NAME": return Str(st.Db);
+                case "DB_ID": usesDatabases = true; return a.Count == 0 ? $"(SELECT dbid FROM \"sysdatabases\" WHERE name = {Str(st.Db)})" : $"(SELECT dbid FROM \"sysdatabases\" WHERE name = {a[0]})";
+                case "SCOPE_IDENTITY": case "IDENT_CURRENT": return "last_insert_rowid()";
+                case "USER": case "CURRENT_USER": case "SESSION_USER": case "USER_NAME": return "'dbo'";
+                case "SYSTEM_USER": case "SUSER_NAME": case "SUSER_SNAME": return Str(session.User ?? "sa");
+                case "HOST_NAME": case "APP_NAME": return "''";
+                case "ERROR_MESSAGE": return Literal(st.Caught?.Message);
+                case "ERROR_NUMBER": return Literal(st.Caught?.Number);
+                case "ERROR_SEVERITY": return Literal(st.Caught?.Class);
+                case "ERROR_STATE": return Literal(st.Caught?.State);
+                case "ERROR_LINE": return st.Caught != null ? "1" : "NULL";
+                case "ERROR_PROCEDURE": return "NULL";
+            }
+            string sql;
+            if (Native.Contains(f.Name)) sql = f.Name.ToLowerInvariant() + "(" + (f.Star ? "*" : (f.Distinct ? "DISTINCT " : "") + args) + ")";
+            else if (Custom.Contains(f.Name)) sql = "tsql_" + f.Name.ToLowerInvariant() + "(" + args + ")";
+            else throw new SqlServerError($"'{f.Name.ToLowerInvariant()}' is not a recognized built-in function name.", 195, 15);
+            if (f.Over != null)
+                sql += " OVER (" + (f.Partition != null ? "PARTITION BY " + string.Join(", ", f.Partition.Select(X)) + " " : "") + (f.Over.Count > 0 ? Order(f.Over) : "") + ")";
+            return sql;
+        }
+
+        // ---------- typing ----------
+        static readonly string[] NumRank = { "bit", "tinyint", "smallint", "int", "bigint", "smallmoney", "money", "decimal", "numeric", "real", "float" };
+
+        /// <summary>The T-SQL type of an expression, or null where the stand-in cannot tell before running it.</summary>
+        TypeSpec TypeOf(Expr e)
+        {
+            switch (e)
+            {
+                case Lit { V: null }: return null;
+                case Lit { V: NumText n }:
+                    if (n.T.StartsWith("0x", StringComparison.OrdinalIgnoreCase)) return new TypeSpec("varbinary", Math.Max(1, (n.T.Length - 2) / 2));
+                    if (n.T.Contains('e') || n.T.Contains('E')) return new TypeSpec("float");
+                    if (n.T.Contains('.')) { int sc = n.T.Length - n.T.IndexOf('.') - 1; return new TypeSpec("numeric", 0, Math.Max(n.T.Count(char.IsDigit), sc + 1), sc); }
+                    return long.TryParse(n.T, out var lv) && lv >= int.MinValue && lv <= int.MaxValue ? new TypeSpec("int") : new TypeSpec("numeric", 0, Math.Min(38, n.T.Length), 0);
+                case Lit l: return new TypeSpec(l.Unicode ? "nvarchar" : "varchar", Math.Max(1, ((string)l.V).Length));
+                case VarRef v: return v.Name.StartsWith("@@") ? new TypeSpec("int") : frame.Vars.TryGetValue(v.Name, out var var) ? var.T : null;
+                case ColRef c: return st.Schema.Column(c.Name);
+                case Unary u: return u.Op == "NOT" ? new TypeSpec("bit") : TypeOf(u.E);
+                case Binary b when b.Op is "+" or "-" or "*" or "/" or "%" or "&" or "|" or "^":
+                {
+                    TypeSpec l = TypeOf(b.L), r = TypeOf(b.R);
+                    if (l == null || r == null) return l ?? r;
+                    if (b.Op == "+" && l.IsString && r.IsString)
+                    {
+                        int len = l.Len < 0 || r.Len < 0 ? -1 : Math.Min(l.IsUnicode || r.IsUnicode ? 4000 : 8000, l.Len + r.Len);
+                        return new TypeSpec(l.IsUnicode || r.IsUnicode ? "nvarchar" : "varchar", len);
+                    }
+                    if (l.IsDate || r.IsDate) return new TypeSpec("datetime");
+                    if (l.IsString) return r; if (r.IsString) return l;
+                    var w = Array.IndexOf(NumRank, l.Name) >= Array.IndexOf(NumRank, r.Name) ? l : r;
+                    if (w.Name is "decimal" or "numeric")
+                    {
+                        int ls = l.Name is "decimal" or "numeric" ? l.Scale : l.Name.Contains("money") ? 4 : 0, rs = r.Name is "decimal" or "numeric" ? r.Scale : r.Name.Contains("money") ? 4 : 0;
+                        int sc = b.Op == "*" ? Math.Min(ls + rs, 18) : b.Op == "/" ? Math.Max(6, ls) : Math.Max(ls, rs);
+                        return new TypeSpec("decimal", 0, 38, sc);
+                    }
+                    return w.Name == "bit" ? new TypeSpec("int") : w;
+                }
+                case Binary or Between or InX or IsNullX or LikeX or ExistsX: return new TypeSpec("bit");
+                case SubQ s: return s.Q.First.Items[0].E is StarRef ? null : TypeOf(s.Q.First.Items[0].E);
+                case CaseX c:
+                    foreach (var x in c.Whens.Select(w => w.Then).Append(c.Else)) if (x != null && TypeOf(x) is { } t) return t;
+                    return null;
+                case CastX c: return c.T;
+                case Call f:
+                    switch (f.Name)
+                    {
+                        case "LEN": case "DATALENGTH": case "CHARINDEX": case "PATINDEX": case "DATEPART": case "DATEDIFF": case "YEAR": case "MONTH": case "DAY":
+                        case "COUNT": case "ROW_NUMBER": case "RANK": case "DENSE_RANK": case "NTILE": case "ASCII": case "UNICODE": case "ISNUMERIC": case "ISDATE":
+                        case "OBJECT_ID": case "OBJECTPROPERTY": case "DB_ID": case "ERROR_NUMBER": case "ERROR_SEVERITY": case "ERROR_STATE": case "ERROR_LINE":
+                            return new TypeSpec("int");
+                        case "COUNT_BIG": case "SCOPE_IDENTITY": case "IDENT_CURRENT": return new TypeSpec("bigint");
+                        case "GETDATE": case "CURRENT_TIMESTAMP": case "SYSDATETIME": case "GETUTCDATE": case "DATEADD": return new TypeSpec("datetime");
+                        case "NEWID": return new TypeSpec("uniqueidentifier");
+                        case "DATENAME": case "SPACE": case "REPLICATE": case "STR": case "CHAR": case "CONCAT": case "QUOTENAME": case "DB_NAME": case "USER":
+                        case "CURRENT_USER": case "SESSION_USER": case "SYSTEM_USER": case "USER_NAME": case "SUSER_NAME": case "SUSER_SNAME": case "HOST_NAME": case "APP_NAME":
+                        case "ERROR_MESSAGE": case "ERROR_PROCEDURE":
+                            return new TypeSpec("nvarchar", 4000);
+                        case "NCHAR": return new TypeSpec("nchar", 1);
+                        case "AVG":
+                        {
+                            var t = f.Args.Count > 0 ? TypeOf(f.Args[0]) : null;
+                            return t == null ? null : t.Name is "decimal" or "numeric" ? new TypeSpec("decimal", 0, 38, Math.Max(6, t.Scale)) : t.Name is "tinyint" or "smallint" or "bit" ? new TypeSpec("int") : t;
+                        }
+                        case "SUM":
+                        {
+                            var t = f.Args.Count > 0 ? TypeOf(f.Args[0]) : null;
+                            return t == null ? null : t.Name is "decimal" or "numeric" ? new TypeSpec("decimal", 0, 38, t.Scale) : t.Name is "tinyint" or "smallint" or "bit" ? new TypeSpec("int") : t.Name == "smallmoney" ? new TypeSpec("money") : t;
+                        }
+                        case "ISNULL": case "COALESCE":
+                            foreach (var x in f.Args) if (TypeOf(x) is { } t) return t;
+                            return null;
+                    }
+                    return f.Args.Count > 0 ? TypeOf(f.Args[0]) : null;
+            }
+            return null;
+        }
+    }
+}
