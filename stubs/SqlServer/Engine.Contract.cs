@@ -81,7 +81,8 @@ namespace SqlServerStandIn
         void BeginTransaction(Session session, IResultSink sink);
         void CommitTransaction(Session session, IResultSink sink);
         void RollbackTransaction(Session session, IResultSink sink);
-        /// <summary>Checks a login (any user/password the settings allow) and opens the initial catalog.</summary>
+        /// <summary>Checks a login (any user/password the settings allow) and opens the initial catalog; throws SqlServerError 4060 for a database that does not exist.
+        /// The Engine class also offers RunScript(database, scriptText): GO-separated batches, the database created if needed, returning the errors as "line N: Msg n: text".</summary>
         void Login(Session session, string user, string password, string database, IResultSink sink);
         void Logout(Session session);
     }

@@ -47,6 +47,7 @@ namespace SqlServerStandIn
             cmd.CommandText = """
                 PRAGMA busy_timeout = 30000;
                 CREATE TABLE IF NOT EXISTS "__procs" (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT);
+                CREATE TABLE IF NOT EXISTS "__viewcols" (view TEXT COLLATE NOCASE, col TEXT COLLATE NOCASE, type TEXT);
                 CREATE TEMP VIEW "sysobjects" AS
                   SELECT rowid AS id, name COLLATE NOCASE AS name, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS xtype, CASE type WHEN 'view' THEN 'V' ELSE 'U' END AS type,
                          1 AS uid, 0 AS parent_obj, '2000-01-01' AS crdate, 0 AS category, 0 AS status
@@ -63,7 +64,7 @@ namespace SqlServerStandIn
                 CREATE TEMP VIEW "INFORMATION_SCHEMA.COLUMNS" AS
                   SELECT 'dbo' AS TABLE_SCHEMA, m.name COLLATE NOCASE AS TABLE_NAME, p.name COLLATE NOCASE AS COLUMN_NAME, p.cid + 1 AS ORDINAL_POSITION, p.type AS DATA_TYPE
                     FROM main.sqlite_master m, pragma_table_info(m.name) p WHERE m.type IN ('table','view') AND m.name NOT LIKE '\_\_%' ESCAPE '\';
-                CREATE TEMP TABLE "sysdatabases" (name TEXT COLLATE CI, dbid INT, filename TEXT, crdate TEXT, cmptlevel INT, status INT, database_id INT, state INT, state_desc TEXT);
+                CREATE TEMP TABLE "sysdatabases" (name nvarchar(128) COLLATE CI, dbid smallint, filename nvarchar(260), crdate datetime, cmptlevel tinyint, status int, database_id int, state tinyint, state_desc nvarchar(60));
                 """;
             cmd.ExecuteNonQuery();
             return c;

@@ -58,8 +58,9 @@ namespace SqlServerStandIn
         public void RunBatch(string sql, IList<SqlParam> ps)
         {
             List<Stmt> stmts;
-            try { stmts = new Parser(sql).ParseBatch(); }
-            catch (Exception ex) { sink.Error(ToSql(ex)); return; }
+            var parser = new Parser(sql);
+            try { stmts = parser.ParseBatch(); }
+            catch (Exception ex) { st.Line = parser.Line; sink.Error(ToSql(ex)); return; }
             foreach (var p in ps ?? Array.Empty<SqlParam>())
             {
                 var t = Values.FromDbType(p.Type, p.Size, p.Precision, p.Scale);
@@ -74,7 +75,7 @@ namespace SqlServerStandIn
         {
             try { RunList(stmts); }
             catch (Exception ex) { sink.Error(ToSql(ex)); }
-            finally { DropTemps(frame); }
+            finally { frame.Temps.RemoveAll(t => t.StartsWith('#')); DropTemps(frame); }
         }
 
         /// <summary>Runs a procedure (user or system) with evaluated arguments; output arguments get their new values. Returns the status.</summary>
@@ -395,7 +396,7 @@ namespace SqlServerStandIn
             if (core.Into != null) { SelectInto(q); return; }
             using var cmd = Command(Query(q));
             using var r = cmd.ExecuteReader();
-            var (rs, _) = Result(r, core.Items, !session.FmtOnly);
+            var (rs, _) = Result(r, q, !session.FmtOnly);
             sink.ResultSet(rs);
             st.RowCount = rs.Rows.Count;
             if (!session.NoCount && !session.FmtOnly) sink.RowCount(rs.Rows.Count);
@@ -425,7 +426,7 @@ namespace SqlServerStandIn
                 var sql = Query(q);
                 var names = used.ToList();
                 List<TypeSpec> types; SqlResultSet rs;
-                using (var cmd = Command(sql)) using (var r = cmd.ExecuteReader()) (rs, types) = Result(r, q.First.Items, false);
+                using (var cmd = Command(sql)) using (var r = cmd.ExecuteReader()) (rs, types) = Result(r, q, false);
                 var t = new CreateTableStmt { Name = into };
                 for (int i = 0; i < rs.Columns.Count; i++) t.Cols.Add(new ColumnDef { Name = rs.Columns[i].Name.Length > 0 ? rs.Columns[i].Name : "col" + i, Type = types[i], Null = true });
                 Ddl(t);
@@ -443,26 +444,20 @@ namespace SqlServerStandIn
         }
 
         /// <summary>Result set of a query: names, T-SQL types (declared column types, else typed expressions, else values), base table/column/key.</summary>
-        (SqlResultSet, List<TypeSpec>) Result(SqliteDataReader r, List<SelItem> items, bool rows)
+        (SqlResultSet, List<TypeSpec>) Result(SqliteDataReader r, Query q, bool rows)
         {
-            int n = r.FieldCount, k = 0;
-            var names = new string[n]; var inferred = new TypeSpec[n];
-            foreach (var it in items)
-            {
-                if (it.E is StarRef || k >= n) break;
-                names[k] = it.Alias ?? (it.E is ColRef c ? c.Name : "");
-                inferred[k++] = TypeOf(it.E);
-            }
+            int n = r.FieldCount;
+            var items = ItemsOf(q);
+            if (items != null && items.Count != n) items = null;
             var schema = r.GetSchemaTable();
-            var rs = new SqlResultSet(); var types = new List<TypeSpec>(); var infos = new ColInfo[n];
+            var rs = new SqlResultSet(); var types = new List<TypeSpec>();
             for (int i = 0; i < n; i++)
             {
                 var row = schema.Rows[i];
                 string bt = row["BaseTableName"] as string, bc = row["BaseColumnName"] as string;
-                var ci = string.IsNullOrEmpty(bt) ? null : Sch.Table(bt)?.FirstOrDefault(x => x.Name.Equals(bc, StringComparison.OrdinalIgnoreCase));
-                infos[i] = ci;
-                types.Add(ci?.T ?? inferred[i]);
-                rs.Columns.Add(new SqlColumn { Name = names[i] ?? r.GetName(i), BaseTable = ci != null ? bt : null, BaseColumn = ci != null ? ci.Name : null, IsKey = ci?.PK == true, IsIdentity = ci?.T.Identity == true, AllowNull = ci?.NotNull != true });
+                var ci = string.IsNullOrEmpty(bt) || q.Parts.Count > 1 ? null : Sch.Table(bt)?.FirstOrDefault(x => x.Name.Equals(bc, StringComparison.OrdinalIgnoreCase));
+                types.Add(ci?.T ?? items?[i].T);
+                rs.Columns.Add(new SqlColumn { Name = items?[i].Name ?? r.GetName(i), BaseTable = ci != null ? bt : null, BaseColumn = ci != null ? ci.Name : null, IsKey = ci?.PK == true, IsIdentity = ci?.T?.Identity == true, AllowNull = ci?.NotNull != true });
             }
             var raw = new List<object[]>();
             while (rows && r.Read())
@@ -473,7 +468,7 @@ namespace SqlServerStandIn
             }
             for (int i = 0; i < n; i++)
             {
-                var t = types[i] ??= raw.Select(v => v[i]).FirstOrDefault(v => v != null) is { } first ? Values.TypeOfValue(first) : new TypeSpec("int");
+                var t = types[i] ??= Values.TypeOfValues(raw.Select(v => v[i]));
                 var c = rs.Columns[i];
                 c.Type = Values.DbType(t);
                 c.Size = t.Name is "text" or "ntext" or "image" || t.Len == -1 ? -1 : t.IsString || t.Name.Contains("binary") ? (t.Len > 0 ? t.Len : 4000) : 0;
@@ -499,7 +494,7 @@ namespace SqlServerStandIn
         {
             if (i.Cols != null) return i.Cols;
             var cols = Sch.Table(i.Table[^1]);
-            return cols != null && cols.Any(c => c.T.Identity) ? cols.Where(c => !c.T.Identity).Select(c => c.Name).ToList() : null;
+            return cols != null && cols.Any(c => c.T?.Identity == true) ? cols.Where(c => c.T?.Identity != true).Select(c => c.Name).ToList() : null;
         }
 
         string InsertSql(InsertStmt i)
@@ -569,19 +564,8 @@ namespace SqlServerStandIn
                 {
                     var name = c.Name[^1]; bool temp = name.StartsWith('#') || name.StartsWith('@');
                     var pk = c.PK ?? c.Cols.Where(x => x.PK).Select(x => x.Name).ToList();
-                    var defs = c.Cols.Select(col =>
-                    {
-                        var t = col.Type;
-                        if (t.Identity && pk.Count == 1 && pk[0].Equals(col.Name, StringComparison.OrdinalIgnoreCase)) { pk.Clear(); return Q(col.Name) + " INTEGER PRIMARY KEY AUTOINCREMENT"; }
-                        var sb = new StringBuilder(Q(col.Name)).Append(' ').Append(t).Append(t.Identity ? " identity" : "");
-                        if (t.IsString || t.Name == "uniqueidentifier") sb.Append(" COLLATE CI");
-                        if (col.Null == false && !t.Identity) sb.Append(" NOT NULL");
-                        if (col.Default != null) sb.Append(" DEFAULT (").Append(X(col.Default)).Append(')');
-                        if (col.Unique) sb.Append(" UNIQUE");
-                        return sb.ToString();
-                    }).ToList();
-                    if (pk.Count > 0) defs.Add("PRIMARY KEY (" + string.Join(", ", pk.Select(Q)) + ")");
-                    Raw($"CREATE {(temp ? "TEMP " : "")}TABLE {Q(name)} ({string.Join(", ", defs)})");
+                    var cols = c.Cols.Select(x => (x.Name, x.Type, x.Null == false, x.Default != null ? X(x.Default) : null, x.Unique)).ToList();
+                    Raw($"CREATE {(temp ? "TEMP " : "")}TABLE {Q(name)} ({TableBody(cols, pk)})");
                     if (name.StartsWith('#')) frame.Temps.Add(name);
                     Engine.SchemaChanged();
                     Triggers(name, temp);
@@ -590,15 +574,10 @@ namespace SqlServerStandIn
                 case AlterTableStmt a:
                 {
                     var name = a.Name[^1];
-                    foreach (var col in a.Add)
-                    {
-                        var t = col.Type;
-                        var sql = $"ALTER TABLE {Q(name)} ADD COLUMN {Q(col.Name)} {t}{(t.IsString ? " COLLATE CI" : "")}";
-                        if (col.Default != null) sql += " DEFAULT (" + X(col.Default) + ")" + (col.Null == false ? " NOT NULL" : "");
-                        Raw(sql);
-                    }
+                    if (Sch.Table(name) == null) throw new SqlServerError($"Cannot find the object \"{name}\" because it does not exist or you do not have permissions.", 4902, 16);
                     foreach (var col in a.DropCols) Raw($"ALTER TABLE {Q(name)} DROP COLUMN {Q(col)}");
-                    if (a.AlterCol != null) throw new SqlServerError("The stand-in does not support ALTER COLUMN.", 102, 15);
+                    foreach (var u in a.Uniques) Raw($"CREATE UNIQUE INDEX {Q(name + ".UQ_" + string.Join("_", u))} ON {Q(name)} ({string.Join(", ", u.Select(Q))})");
+                    if (a.Add.Count > 0 || a.PK != null || a.Defaults.Count > 0 || a.AlterCol != null) Rebuild(name, a);
                     Engine.SchemaChanged();
                     Triggers(name, name.StartsWith('#'));
                     break;
@@ -609,6 +588,7 @@ namespace SqlServerStandIn
                 case CreateViewStmt v:
                     if (v.Alter) Raw("DROP VIEW IF EXISTS " + Q(v.Name[^1]));
                     Raw($"CREATE VIEW {Q(v.Name[^1])} AS {Query(v.Q)}");
+                    ViewCols(v.Name[^1], ItemsOf(v.Q));
                     Engine.SchemaChanged();
                     break;
                 case CreateProcStmt p:
@@ -643,11 +623,83 @@ namespace SqlServerStandIn
                                 using (var c = st.Conn.CreateCommand()) { c.CommandText = "DELETE FROM \"__procs\" WHERE name = $n"; c.Parameters.AddWithValue("$n", name); c.ExecuteNonQuery(); }
                                 break;
                             case "INDEX": Raw("DROP INDEX IF EXISTS " + Q(n.Length > 1 ? n[^2] + "." + name : name)); break;
-                            default: Raw($"DROP {d.Kind} {Q(name)}"); Engine.SchemaChanged(); break;
+                            default: Raw($"DROP {d.Kind} {Q(name)}"); ViewCols(name, null); Engine.SchemaChanged(); break;
                         }
                     }
                     break;
             }
+        }
+
+        /// <summary>Column list of a CREATE TABLE; an identity column that alone is the key becomes SQLite's INTEGER PRIMARY KEY.</summary>
+        static string TableBody(List<(string Name, TypeSpec T, bool NotNull, string Default, bool Unique)> cols, List<string> pk)
+        {
+            pk = pk.ToList();
+            var defs = cols.Select(col =>
+            {
+                var t = col.T;
+                if (t.Identity && pk.Count == 1 && pk[0].Equals(col.Name, StringComparison.OrdinalIgnoreCase)) { pk.Clear(); return Q(col.Name) + " INTEGER PRIMARY KEY AUTOINCREMENT"; }
+                var sb = new StringBuilder(Q(col.Name)).Append(' ').Append(t).Append(t.Identity ? " identity" : "");
+                if (t.IsString || t.Name == "uniqueidentifier") sb.Append(" COLLATE CI");
+                if (col.NotNull && !t.Identity) sb.Append(" NOT NULL");
+                if (col.Default != null) sb.Append(" DEFAULT (").Append(col.Default).Append(')');
+                if (col.Unique) sb.Append(" UNIQUE");
+                return sb.ToString();
+            }).ToList();
+            if (pk.Count > 0) defs.Add("PRIMARY KEY (" + string.Join(", ", pk.Select(Q)) + ")");
+            return string.Join(", ", defs);
+        }
+
+        /// <summary>ALTER TABLE that SQLite cannot do in place (added columns, key, defaults, changed column): the table is built anew and the rows copied.</summary>
+        void Rebuild(string table, AlterTableStmt a)
+        {
+            var cols = new List<(string Name, TypeSpec T, bool NotNull, string Default, bool Unique)>(); var pk = new List<(int, string)>();
+            using (var c = st.Conn.CreateCommand())
+            {
+                c.CommandText = $"PRAGMA table_info({Q(table)})";
+                using var r = c.ExecuteReader();
+                while (r.Read())
+                {
+                    var t = TypeSpec.Parse(r.GetString(2));
+                    cols.Add((r.GetString(1), t, r.GetInt64(3) != 0, r.IsDBNull(4) ? null : r.GetString(4), false));
+                    if (r.GetInt64(5) > 0) pk.Add(((int)r.GetInt64(5), r.GetString(1)));
+                }
+            }
+            var old = cols.Select(x => Q(x.Name)).ToList();
+            int Find(string n) => cols.FindIndex(x => x.Name.Equals(n, StringComparison.OrdinalIgnoreCase));
+            foreach (var d in a.Add) cols.Add((d.Name, d.Type, d.Null == false && d.Default != null, d.Default != null ? X(d.Default) : null, d.Unique));
+            foreach (var (col, e) in a.Defaults) { int k = Find(col); if (k < 0) throw new SqlServerError($"Invalid column name '{col}'.", 207, 16); cols[k] = cols[k] with { Default = X(e) }; }
+            if (a.AlterCol is { } ac) { int k = Find(ac.Name); if (k < 0) throw new SqlServerError($"Invalid column name '{ac.Name}'.", 207, 16); cols[k] = cols[k] with { T = ac.Type, NotNull = ac.Null == false }; }
+            var keys = a.PK ?? pk.OrderBy(p => p.Item1).Select(p => p.Item2).ToList();
+            var indexes = new List<string>();
+            using (var c = st.Conn.CreateCommand())
+            {
+                c.CommandText = "SELECT sql FROM sqlite_master WHERE type = 'index' AND sql IS NOT NULL AND tbl_name = $t";
+                c.Parameters.AddWithValue("$t", table);
+                using var r = c.ExecuteReader();
+                while (r.Read()) indexes.Add(r.GetString(0));
+            }
+            Raw("PRAGMA legacy_alter_table = ON");
+            try
+            {
+                Raw($"CREATE TABLE \"__rebuild\" ({TableBody(cols, keys)})");
+                Raw($"INSERT INTO \"__rebuild\" ({string.Join(", ", old)}) SELECT {string.Join(", ", old)} FROM {Q(table)}");
+                Raw($"DROP TABLE {Q(table)}");
+                Raw($"ALTER TABLE \"__rebuild\" RENAME TO {Q(table)}");
+                foreach (var ix in indexes) Raw(ix);
+            }
+            finally { Raw("PRAGMA legacy_alter_table = OFF"); }
+        }
+
+        /// <summary>Keeps the T-SQL types of a view's columns (SQLite knows none for computed ones).</summary>
+        void ViewCols(string view, List<(string Name, TypeSpec T)> cols)
+        {
+            using var c = st.Conn.CreateCommand();
+            c.CommandText = "DELETE FROM \"__viewcols\" WHERE view = $v";
+            c.Parameters.AddWithValue("$v", view);
+            c.ExecuteNonQuery();
+            c.CommandText = "INSERT INTO \"__viewcols\" VALUES ($v, $c, $t)";
+            var pc = c.Parameters.Add("$c", SqliteType.Text); var pt = c.Parameters.Add("$t", SqliteType.Text);
+            foreach (var (n, t) in cols ?? new()) if (t != null) { pc.Value = n; pt.Value = t.ToString(); c.ExecuteNonQuery(); }
         }
 
         string ObjectType(string name)
@@ -662,8 +714,8 @@ namespace SqlServerStandIn
         void Triggers(string table, bool temp)
         {
             var cols = Sch.Table(table);
-            var dates = cols.Where(c => c.T.IsDate).Select(c => Q(c.Name)).ToList();
-            var ident = cols.Where(c => c.T.Identity && !c.PK).Select(c => Q(c.Name)).ToList();
+            var dates = cols.Where(c => c.T?.IsDate == true).Select(c => Q(c.Name)).ToList();
+            var ident = cols.Where(c => c.T?.Identity == true && !c.PK).Select(c => Q(c.Name)).ToList();
             string tn = Q(table), tmp = temp ? "TEMP " : "";
             Raw($"DROP TRIGGER IF EXISTS {Q("__ins_" + table)}"); Raw($"DROP TRIGGER IF EXISTS {Q("__upd_" + table)}");
             var sets = dates.Select(d => $"{d} = tsql_dt({d})").Concat(ident.Select(i => $"{i} = ifnull({i}, new.rowid)")).ToList();
@@ -728,12 +780,9 @@ namespace SqlServerStandIn
         public static SqlServerError ToSql(Exception ex)
         {
             if (ex is SqlServerError e) return e;
-            var m = ex.Message;
-            var inner = Regex.Match(m, @"\[(\d+)\] (.*?)'?\.?$");
-            if (ex is SqliteException && Regex.Match(m, @"\[(\d+)\] ([^']*)") is { Success: true } fm) return new SqlServerError(fm.Groups[2].Value, int.Parse(fm.Groups[1].Value), 16);
-            if (ex is InvalidOperationException && inner.Success) return new SqlServerError(inner.Groups[2].Value, int.Parse(inner.Groups[1].Value), 16);
-            m = Regex.Replace(m, @"^SQLite Error \d+: '(.*)'\.?$", "$1", RegexOptions.Singleline);
+            var m = Regex.Replace(ex.Message, @"^SQLite Error \d+: '(.*)'\.?$", "$1", RegexOptions.Singleline);
             Match x;
+            if ((x = Regex.Match(m, @"^\[(\d+)\] (.*)$", RegexOptions.Singleline)).Success) return new SqlServerError(x.Groups[2].Value, int.Parse(x.Groups[1].Value), 16);
             if ((x = Regex.Match(m, @"UNIQUE constraint failed: (\w+)\.")).Success)
                 return new SqlServerError($"Violation of PRIMARY KEY constraint 'PK_{x.Groups[1].Value}'. Cannot insert duplicate key in object 'dbo.{x.Groups[1].Value}'.", 2627, 14);
             if ((x = Regex.Match(m, @"NOT NULL constraint failed: (\w+)\.(\w+)")).Success)

@@ -170,14 +170,15 @@ namespace SqlServerStandIn
             return Conv(v, new TypeSpec("nvarchar"));
         }
 
-        /// <summary>The T-SQL type of a stored value whose column type is unknown.</summary>
-        public static TypeSpec TypeOfValue(object v) => v switch
+        /// <summary>The T-SQL type of a column whose type is unknown, from its stored values.</summary>
+        public static TypeSpec TypeOfValues(IEnumerable<object> vs)
         {
-            long n => n >= int.MinValue && n <= int.MaxValue ? new TypeSpec("int") : new TypeSpec("bigint"),
-            double => new TypeSpec("float"),
-            byte[] => new TypeSpec("varbinary", -1),
-            _ => new TypeSpec("nvarchar", 4000)
-        };
+            var l = vs.Where(v => v != null).ToList();
+            if (l.Count == 0) return new TypeSpec("int");
+            if (l.All(v => v is long)) return l.All(v => (long)v >= int.MinValue && (long)v <= int.MaxValue) ? new TypeSpec("int") : new TypeSpec("bigint");
+            if (l.All(v => v is long or double)) return new TypeSpec("float");
+            return l.All(v => v is byte[]) ? new TypeSpec("varbinary", -1) : new TypeSpec("nvarchar", 4000);
+        }
 
         // ---------- functions registered in SQLite ----------
         static object A(object[] a, int i) => i < a.Length && a[i] is not DBNull ? a[i] : null;
@@ -212,7 +213,9 @@ namespace SqlServerStandIn
                 var s = (a as string ?? (string)b).Trim();
                 if (long.TryParse(s, out var ls)) return (a is long l1 ? l1 : (long)b) + ls;
             }
-            return Number(a, "float") + Number(b, "float");
+            var target = a is long || b is long ? "int" : "float";
+            var r = Number(a, target) + Number(b, target);
+            return target == "int" ? (long)r : r;
         }
 
         static long Part(string p, DateTime d) => p switch
@@ -255,6 +258,7 @@ namespace SqlServerStandIn
             c.CreateCollation("CI", (x, y) => string.Compare(x.TrimEnd(' '), y.TrimEnd(' '), StringComparison.OrdinalIgnoreCase));
             Fn(c, "tsql_add", a => Add(A(a, 0), A(a, 1)));
             Fn(c, "tsql_cast", a => Conv(A(a, 0), TypeSpec.Parse((string)a[1]), A(a, 2) is { } st ? (int)L(a, 2) : null, TypeSpec.Parse(A(a, 3) as string)));
+            Fn(c, "tsql_nz", a => A(a, 0) is { } z && Number(z, "float") == 0 ? throw Error("Divide by zero error encountered.", 8134) : A(a, 0));
             Fn(c, "tsql_dt", a => A(a, 0) is { } v ? Dt(ParseDt(v).Value) : null);
             Fn(c, "tsql_like", a => A(a, 0) == null || A(a, 1) == null ? null : LikeRegex(S(a, 1)).IsMatch(S(a, 0)) ? 1L : 0L);
             Fn(c, "tsql_len", a => S(a, 0)?.TrimEnd(' ').Length);

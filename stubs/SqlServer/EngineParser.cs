@@ -95,7 +95,11 @@ namespace SqlServerStandIn
     sealed class TruncateStmt : Stmt { public string[] Table; }
     sealed class ColumnDef { public string Name; public TypeSpec Type; public bool? Null; public Expr Default; public bool PK, Unique; }
     sealed class CreateTableStmt : Stmt { public string[] Name; public List<ColumnDef> Cols = new(); public List<string> PK; }
-    sealed class AlterTableStmt : Stmt { public string[] Name; public List<ColumnDef> Add = new(); public List<string> DropCols = new(); public ColumnDef AlterCol; }
+    sealed class AlterTableStmt : Stmt
+    {
+        public string[] Name; public List<ColumnDef> Add = new(); public List<string> DropCols = new(), PK; public ColumnDef AlterCol;
+        public List<(string Col, Expr E)> Defaults = new(); public List<List<string>> Uniques = new();
+    }
     sealed class CreateIndexStmt : Stmt { public string Name; public string[] Table; public List<string> Cols; public bool Unique; }
     sealed class CreateViewStmt : Stmt { public string[] Name; public Query Q; public bool Alter; }
     sealed class CreateProcStmt : Stmt { public string[] Name; public string Text; public bool Alter; }
@@ -216,6 +220,7 @@ namespace SqlServerStandIn
         bool AtEnd => Peek().K == TK.End;
         bool IsNameTok(int n = 0) { var t = Peek(n); return t.K == TK.QIdent || (t.K == TK.Ident && !Reserved.Contains(t.T)); }
         string Name() { var t = Peek(); if (t.K == TK.QIdent || t.K == TK.Ident) { i++; return t.T; } throw Near(); }
+        public int Line => LineOf(Peek().Pos);
         int LineOf(int pos) { int n = 1; for (int k = 0; k < pos && k < src.Length; k++) if (src[k] == '\n') n++; return n; }
 
         string[] MultiName()
@@ -536,8 +541,12 @@ namespace SqlServerStandIn
             {
                 do
                 {
-                    if (Is("CONSTRAINT") || Is("PRIMARY") || Is("UNIQUE") || Is("FOREIGN") || Is("CHECK") || Is("DEFAULT")) { SkipConstraint(); continue; }
-                    a.Add.Add(ParseColumnDef());
+                    if (Accept("CONSTRAINT")) Name();
+                    if (Accept("PRIMARY")) { Expect("KEY"); a.PK = KeyColumns(); }
+                    else if (Accept("UNIQUE")) a.Uniques.Add(KeyColumns());
+                    else if (Accept("DEFAULT")) { var e = Unary(); Expect("FOR"); a.Defaults.Add((Name(), e)); }
+                    else if (Is("FOREIGN") || Is("CHECK")) SkipConstraint();
+                    else a.Add.Add(ParseColumnDef());
                 } while (AcceptOp(","));
             }
             else if (Accept("DROP"))
@@ -551,12 +560,24 @@ namespace SqlServerStandIn
             return a;
         }
 
+        List<string> KeyColumns()
+        {
+            if (!Accept("CLUSTERED")) Accept("NONCLUSTERED");
+            ExpectOp("(");
+            var l = new List<string>(); do { l.Add(Name()); if (!Accept("ASC")) Accept("DESC"); } while (AcceptOp(","));
+            ExpectOp(")");
+            if (Accept("WITH")) { ExpectOp("("); SkipParens(); }
+            if (Accept("ON")) Name();
+            return l;
+        }
+
         void SkipConstraint()
         {
             if (Accept("CONSTRAINT")) Name();
             if (Accept("DEFAULT")) { Primary(); if (Accept("FOR")) Name(); return; }
             while (!AtEnd && !IsOp(",") && !IsOp(")"))
             {
+                if (Is("ON") && (Is("DELETE", 1) || Is("UPDATE", 1))) { Next(); Next(); Next(); if (Is("ACTION") || Is("NULL") || Is("DEFAULT")) Next(); continue; }
                 if (IsOp("(")) { Next(); SkipParens(); } else Next();
                 if (Peek().K == TK.Ident && Peek().U is "SELECT" or "INSERT" or "UPDATE" or "DELETE" or "EXEC" or "EXECUTE" or "IF" or "CREATE" or "GO" or "ALTER" or "DROP" or "SET" or "DECLARE") break;
             }
@@ -569,13 +590,7 @@ namespace SqlServerStandIn
             {
                 if (IsOp(")")) break;
                 if (Is("CONSTRAINT")) { Next(); Name(); }
-                if (Accept("PRIMARY"))
-                {
-                    Expect("KEY"); if (!Accept("CLUSTERED")) Accept("NONCLUSTERED"); ExpectOp("(");
-                    c.PK = new List<string>(); do { c.PK.Add(Name()); if (!Accept("ASC")) Accept("DESC"); } while (AcceptOp(","));
-                    ExpectOp(")"); if (Accept("WITH")) { ExpectOp("("); SkipParens(); }
-                    if (Accept("ON")) Name();
-                }
+                if (Accept("PRIMARY")) { Expect("KEY"); c.PK = KeyColumns(); }
                 else if (Is("UNIQUE") || Is("FOREIGN") || Is("CHECK") || Is("INDEX")) SkipConstraint();
                 else c.Cols.Add(ParseColumnDef());
             } while (AcceptOp(","));

@@ -20,14 +20,21 @@ namespace SqlServerStandIn
         {
             if (tables.TryGetValue(name, out var l)) return l;
             l = new List<ColInfo>();
+            using var cmd = conn.CreateCommand();
             foreach (var db in new[] { "temp", "main" })
             {
-                using var cmd = conn.CreateCommand();
                 cmd.CommandText = $"PRAGMA {db}.table_info({Runner.Q(name)})";
-                using var r = cmd.ExecuteReader();
-                while (r.Read())
-                    l.Add(new ColInfo { Name = r.GetString(1), T = TypeSpec.Parse(r.GetString(2)) ?? new TypeSpec("sql_variant"), NotNull = r.GetInt64(3) != 0, PK = r.GetInt64(5) != 0 });
+                using (var r = cmd.ExecuteReader())
+                    while (r.Read())
+                        l.Add(new ColInfo { Name = r.GetString(1), T = TypeSpec.Parse(r.GetString(2)), NotNull = r.GetInt64(3) != 0, PK = r.GetInt64(5) != 0 });
                 if (l.Count > 0) break;
+            }
+            if (l.Any(c => c.T == null))
+            {
+                cmd.CommandText = "SELECT col, type FROM \"__viewcols\" WHERE view = $v";
+                cmd.Parameters.AddWithValue("$v", name);
+                using var r = cmd.ExecuteReader();
+                while (r.Read()) if (l.FirstOrDefault(c => c.Name.Equals(r.GetString(0), StringComparison.OrdinalIgnoreCase)) is { T: null } c) c.T = TypeSpec.Parse(r.GetString(1));
             }
             return tables[name] = l.Count > 0 ? l : null;
         }
@@ -43,7 +50,7 @@ namespace SqlServerStandIn
                 using (var r = cmd.ExecuteReader()) while (r.Read()) names.Add(r.GetString(0));
                 foreach (var n in names)
                     foreach (var c in Table(n) ?? new List<ColInfo>())
-                        if (c.T.Name != "sql_variant") cols.TryAdd(c.Name, c.T);
+                        if (c.T != null) cols.TryAdd(c.Name, c.T);
             }
             return cols.TryGetValue(col, out var t) ? t : null;
         }
@@ -55,6 +62,8 @@ namespace SqlServerStandIn
         bool usesDatabases;                                             // it reads the database list
         bool bareOrder;                                                 // ORDER BY of a wrapped UNION: unqualified names only
         HashSet<string> live;                                           // variables a SELECT assigns row by row
+        List<Source> scope;                                             // FROM of the query whose expressions are being typed
+        readonly Dictionary<Query, List<(string Name, TypeSpec T)>> itemCache = new();
 
         public static string Q(string name) => "\"" + name.Replace("\"", "\"\"") + "\"";
         static string Str(string s) => "'" + s.Replace("'", "''") + "'";
@@ -98,6 +107,12 @@ namespace SqlServerStandIn
         }
 
         string Core(SelectCore c, List<OrderItem> order)
+        {
+            var saved = scope; scope = c.From;
+            try { return CoreSql(c, order); } finally { scope = saved; }
+        }
+
+        string CoreSql(SelectCore c, List<OrderItem> order)
         {
             var sb = new StringBuilder("SELECT ");
             if (c.Distinct) sb.Append("DISTINCT ");
@@ -217,6 +232,7 @@ namespace SqlServerStandIn
                 }
                 case "^": return "((" + X(b.L) + " | " + X(b.R) + ") - (" + X(b.L) + " & " + X(b.R) + "))";
                 case "||": return "(" + X(b.L) + " || " + X(b.R) + ")";
+                case "/": case "%": return "(" + X(b.L) + " " + b.Op + " tsql_nz(" + X(b.R) + "))";
                 default: return "(" + X(b.L) + " " + b.Op + " " + X(b.R) + ")";
             }
         }
@@ -296,6 +312,73 @@ namespace SqlServerStandIn
         }
 
         // ---------- typing ----------
+        /// <summary>Names and types of a query's result columns (stars expanded, types widened over UNION parts); null if unknown.</summary>
+        List<(string Name, TypeSpec T)> ItemsOf(Query q)
+        {
+            if (itemCache.TryGetValue(q, out var l)) return l;
+            l = CoreItems(q.Parts[0]);
+            foreach (var p in q.Parts.Skip(1))
+                if (l != null && CoreItems(p) is { } o && o.Count == l.Count)
+                    l = l.Select((x, k) => (x.Name, Widen(x.T, o[k].T))).ToList();
+            return itemCache[q] = l;
+        }
+
+        List<(string Name, TypeSpec T)> CoreItems(SelectCore c)
+        {
+            var saved = scope; scope = c.From;
+            try
+            {
+                var l = new List<(string, TypeSpec)>();
+                foreach (var it in c.Items)
+                {
+                    if (it.E is not StarRef s) { l.Add((it.Alias ?? (it.E is ColRef cr ? cr.Name : ""), TypeOf(it.E))); continue; }
+                    foreach (var src in s.Table == null ? c.From : new List<Source> { FindSource(c.From, s.Table[^1]) })
+                        if (src != null && Columns(src) is { } cols) l.AddRange(cols); else return null;
+                }
+                return l;
+            }
+            finally { scope = saved; }
+        }
+
+        List<(string Name, TypeSpec T)> Columns(Source s) => s switch
+        {
+            TableSrc t => Sch.Table(t.Name[^1])?.Select(c => (c.Name, c.T)).ToList(),
+            DerivedSrc d => ItemsOf(d.Q),
+            JoinSrc j => Columns(j.L) is { } a && Columns(j.R) is { } b ? a.Concat(b).ToList() : null,
+            _ => null
+        };
+
+        static Source FindSource(IEnumerable<Source> l, string name)
+        {
+            foreach (var s in l)
+            {
+                if (s is JoinSrc j) { if (FindSource(new[] { j.L, j.R }, name) is { } f) return f; }
+                else if ((s.Alias ?? (s as TableSrc)?.Name[^1])?.Equals(name, StringComparison.OrdinalIgnoreCase) == true) return s;
+            }
+            return null;
+        }
+
+        static TypeSpec Widen(TypeSpec a, TypeSpec b)
+        {
+            if (a == null || b == null) return a ?? b;
+            if (a.IsString && b.IsString) return new TypeSpec(a.IsUnicode || b.IsUnicode ? "nvarchar" : "varchar", a.Len < 0 || b.Len < 0 ? -1 : Math.Max(a.Len, b.Len));
+            if (a.IsNumeric && b.IsNumeric)
+            {
+                if (a.Name is "decimal" or "numeric" || b.Name is "decimal" or "numeric")
+                    return Array.IndexOf(NumRank, a.Name) > 8 || Array.IndexOf(NumRank, b.Name) > 8 ? new TypeSpec("float") : new TypeSpec("decimal", 0, 38, Math.Max(Math.Max(a.Scale, b.Scale), a.Name.Contains("money") || b.Name.Contains("money") ? 4 : 0));
+                return Array.IndexOf(NumRank, a.Name) >= Array.IndexOf(NumRank, b.Name) ? a : b;
+            }
+            return a.IsDate ? a : b.IsDate ? b : a.IsString ? b : a;
+        }
+
+        TypeSpec ColType(ColRef c)
+        {
+            if (scope != null)
+                foreach (var src in c.Parts.Length > 1 ? new List<Source> { FindSource(scope, c.Parts[^2]) } : scope)
+                    if (src != null && Columns(src)?.FirstOrDefault(x => x.Name.Equals(c.Name, StringComparison.OrdinalIgnoreCase)) is { Name: not null } hit) return hit.T;
+            return Sch.Column(c.Name);
+        }
+
         static readonly string[] NumRank = { "bit", "tinyint", "smallint", "int", "bigint", "smallmoney", "money", "decimal", "numeric", "real", "float" };
 
         /// <summary>The T-SQL type of an expression, or null where the stand-in cannot tell before running it.</summary>
@@ -311,7 +394,7 @@ namespace SqlServerStandIn
                     return long.TryParse(n.T, out var lv) && lv >= int.MinValue && lv <= int.MaxValue ? new TypeSpec("int") : new TypeSpec("numeric", 0, Math.Min(38, n.T.Length), 0);
                 case Lit l: return new TypeSpec(l.Unicode ? "nvarchar" : "varchar", Math.Max(1, ((string)l.V).Length));
                 case VarRef v: return v.Name.StartsWith("@@") ? new TypeSpec("int") : frame.Vars.TryGetValue(v.Name, out var var) ? var.T : null;
-                case ColRef c: return st.Schema.Column(c.Name);
+                case ColRef c: return ColType(c);
                 case Unary u: return u.Op == "NOT" ? new TypeSpec("bit") : TypeOf(u.E);
                 case Binary b when b.Op is "+" or "-" or "*" or "/" or "%" or "&" or "|" or "^":
                 {

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
@@ -29,6 +30,20 @@ namespace Octopus.Tests
                 Assert.True(f.Lock(2, box));
                 Assert.False(f.Lock(1, box, false, false));
                 Assert.True(f.Lock(2, box, false, false));
+            }
+        }
+
+        [Fact]
+        public void BaseForms_ListTreeBillQuery_Open()
+        {
+            foreach (Form f in new Form[] { new frmListBaseForm(), new frmTreeBaseForm(), new frmFreeMasterForm(), new frmQueryListForm() })
+            {
+                using (f)
+                {
+                    f.Show();
+                    Assert.True(f.Visible);
+                    f.Close();
+                }
             }
         }
 
