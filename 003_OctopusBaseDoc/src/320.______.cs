@@ -190,7 +190,7 @@ namespace Octopus.BaseDoc
 
         static void FMyMessageBox(string _Msn, int _Type)    //Type 0:正确,1：错误,2：询问
         { 
-           using (Octopus.Common.frmMessageBox frmMsn=new Octopus.Common.frmMessageBox(_Msn, _Type))
+           using (Octopus.MyBar.frmMessageBox frmMsn=new Octopus.MyBar.frmMessageBox(_Msn, _Type))
            {
                frmMsn.ShowDialog();
            }

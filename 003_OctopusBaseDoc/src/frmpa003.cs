@@ -99,6 +99,11 @@ namespace Octopus.BaseDoc
         {
             InitializeComponent();
         }
+        public frmpa003(string m_FormID, string m_DormRight)
+            : this(m_FormID, m_DormRight, "", false)
+        {
+        }
+
         public frmpa003(string m_FormID, string m_DormRight, string m_FilterStr,bool m_MoreSel)
         {
             InitializeComponent();

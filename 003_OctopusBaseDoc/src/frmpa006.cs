@@ -135,6 +135,11 @@ namespace Octopus.BaseDoc
         {
             InitializeComponent();
         }
+        public frmpa006(string m_FormID, string m_DormRight, string m_FilterStr)
+            : this(m_FormID, m_DormRight, m_FilterStr, false)
+        {
+        }
+
         public frmpa006(string m_FormID, string m_DormRight, string m_FilterStr,bool m_MoreSel)
         {
             InitializeComponent();

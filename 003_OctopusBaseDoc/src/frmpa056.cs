@@ -21,6 +21,11 @@ namespace Octopus.BaseDoc
         {
             InitializeComponent();
         }
+        public frmpa056(string m_FormID, string m_DormRight)
+            : this(m_FormID, m_DormRight, "", false)
+        {
+        }
+
         public frmpa056(string m_FormID, string m_DormRight, string m_FilterStr, bool m_MoreSel)
         {
             InitializeComponent();

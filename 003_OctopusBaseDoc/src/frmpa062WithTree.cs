@@ -161,6 +161,11 @@ namespace Octopus.BaseDoc
         {
             InitializeComponent();
         }
+        public frmpa062WithTree(string m_FormID, string m_DormRight, string m_FilterStr)
+            : this(m_FormID, m_DormRight, m_FilterStr, false)
+        {
+        }
+
         public frmpa062WithTree(string m_FormID, string m_DormRight,string m_FilterStr, bool m_MoreSel)
         {
             this.InitializeComponent();

@@ -137,7 +137,8 @@ namespace SqlServerStandIn
                     if (!Exists(name) || SystemDbs.Contains(name, StringComparer.OrdinalIgnoreCase))
                         throw new SqlServerError($"Cannot drop the database '{name}', because it does not exist or you do not have permission.", 3701, 11);
                     Exclusive(name, st);
-                    File.Delete(FileOf(name));
+                    var path = FileOf(name);
+                    File.Delete(path); File.Delete(path + "-journal");
                     break;
                 case "USE":
                     Use(st, session, name);
@@ -146,13 +147,13 @@ namespace SqlServerStandIn
                 case "BACKUP":
                 {
                     if (!Exists(name)) throw new SqlServerError($"Database '{name}' does not exist. Make sure that the name is entered correctly.", 911, 16);
-                    var path = Path.GetFullPath(HostPath(file));
-                    Directory.CreateDirectory(Path.GetDirectoryName(path));
-                    File.Delete(path);
+                    var bak = Path.GetFullPath(HostPath(file));
+                    Directory.CreateDirectory(Path.GetDirectoryName(bak));
+                    File.Delete(bak);
                     using var c = Open(name, new SessionState());
                     using var cmd = c.CreateCommand();
                     cmd.CommandText = "VACUUM INTO $f";
-                    cmd.Parameters.AddWithValue("$f", path);
+                    cmd.Parameters.AddWithValue("$f", bak);
                     cmd.ExecuteNonQuery();
                     sink.Info($"BACKUP DATABASE successfully processed 1 pages in 0.001 seconds.");
                     break;
@@ -211,7 +212,7 @@ namespace SqlServerStandIn
             st.Busy = true;
             try
             {
-                if (st.Conn == null) st.Conn = Open(st.Db, st);
+                if (st.Conn == null) Use(st, session, st.Db);
                 action(new Runner(this, session, sink));
             }
             catch (Exception ex) { sink.Error(Runner.ToSql(ex)); }

@@ -16,7 +16,7 @@ namespace SqlServerStandIn
         public List<string> Temps = new();
     }
 
-    sealed class ProcArg { public string Name; public object Value; public bool Output, Default; public TypeSpec Type; }
+    sealed class ProcArg { public string Name; public object Value; public bool Output, Default; }
 
     /// <summary>A session's engine state: its SQLite connection on the current database, cursors, @@ values.</summary>
     sealed class SessionState
@@ -26,6 +26,7 @@ namespace SqlServerStandIn
         public long RowCount; public int Error, FetchStatus = -1, TryDepth, Line; public SqlServerError Caught; public bool Busy;
         public Frame Live;   // the frame whose variables tsql_getvar/tsql_setvar read and write
         Schema schema;
+        public void Invalidate() => schema = null;
         public Schema Schema => schema != null && schema.Version == Engine.SchemaVersion && schema.Conn == Conn ? schema : schema = new Schema(Conn, Engine.SchemaVersion);
     }
 
@@ -64,11 +65,11 @@ namespace SqlServerStandIn
             foreach (var p in ps ?? Array.Empty<SqlParam>())
             {
                 var t = Values.FromDbType(p.Type, p.Size, p.Precision, p.Scale);
-                frame.Vars[p.Name] = new Variable { T = t, V = Values.Conv(Values.Sqlite(p.Value), t) };
+                frame.Vars[p.Name.StartsWith('@') ? p.Name : "@" + p.Name] = new Variable { T = t, V = Values.Conv(Values.Sqlite(p.Value), t) };
             }
             RunTop(stmts);
             foreach (var p in ps ?? Array.Empty<SqlParam>())
-                if (p.IsOutput) p.Value = Values.Clr(frame.Vars[p.Name].V, frame.Vars[p.Name].T);
+                if (p.IsOutput && frame.Vars.TryGetValue(p.Name.StartsWith('@') ? p.Name : "@" + p.Name, out var v)) p.Value = Values.Clr(v.V, v.T);
         }
 
         void RunTop(List<Stmt> stmts)
@@ -98,6 +99,7 @@ namespace SqlServerStandIn
                     return 0;
                 case "sp_detach_db": case "sp_reset_connection": case "sp_addlogin": case "sp_adduser": case "sp_grantdbaccess": case "sp_addrolemember":
                 case "sp_changedbowner": case "sp_dboption": case "sp_configure": case "sp_droplogin": case "sp_dropuser": case "sp_defaultdb":
+                case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty":
                     return 0;
             }
             var text = eng.ProcText(st, name) ?? throw new SqlServerError($"Could not find stored procedure '{name}'.", 2812, 16);
@@ -125,7 +127,7 @@ namespace SqlServerStandIn
             try { RunList(def.Body); }
             finally { DropTemps(f); frame = caller; session.NoCount = noCount; }
             foreach (var p in def.Params)
-                if (p.Output && bound.TryGetValue(p.Name, out var a) && a.Output) { a.Value = f.Vars[p.Name].V; a.Type = p.T; }
+                if (p.Output && bound.TryGetValue(p.Name, out var a) && a.Output) a.Value = f.Vars[p.Name].V;
             return f.Return;
         }
 
@@ -155,7 +157,7 @@ namespace SqlServerStandIn
             var caller = frame; frame = f;
             try { RunList(stmts); }
             finally { DropTemps(f); frame = caller; }
-            foreach (var (a, n) in outs) { a.Value = f.Vars[n].V; a.Type = f.Vars[n].T; }
+            foreach (var (a, n) in outs) a.Value = f.Vars[n].V;
             return f.Return;
         }
 
@@ -383,7 +385,7 @@ namespace SqlServerStandIn
         object Global(string name) => name.ToUpperInvariant() switch
         {
             "@@ROWCOUNT" => st.RowCount, "@@ERROR" => (long)st.Error, "@@TRANCOUNT" => (long)session.TranCount, "@@FETCH_STATUS" => (long)st.FetchStatus,
-            "@@IDENTITY" => st.Conn.CreateCommand() is var c && (c.CommandText = "SELECT last_insert_rowid()") != null ? c.ExecuteScalar() : null,
+            "@@IDENTITY" => Eval(new Call { Name = "SCOPE_IDENTITY" }),
             "@@SPID" => (long)session.Spid, "@@VERSION" => "Microsoft SQL Server 2008 (stand-in over SQLite)", "@@SERVERNAME" => "127.0.0.1",
             "@@DATEFIRST" => 7L, "@@NESTLEVEL" => (long)frame.Depth, "@@LANGID" => 30L, "@@LANGUAGE" => "简体中文", "@@MAX_PRECISION" => 38L, "@@PROCID" => 0L,
             _ => throw new SqlServerError($"Must declare the scalar variable \"{name}\".", 137, 15)
@@ -402,19 +404,35 @@ namespace SqlServerStandIn
             if (!session.NoCount && !session.FmtOnly) sink.RowCount(rs.Rows.Count);
         }
 
-        /// <summary>SELECT @v = expr ...: assigned row by row (through tsql_setvar), so `@s = @s + col` accumulates as in T-SQL.</summary>
+        /// <summary>SELECT @v = expr ...: the last row's values are assigned; where an expression reads an assigned variable
+        /// (`@s = @s + col`) the values are assigned row by row inside SQLite (tsql_setvar), so they accumulate as in T-SQL.</summary>
         void AssignSelect(Query q)
         {
             var core = q.First; var items = core.Items;
-            core.Items = items.Select(i => new SelItem { E = new Call { Name = "__SETVAR", Args = { new Lit { V = i.Var }, i.AssignOp == "=" ? i.E : new Binary { Op = i.AssignOp[..1], L = new VarRef { Name = i.Var }, R = i.E } } } }).ToList();
+            var vars = items.Select(i => i.Var).ToList();
+            var exprs = items.Select(i => i.AssignOp == "=" ? i.E : new Binary { Op = i.AssignOp[..1], L = new VarRef { Name = i.Var }, R = i.E }).ToList();
             string sql;
-            live = items.Select(i => i.Var).ToHashSet(StringComparer.OrdinalIgnoreCase);
-            st.Live = frame;
-            try { sql = Query(q); } finally { core.Items = items; live = null; }
+            try
+            {
+                core.Items = exprs.Select(e => new SelItem { E = e }).ToList();
+                sql = Query(q);
+                if (used.Overlaps(vars))
+                {
+                    used.Clear();
+                    core.Items = exprs.Select((e, k) => new SelItem { E = new Call { Name = "__SETVAR", Args = { new Lit { V = vars[k] }, e } } }).ToList();
+                    live = vars.ToHashSet(StringComparer.OrdinalIgnoreCase);
+                    st.Live = frame;
+                    sql = Query(q);
+                }
+            }
+            finally { core.Items = items; }
+            bool rowByRow = live != null;
+            live = null;
             using var cmd = Command(sql);
             using var r = cmd.ExecuteReader();
-            long n = 0;
-            while (r.Read()) n++;
+            long n = 0; object[] last = null;
+            while (r.Read()) { n++; if (!rowByRow) { last = new object[vars.Count]; for (int k = 0; k < last.Length; k++) last[k] = r.IsDBNull(k) ? null : r.GetValue(k); } }
+            if (last != null) for (int k = 0; k < vars.Count; k++) Assign(vars[k], last[k]);
             st.RowCount = n;
         }
 
@@ -567,7 +585,7 @@ namespace SqlServerStandIn
                     var cols = c.Cols.Select(x => (x.Name, x.Type, x.Null == false, x.Default != null ? X(x.Default) : null, x.Unique)).ToList();
                     Raw($"CREATE {(temp ? "TEMP " : "")}TABLE {Q(name)} ({TableBody(cols, pk)})");
                     if (name.StartsWith('#')) frame.Temps.Add(name);
-                    Engine.SchemaChanged();
+                    if (temp) st.Invalidate(); else Engine.SchemaChanged();
                     Triggers(name, temp);
                     break;
                 }
@@ -726,7 +744,7 @@ namespace SqlServerStandIn
         void DropTemps(Frame f)
         {
             foreach (var t in f.Temps) try { Raw("DROP TABLE IF EXISTS temp." + Q(t)); } catch (SqliteException) { }
-            if (f.Temps.Count > 0) Engine.SchemaChanged();
+            if (f.Temps.Count > 0) st.Invalidate();
             f.Temps.Clear();
         }
 

@@ -266,7 +266,13 @@ namespace SqlServerStandIn
             Fn(c, "tsql_left", a => S(a, 0) is { } s ? s[..(int)Math.Clamp(L(a, 1), 0, s.Length)] : null);
             Fn(c, "tsql_right", a => S(a, 0) is { } s ? s[(s.Length - (int)Math.Clamp(L(a, 1), 0, s.Length))..] : null);
             Fn(c, "tsql_charindex", a => A(a, 0) == null || A(a, 1) == null ? null : (object)(long)(S(a, 1).IndexOf(S(a, 0), (int)Math.Clamp(a.Length > 2 ? L(a, 2) - 1 : 0, 0, S(a, 1).Length), StringComparison.OrdinalIgnoreCase) + 1));
-            Fn(c, "tsql_patindex", a => A(a, 0) == null || A(a, 1) == null ? null : (object)(long)(Enumerable.Range(0, S(a, 1).Length + 1).FirstOrDefault(k => LikeRegex(S(a, 0).TrimStart('%').TrimEnd('%') + "%").IsMatch(S(a, 1)[k..]) && S(a, 0).StartsWith('%') || k == 0 && LikeRegex(S(a, 0)).IsMatch(S(a, 1)), -1) + 1));
+            Fn(c, "tsql_patindex", a =>
+            {
+                if (S(a, 0) is not { } p || S(a, 1) is not { } s) return null;
+                var rx = LikeRegex(p.StartsWith('%') ? p[1..] : p);
+                for (int k = 0; k <= (p.StartsWith('%') ? s.Length : 0); k++) if (rx.IsMatch(s[k..])) return k + 1L;
+                return 0L;
+            });
             Fn(c, "tsql_space", a => A(a, 0) == null ? null : new string(' ', (int)Math.Max(0, L(a, 0))));
             Fn(c, "tsql_replicate", a => S(a, 0) is { } s && A(a, 1) != null ? string.Concat(Enumerable.Repeat(s, (int)Math.Max(0, L(a, 1)))) : null);
             Fn(c, "tsql_stuff", a => S(a, 0) is { } s && L(a, 1) >= 1 && L(a, 1) <= s.Length ? s[..(int)(L(a, 1) - 1)] + (S(a, 3) ?? "") + s[(int)Math.Min(s.Length, L(a, 1) - 1 + L(a, 2))..] : null);

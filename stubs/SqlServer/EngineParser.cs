@@ -251,7 +251,8 @@ namespace SqlServerStandIn
         public ProcDef ParseProc()
         {
             var d = new ProcDef();
-            Next(); Next();                            // CREATE|ALTER PROC[EDURE]
+            while (!Is("PROC") && !Is("PROCEDURE")) Next();   // CREATE [OR ALTER] | ALTER
+            Next();
             d.Name = MultiName()[^1];
             if (AcceptOp(";")) Next();
             bool paren = AcceptOp("(");
@@ -487,7 +488,7 @@ namespace SqlServerStandIn
         Stmt ParseCreate()
         {
             int start = Peek().Pos;
-            bool alter = Next().U == "ALTER";
+            bool alter = Next().U == "ALTER" || Accept("OR") && Accept("ALTER");
             bool unique = Accept("UNIQUE");
             if (!Accept("CLUSTERED")) Accept("NONCLUSTERED");
             var kind = Next().U;
@@ -907,7 +908,6 @@ namespace SqlServerStandIn
                     if (Is("SELECT") || Is("WITH")) { var q = ParseQuery(); ExpectOp(")"); return new SubQ { Q = q }; }
                     var e = ParseExpr(); ExpectOp(")"); return e;
                 }
-                case TK.Op when t.T == "$": return Primary();
                 case TK.Ident or TK.QIdent: break;
                 default: i--; throw Near();
             }

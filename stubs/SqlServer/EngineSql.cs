@@ -70,25 +70,20 @@ namespace SqlServerStandIn
 
         static readonly Dictionary<string, string> SysViews = new(StringComparer.OrdinalIgnoreCase)
         {
-            ["sysobjects"] = "sysobjects", ["sys.objects"] = "sys.objects", ["sys.tables"] = "sys.objects", ["sys.views"] = "sys.objects",
-            ["sys.procedures"] = "sys.objects", ["sysdatabases"] = "sysdatabases", ["sys.databases"] = "sysdatabases",
-            ["information_schema.tables"] = "INFORMATION_SCHEMA.TABLES", ["information_schema.routines"] = "INFORMATION_SCHEMA.ROUTINES",
-            ["information_schema.columns"] = "INFORMATION_SCHEMA.COLUMNS"
+            ["sysobjects"] = "\"sysobjects\"", ["sys.objects"] = "\"sys.objects\"", ["sys.tables"] = "(SELECT * FROM \"sys.objects\" WHERE type = 'U')",
+            ["sys.views"] = "(SELECT * FROM \"sys.objects\" WHERE type = 'V')", ["sys.procedures"] = "(SELECT * FROM \"sys.objects\" WHERE type = 'P')",
+            ["sysdatabases"] = "\"sysdatabases\"", ["sys.databases"] = "\"sysdatabases\"", ["information_schema.tables"] = "\"INFORMATION_SCHEMA.TABLES\"",
+            ["information_schema.routines"] = "\"INFORMATION_SCHEMA.ROUTINES\"", ["information_schema.columns"] = "\"INFORMATION_SCHEMA.COLUMNS\""
         };
 
-        /// <summary>A table name as SQLite knows it: prefixes dropped, catalog views mapped.</summary>
+        /// <summary>A table name as SQLite knows it: database and dbo prefixes dropped, catalog views mapped.</summary>
         string Tab(string[] parts)
         {
             var name = parts[^1];
             var key = parts.Length >= 2 && parts[^2].Length > 0 && !parts[^2].Equals("dbo", StringComparison.OrdinalIgnoreCase) ? parts[^2] + "." + name : name;
-            if (SysViews.TryGetValue(key, out var sys) || SysViews.TryGetValue(name, out sys) && name.StartsWith("sys", StringComparison.OrdinalIgnoreCase))
-            {
-                if (sys == "sysdatabases") usesDatabases = true;
-                if (key.StartsWith("sys.", StringComparison.OrdinalIgnoreCase) && key.Length > 4 && key[4..] is var kind && kind != "objects" && kind != "databases")
-                    return $"(SELECT * FROM {Q(sys)} WHERE type = '{(kind.ToLowerInvariant() == "tables" ? "U" : kind.ToLowerInvariant() == "views" ? "V" : "P")}')";
-                return Q(sys);
-            }
-            return Q(name);
+            if (!SysViews.TryGetValue(key, out var sys)) return Q(name);
+            usesDatabases |= sys == "\"sysdatabases\"";
+            return sys;
         }
 
         // ---------- queries ----------
@@ -122,7 +117,8 @@ namespace SqlServerStandIn
             if (c.GroupBy.Count > 0) sb.Append(" GROUP BY ").Append(string.Join(", ", c.GroupBy.Select(X)));
             if (c.Having != null) sb.Append(" HAVING ").Append(X(c.Having));
             if (order != null && order.Count > 0) sb.Append(' ').Append(Order(order));
-            if (c.Top != null) sb.Append(" LIMIT ").Append(X(c.Top));
+            if (c.Top != null && !(c.Percent && c.Top is Lit { V: NumText { T: "100" } }))
+                sb.Append(" LIMIT ").Append(c.Percent ? $"(SELECT (count(*) * {X(c.Top)} + 99) / 100{(c.From.Count > 0 ? " FROM " + From(c.From) : "")}{(c.Where != null ? " WHERE " + X(c.Where) : "")})" : X(c.Top));
             return sb.ToString();
         }
 
@@ -151,16 +147,11 @@ namespace SqlServerStandIn
             _ => throw new InvalidOperationException()
         };
 
-        /// <summary>The FROM item that an UPDATE/DELETE target names (by alias or table name), with the name to qualify its rowid.</summary>
-        static TableSrc FindTarget(IEnumerable<Source> l, string target)
-        {
-            foreach (var s in l)
-            {
-                if (s is TableSrc t && (t.Alias ?? t.Name[^1]).Equals(target, StringComparison.OrdinalIgnoreCase)) return t;
-                if (s is JoinSrc j && FindTarget(new[] { j.L, j.R }, target) is { } f) return f;
-            }
-            return null;
-        }
+        /// <summary>The FROM item that an UPDATE/DELETE target names (by alias, else by table name).</summary>
+        static TableSrc FindTarget(List<Source> l, string target) =>
+            FindSource(l, target) as TableSrc ?? Flatten(l).OfType<TableSrc>().FirstOrDefault(t => t.Name[^1].Equals(target, StringComparison.OrdinalIgnoreCase));
+
+        static IEnumerable<Source> Flatten(IEnumerable<Source> l) => l.SelectMany(s => s is JoinSrc j ? Flatten(new[] { j.L, j.R }) : new[] { s });
 
         // ---------- expressions ----------
         string X(Expr e)
@@ -220,8 +211,9 @@ namespace SqlServerStandIn
                 case "=": case "<>": case "!=": case "<": case ">": case "<=": case ">=": case "!<": case "!>":
                 {
                     var op = b.Op switch { "!=" => "<>", "!<" => ">=", "!>" => "<=", _ => b.Op };
-                    bool ld = TypeOf(b.L)?.IsDate == true, rd = TypeOf(b.R)?.IsDate == true;
-                    return "(" + DateSide(b.L, rd) + " " + op + " " + DateSide(b.R, ld) + ")";
+                    TypeSpec lt = TypeOf(b.L), rt = TypeOf(b.R);
+                    bool ci = lt?.IsString == true && rt?.IsString != false || rt?.IsString == true && lt?.IsString != false;
+                    return "(" + DateSide(b.L, rt?.IsDate == true) + " " + op + " " + DateSide(b.R, lt?.IsDate == true) + (ci ? " COLLATE CI)" : ")");
                 }
                 case "+":
                 {
@@ -348,15 +340,8 @@ namespace SqlServerStandIn
             _ => null
         };
 
-        static Source FindSource(IEnumerable<Source> l, string name)
-        {
-            foreach (var s in l)
-            {
-                if (s is JoinSrc j) { if (FindSource(new[] { j.L, j.R }, name) is { } f) return f; }
-                else if ((s.Alias ?? (s as TableSrc)?.Name[^1])?.Equals(name, StringComparison.OrdinalIgnoreCase) == true) return s;
-            }
-            return null;
-        }
+        static Source FindSource(IEnumerable<Source> l, string name) =>
+            Flatten(l).FirstOrDefault(s => (s.Alias ?? (s as TableSrc)?.Name[^1])?.Equals(name, StringComparison.OrdinalIgnoreCase) == true);
 
         static TypeSpec Widen(TypeSpec a, TypeSpec b)
         {
@@ -418,9 +403,7 @@ namespace SqlServerStandIn
                 }
                 case Binary or Between or InX or IsNullX or LikeX or ExistsX: return new TypeSpec("bit");
                 case SubQ s: return s.Q.First.Items[0].E is StarRef ? null : TypeOf(s.Q.First.Items[0].E);
-                case CaseX c:
-                    foreach (var x in c.Whens.Select(w => w.Then).Append(c.Else)) if (x != null && TypeOf(x) is { } t) return t;
-                    return null;
+                case CaseX c: return c.Whens.Select(w => w.Then).Append(c.Else).Where(x => x != null).Select(TypeOf).Aggregate((TypeSpec)null, Widen);
                 case CastX c: return c.T;
                 case Call f:
                     switch (f.Name)
@@ -447,9 +430,9 @@ namespace SqlServerStandIn
                             var t = f.Args.Count > 0 ? TypeOf(f.Args[0]) : null;
                             return t == null ? null : t.Name is "decimal" or "numeric" ? new TypeSpec("decimal", 0, 38, t.Scale) : t.Name is "tinyint" or "smallint" or "bit" ? new TypeSpec("int") : t.Name == "smallmoney" ? new TypeSpec("money") : t;
                         }
-                        case "ISNULL": case "COALESCE":
-                            foreach (var x in f.Args) if (TypeOf(x) is { } t) return t;
-                            return null;
+                        case "ISNULL": return TypeOf(f.Args[0]) ?? TypeOf(f.Args[1]);
+                        case "COALESCE": return f.Args.Select(TypeOf).Aggregate((TypeSpec)null, Widen);
+                        case "IIF": return Widen(TypeOf(f.Args[1]), TypeOf(f.Args[2]));
                     }
                     return f.Args.Count > 0 ? TypeOf(f.Args[0]) : null;
             }
