@@ -408,12 +408,12 @@ FROM oppc007
 GO
 
 CREATE VIEW sdvw_pc008b AS
-SELECT oppc008.*,pc00701,pc00712,
-  pa05801,pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,pa05827,
+SELECT oppc008.*,
+  pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
   pc00811name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pc00803 and pc00503=pc00811),''),
   pc00505=isnull((select top 1 cast(pc00505 as nvarchar(30)) from oppc005 where pc00502=pc00803 and pc00503=pc00811),'')
-FROM oppc008 JOIN oppc007 ON pc00802=pc00701 LEFT JOIN oppa058 ON pa05801=pc00803
+FROM oppc008 LEFT JOIN oppa058 ON pa05801=pc00803
 GO
 
 CREATE PROCEDURE oppc007_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -423,7 +423,7 @@ GO
 
 CREATE PROCEDURE oppc008_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pc008b where pc00712 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+EXEC('select sdvw_pc008b.* from sdvw_pc008b join oppc007 on pc00802=pc00701 where pc00712 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
 GO
 
 CREATE PROCEDURE oppc007_insert
@@ -574,9 +574,9 @@ FROM oppc011
 GO
 
 CREATE VIEW sdvw_pc012b AS
-SELECT oppc012.*,pc01101,pc01117,
-  pa05801,pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,pa05827
-FROM oppc012 JOIN oppc011 ON pc01202=pc01101 LEFT JOIN oppa058 ON pa05801=pc01203
+SELECT oppc012.*,
+  pa05801,pa05802,pa05803,pa05804,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,pa05827
+FROM oppc012 LEFT JOIN oppa058 ON pa05801=pc01203
 GO
 
 CREATE PROCEDURE oppc011_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -586,7 +586,7 @@ GO
 
 CREATE PROCEDURE oppc012_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pc012b where pc01117 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+EXEC('select sdvw_pc012b.* from sdvw_pc012b join oppc011 on pc01202=pc01101 where pc01117 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
 GO
 
 CREATE PROCEDURE oppc011_insert
@@ -719,10 +719,10 @@ FROM oppc019
 GO
 
 CREATE VIEW sdvw_pc020b AS
-SELECT oppc020.*,pc01901,pc01924,
+SELECT oppc020.*,
   CodeDate=isnull((select pc01521 from oppc015 where pc01501=pc02003),(select pc03121 from oppc031 where pc03101=pc02003)),
   CodeNo=isnull((select pc01502 from oppc015 where pc01501=pc02003),(select pc03102 from oppc031 where pc03101=pc02003))
-FROM oppc020 JOIN oppc019 ON pc02002=pc01901
+FROM oppc020
 GO
 
 CREATE PROCEDURE oppc019_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -732,7 +732,7 @@ GO
 
 CREATE PROCEDURE oppc020_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pc020b where pc01924 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+EXEC('select sdvw_pc020b.* from sdvw_pc020b join oppc019 on pc02002=pc01901 where pc01924 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
 GO
 
 CREATE PROCEDURE oppc019_insert
@@ -876,9 +876,9 @@ FROM oppc031
 GO
 
 CREATE VIEW sdvw_pc032b AS
-SELECT oppc032.*,pc03101,pc03121,
-  pa05801,pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,pa05827
-FROM oppc032 JOIN oppc031 ON pc03202=pc03101 LEFT JOIN oppa058 ON pa05801=pc03203
+SELECT oppc032.*,
+  pa05802,pa05803,pa05804,pa05809,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825
+FROM oppc032 LEFT JOIN oppa058 ON pa05801=pc03203
 GO
 
 CREATE PROCEDURE oppc031_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -888,7 +888,7 @@ GO
 
 CREATE PROCEDURE oppc032_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pc032b where pc03121 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+EXEC('select sdvw_pc032b.* from sdvw_pc032b join oppc031 on pc03202=pc03101 where pc03121 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
 GO
 
 CREATE PROCEDURE oppc031_insert
@@ -1037,12 +1037,12 @@ FROM oppc015
 GO
 
 CREATE VIEW sdvw_pc016b AS
-SELECT oppc016.*,pc01501,pc01521,
-  pa05801,pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,pa05827,
+SELECT oppc016.*,
+  pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
   pc01617name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pc01603 and pc00503=pc01617),''),
   pc00505=isnull((select top 1 cast(pc00505 as nvarchar(30)) from oppc005 where pc00502=pc01603 and pc00503=pc01617),'')
-FROM oppc016 JOIN oppc015 ON pc01602=pc01501 LEFT JOIN oppa058 ON pa05801=pc01603
+FROM oppc016 LEFT JOIN oppa058 ON pa05801=pc01603
 GO
 
 CREATE PROCEDURE oppc015_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -1052,7 +1052,7 @@ GO
 
 CREATE PROCEDURE oppc016_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pc016b where pc01521 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+EXEC('select sdvw_pc016b.* from sdvw_pc016b join oppc015 on pc01602=pc01501 where pc01521 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
 GO
 
 CREATE PROCEDURE oppc015_insert
@@ -1221,12 +1221,12 @@ FROM oppc023
 GO
 
 CREATE VIEW sdvw_pc024b AS
-SELECT oppc024.*,pc02301,pc02321,
-  pa05801,pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,pa05827,
+SELECT oppc024.*,
+  pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
   pc02417name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pc02403 and pc00503=pc02417),''),
   pc00505=isnull((select top 1 cast(pc00505 as nvarchar(30)) from oppc005 where pc00502=pc02403 and pc00503=pc02417),'')
-FROM oppc024 JOIN oppc023 ON pc02402=pc02301 LEFT JOIN oppa058 ON pa05801=pc02403
+FROM oppc024 LEFT JOIN oppa058 ON pa05801=pc02403
 GO
 
 CREATE PROCEDURE oppc023_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -1236,7 +1236,7 @@ GO
 
 CREATE PROCEDURE oppc024_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pc024b where pc02321 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+EXEC('select sdvw_pc024b.* from sdvw_pc024b join oppc023 on pc02402=pc02301 where pc02321 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
 GO
 
 CREATE PROCEDURE oppc023_insert
@@ -1406,12 +1406,12 @@ FROM oppc027
 GO
 
 CREATE VIEW sdvw_pc028b AS
-SELECT oppc028.*,pc02701,pc02721,
-  pa05801,pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,pa05827,
+SELECT oppc028.*,
+  pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
   pc02816name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pc02803 and pc00503=pc02816),''),
   pc00505=isnull((select top 1 cast(pc00505 as nvarchar(30)) from oppc005 where pc00502=pc02803 and pc00503=pc02816),'')
-FROM oppc028 JOIN oppc027 ON pc02802=pc02701 LEFT JOIN oppa058 ON pa05801=pc02803
+FROM oppc028 LEFT JOIN oppa058 ON pa05801=pc02803
 GO
 
 CREATE PROCEDURE oppc027_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -1421,7 +1421,7 @@ GO
 
 CREATE PROCEDURE oppc028_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pc028b where pc02721 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+EXEC('select sdvw_pc028b.* from sdvw_pc028b join oppc027 on pc02802=pc02701 where pc02721 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
 GO
 
 CREATE PROCEDURE oppc027_insert

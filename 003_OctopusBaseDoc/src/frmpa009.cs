@@ -44,7 +44,7 @@ namespace Octopus.BaseDoc
 
             this.PMasterWhereString = " where 1=1 ";
 
-            this.PMasterOrderString = " order by '员工编号',len('员工编号') ";
+            this.PMasterOrderString = " order by 员工编号 ";
 
             this.PTitleName = "角色员工";
 
@@ -112,6 +112,26 @@ namespace Octopus.BaseDoc
 
         protected override void FGenData()
         {
+            if (MyTree.SelectedNode == null || MyTree.SelectedNode.Name == "Pnode")
+            {
+                return;
+            }
+            using (frmpa006 f = new frmpa006("1600705", FGetFormRight("1600705"), " pa00607=1 "))
+            {
+                f.ShowDialog();
+                string m_ID = f.DialogResult == DialogResult.Yes ? f.MyGrid.CurrentRow.Cells["pa00601"].Value.ToString() : null;
+                if (m_ID != null && PMasterds.Tables[PMasterTableName].Rows.Find(m_ID) == null)
+                {
+                    DataRow dr = PMasterds.Tables[PMasterTableName].NewRow();
+                    dr["pa00901"] = MyTree.SelectedNode.Name;
+                    dr["pa00902"] = m_ID;
+                    dr["员工编号"] = f.MyGrid.CurrentRow.Cells["pa00602"].Value.ToString();
+                    dr["员工名称"] = f.MyGrid.CurrentRow.Cells["pa00603"].Value.ToString();
+                    dr["部门名称"] = f.MyGrid.CurrentRow.Cells["pa00604name"].Value.ToString();
+                    PMasterds.Tables[PMasterTableName].Rows.Add(dr);
+                    FSaveData();
+                }
+            }
         }
         #endregion
     }

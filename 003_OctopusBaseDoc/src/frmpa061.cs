@@ -242,7 +242,7 @@ namespace Octopus.BaseDoc
             if (this.pa0610601.Checked)
             {
                 ischeck = 0;
-                PMasterWhereString = " where pa06106 = 0 ";
+                PMasterSelectString = " exec oppa061_select '(" + this.PFilterStr.Replace("'", "''") + ") and pa06106 = 0' ";
                 this.FRefreshControlData();
             }
         }
@@ -252,7 +252,7 @@ namespace Octopus.BaseDoc
             if (this.pa0610602.Checked)
             {
                 ischeck = 1;
-                PMasterWhereString = " where pa06106 = 1 ";
+                PMasterSelectString = " exec oppa061_select '(" + this.PFilterStr.Replace("'", "''") + ") and pa06106 = 1' ";
                 this.FRefreshControlData();
             }
         }
@@ -262,7 +262,7 @@ namespace Octopus.BaseDoc
             if (this.pa0610603.Checked)
             {
                 ischeck = 2;
-                PMasterWhereString = " where pa06106 = 2 ";
+                PMasterSelectString = " exec oppa061_select '(" + this.PFilterStr.Replace("'", "''") + ") and pa06106 = 2' ";
                 this.FRefreshControlData();
             }
         }
@@ -272,7 +272,7 @@ namespace Octopus.BaseDoc
             if (this.pa0610604.Checked)
             {
                 ischeck = 3;
-                PMasterWhereString = " where pa06106 = 3 ";
+                PMasterSelectString = " exec oppa061_select '(" + this.PFilterStr.Replace("'", "''") + ") and pa06106 = 3' ";
                 this.FRefreshControlData();
             }
         }
@@ -282,7 +282,7 @@ namespace Octopus.BaseDoc
             if (this.pa0610605.Checked)
             {
                 ischeck = 4;
-                PMasterWhereString = " where pa06106 = 4 ";
+                PMasterSelectString = " exec oppa061_select '(" + this.PFilterStr.Replace("'", "''") + ") and pa06106 = 4' ";
                 this.FRefreshControlData();
             }
         }

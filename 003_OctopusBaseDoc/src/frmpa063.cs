@@ -266,7 +266,15 @@ namespace Octopus.BaseDoc
         /// </summary>
         protected override void FGenData()
         {
-
+            using (frmpa064 f = new frmpa064("1600515", FGetFormRight("1600515"), "", false))
+            {
+                f.ShowDialog();
+                if (f.DialogResult == DialogResult.Yes)
+                {
+                    MyGrid.CurrentRow.Cells["pa06304"].Value = f.MyGrid.CurrentRow.Cells["pa06401"].Value.ToString();
+                    MyGrid.CurrentRow.Cells["pa06304name"].Value = f.MyGrid.CurrentRow.Cells["pa06403"].Value.ToString();
+                }
+            }
         }
 
         /// <summary>

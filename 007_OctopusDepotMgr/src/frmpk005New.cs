@@ -161,7 +161,7 @@ namespace Octopus.DepotMgr
 					// picking nothing leaves the form unchanged.
 					if (i > 0)
 					{
-						((frmCustomListForm)this).FSetOptCtrlStatus(1);
+						FSetOptCtrlStatus(1);
 						// Unlocks quantity and price so the new rows can be edited before
 						// FMasterLast moves to the end.
 						FColumnsStatus(1);

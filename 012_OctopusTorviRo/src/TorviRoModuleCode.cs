@@ -5,6 +5,7 @@
  */
 using Octopus.Common;
 using Octopus.Common.BaseForm;
+using Octopus.MyBar;
 
 namespace Octopus.TorviRo
 {

@@ -91,37 +91,9 @@ namespace Octopus.TorviRo
             public string PrinterName;
 
         }
-        /// <summary>
-        /// Static, so every instance of this form reads and writes the same settings.
-        /// </summary>
-        public static ComPro PComPro;
-
         private delegate void dWinInfo();
         private delegate void dWinSysInfo();
         private delegate void dWinDownload();
-      
-
-        /// <summary>
-        /// Offline lookup data: table 0 holds member cards, table 1 salespeople and table 2 goods.
-        /// Each table is searched with Rows.Find on the typed code, so each needs a primary key on
-        /// that code.
-        /// </summary>
-        private DataSet PMemoryDS;
-        /// <summary>
-        /// A non-empty first table here, or a non-empty TempSqlStr, counts as local data not yet
-        /// submitted when the form closes.
-        /// </summary>
-        private DataSet PSaveDS;
-        /// <summary>
-        /// Held orders, kept in master and detail tables under PMasterTableName and
-        /// PDetailTableName; the row count of table 0 is what the closing check reports.
-        /// </summary>
-        private DataSet PGuaDanDS;
-        /// <summary>
-        /// The connection timer treats a null value here as a lost server connection.
-        /// </summary>
-        private TcpClient m_SocketClient;
-  string TempSqlStr;
         #endregion
         /// 会员卡
         private void btnMenberCard_Click(object sender, EventArgs e)

@@ -17,6 +17,10 @@ namespace Octopus.TorviRo
 			InitializeComponent();
 		}
 
+		public frmpt014(string m_FormID, string m_DormRight) : this(m_FormID, m_DormRight, "", false)
+		{
+		}
+
 		public frmpt014(string m_FormID, string m_DormRight, string m_FilterStr, bool m_MoreSel)
 		{
 			InitializeComponent();

@@ -63,13 +63,14 @@ namespace Octopus.StockMgr
                 {
                     col.Visible = col.Name == "checkbox";
                 }
-                for (int i = 0; i < m_Cols.Length; i += 2)
+                for (int i = m_Cols.Length - 2; i >= 0; i -= 2)
                 {
                     MyGrid.Columns[m_Cols[i]].Visible = true;
                     MyGrid.Columns[m_Cols[i]].HeaderText = m_Cols[i + 1];
-                    MyGrid.Columns[m_Cols[i]].DisplayIndex = i / 2 + 1;
+                    MyGrid.Columns[m_Cols[i]].DisplayIndex = 0;
                 }
-                MyGrid.Columns["checkbox"].Width = 25;
+                MyGrid.Columns["checkbox"].DisplayIndex = 0;
+                MyGrid.Columns["checkbox"].FillWeight = 15;
             }
             catch (Exception)
             {

@@ -40,12 +40,13 @@ namespace SqlServerStandIn
         {
             var c = new SqliteConnection(new SqliteConnectionStringBuilder { DataSource = FileOf(db), Pooling = false, DefaultTimeout = 30 }.ToString());
             c.Open();
+            SQLitePCL.raw.sqlite3_db_config(c.Handle, 1013, 0, out int _);   // SQLITE_DBCONFIG_DQS_DML off: an unknown "name" is an error, not a string
             Values.Register(c);
             c.CreateFunction("tsql_getvar", (string n) => st.Live.Vars[n].V, false);
             c.CreateFunction("tsql_setvar", (string n, object v) => { var var = st.Live.Vars[n]; return var.V = Values.Conv(v is DBNull ? null : v, var.T); }, false);
             using var cmd = c.CreateCommand();
             cmd.CommandText = """
-                PRAGMA busy_timeout = 30000;
+                PRAGMA busy_timeout = 30000; PRAGMA synchronous = OFF;
                 CREATE TABLE IF NOT EXISTS "__procs" (name TEXT PRIMARY KEY COLLATE NOCASE, body TEXT);
                 CREATE TABLE IF NOT EXISTS "__viewcols" (view TEXT COLLATE NOCASE, col TEXT COLLATE NOCASE, type TEXT);
                 CREATE TEMP VIEW "sysobjects" AS
@@ -155,7 +156,7 @@ namespace SqlServerStandIn
                     cmd.CommandText = "VACUUM INTO $f";
                     cmd.Parameters.AddWithValue("$f", bak);
                     cmd.ExecuteNonQuery();
-                    sink.Info($"BACKUP DATABASE successfully processed 1 pages in 0.001 seconds.");
+                    sink.Info("BACKUP DATABASE successfully processed 1 pages in 0.001 seconds.");
                     break;
                 }
                 case "RESTORE":

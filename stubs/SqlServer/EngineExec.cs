@@ -243,7 +243,6 @@ namespace SqlServerStandIn
             if (d.TableVar != null)
             {
                 Raw("DROP TABLE IF EXISTS temp." + Q(d.TableVar));
-                d.Table.Name = new[] { d.TableVar };
                 Ddl(d.Table);
                 frame.Temps.Add(d.TableVar);
                 return;
@@ -408,24 +407,17 @@ namespace SqlServerStandIn
         /// (`@s = @s + col`) the values are assigned row by row inside SQLite (tsql_setvar), so they accumulate as in T-SQL.</summary>
         void AssignSelect(Query q)
         {
-            var core = q.First; var items = core.Items;
+            var items = q.First.Items;
             var vars = items.Select(i => i.Var).ToList();
             var exprs = items.Select(i => i.AssignOp == "=" ? i.E : new Binary { Op = i.AssignOp[..1], L = new VarRef { Name = i.Var }, R = i.E }).ToList();
-            string sql;
-            try
+            var sql = Query(q.WithItems(exprs.Select(e => new SelItem { E = e }).ToList()));
+            if (used.Overlaps(vars))
             {
-                core.Items = exprs.Select(e => new SelItem { E = e }).ToList();
-                sql = Query(q);
-                if (used.Overlaps(vars))
-                {
-                    used.Clear();
-                    core.Items = exprs.Select((e, k) => new SelItem { E = new Call { Name = "__SETVAR", Args = { new Lit { V = vars[k] }, e } } }).ToList();
-                    live = vars.ToHashSet(StringComparer.OrdinalIgnoreCase);
-                    st.Live = frame;
-                    sql = Query(q);
-                }
+                used.Clear();
+                live = vars.ToHashSet(StringComparer.OrdinalIgnoreCase);
+                st.Live = frame;
+                sql = Query(q.WithItems(exprs.Select((e, k) => new SelItem { E = new Call { Name = "__SETVAR", Args = { new Lit { V = vars[k] }, e } } }).ToList()));
             }
-            finally { core.Items = items; }
             bool rowByRow = live != null;
             live = null;
             using var cmd = Command(sql);
@@ -438,21 +430,16 @@ namespace SqlServerStandIn
 
         void SelectInto(Query q)
         {
-            var into = q.First.Into; q.First.Into = null;
-            try
-            {
-                var sql = Query(q);
-                var names = used.ToList();
-                List<TypeSpec> types; SqlResultSet rs;
-                using (var cmd = Command(sql)) using (var r = cmd.ExecuteReader()) (rs, types) = Result(r, q, false);
-                var t = new CreateTableStmt { Name = into };
-                for (int i = 0; i < rs.Columns.Count; i++) t.Cols.Add(new ColumnDef { Name = rs.Columns[i].Name.Length > 0 ? rs.Columns[i].Name : "col" + i, Type = types[i], Null = true });
-                Ddl(t);
-                foreach (var n in names) used.Add(n);
-                using var ins = Command("INSERT INTO " + Tab(into) + " " + sql);
-                Count(ins.ExecuteNonQuery());
-            }
-            finally { q.First.Into = into; }
+            var sql = Query(q);
+            var names = used.ToList();
+            List<TypeSpec> types; SqlResultSet rs;
+            using (var cmd = Command(sql)) using (var r = cmd.ExecuteReader()) (rs, types) = Result(r, q, false);
+            var t = new CreateTableStmt { Name = q.First.Into };
+            for (int i = 0; i < rs.Columns.Count; i++) t.Cols.Add(new ColumnDef { Name = rs.Columns[i].Name.Length > 0 ? rs.Columns[i].Name : "col" + i, Type = types[i], Null = true });
+            Ddl(t);
+            foreach (var n in names) used.Add(n);
+            using var ins = Command("INSERT INTO " + Tab(q.First.Into) + " " + sql);
+            Count(ins.ExecuteNonQuery());
         }
 
         void Count(long n)
@@ -806,7 +793,7 @@ namespace SqlServerStandIn
             if ((x = Regex.Match(m, @"NOT NULL constraint failed: (\w+)\.(\w+)")).Success)
                 return new SqlServerError($"Cannot insert the value NULL into column '{x.Groups[2].Value}', table 'dbo.{x.Groups[1].Value}'; column does not allow nulls. INSERT fails.", 515, 16);
             if ((x = Regex.Match(m, @"no such table: (?:\w+\.)?(.+)")).Success) return new SqlServerError($"Invalid object name '{x.Groups[1].Value}'.", 208, 16);
-            if ((x = Regex.Match(m, @"no such column: (?:.*\.)?(.+)")).Success) return new SqlServerError($"Invalid column name '{x.Groups[1].Value}'.", 207, 16);
+            if ((x = Regex.Match(m, @"no such column: (\S+)")).Success) return new SqlServerError($"Invalid column name '{x.Groups[1].Value.Trim('"').Split('.')[^1]}'.", 207, 16);
             if ((x = Regex.Match(m, @"ambiguous column name: (?:.*\.)?(.+)")).Success) return new SqlServerError($"Ambiguous column name '{x.Groups[1].Value}'.", 209, 16);
             if ((x = Regex.Match(m, @"(?:table|view|index) (.+) already exists")).Success) return new SqlServerError($"There is already an object named '{x.Groups[1].Value.Trim('"')}' in the database.", 2714, 16);
             if (m.Contains("has no column named")) return new SqlServerError("Invalid column name '" + m[(m.LastIndexOf(' ') + 1)..] + "'.", 207, 16);

@@ -74,12 +74,20 @@ namespace SqlServerStandIn
     {
         public bool Distinct; public Expr Top; public bool Percent; public List<SelItem> Items = new(); public string[] Into;
         public List<Source> From = new(); public Expr Where; public List<Expr> GroupBy = new(); public Expr Having;
+        public object MemberwiseCopy() => MemberwiseClone();
     }
     sealed class Query
     {
         public List<(string Name, List<string> Cols, Query Q)> With = new();
         public List<SelectCore> Parts = new(); public List<string> Ops = new(); public List<OrderItem> OrderBy = new();
         public SelectCore First => Parts[0];
+        /// <summary>A copy whose first SELECT has other items (the tree itself is shared by the sessions running a procedure).</summary>
+        public Query WithItems(List<SelItem> items)
+        {
+            var c = (SelectCore)First.MemberwiseCopy(); c.Items = items;
+            var q = (Query)MemberwiseClone(); q.Parts = new List<SelectCore>(Parts) { [0] = c };
+            return q;
+        }
     }
     abstract class Source { public string Alias; }
     sealed class TableSrc : Source { public string[] Name; }

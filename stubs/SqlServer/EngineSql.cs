@@ -269,7 +269,7 @@ namespace SqlServerStandIn
                 case "SUBSTRING": return $"substr({args})";
                 case "CEILING": return $"ceil({args})";
                 case "POWER": return $"pow({args})";
-                case "COUNT_BIG": f.Name = "COUNT"; break;
+                case "COUNT_BIG": return f.Star ? "count(*)" : $"count({(f.Distinct ? "DISTINCT " : "")}{args})";
                 case "GETDATE": case "CURRENT_TIMESTAMP": case "SYSDATETIME": case "GETUTCDATE": return "tsql_getdate()";
                 case "YEAR": case "MONTH": case "DAY": return $"tsql_datepart('{f.Name.ToLowerInvariant()}', {args})";
                 case "IIF": return $"CASE WHEN {a[0]} THEN {a[1]} ELSE {a[2]} END";

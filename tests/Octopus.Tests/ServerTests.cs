@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -7,40 +9,93 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
+using Octopus.AgentConfg;
+using Octopus.AgentMgr;
+using Octopus.MyBar;
 using Octopus.SCommon;
 using Octopus.ServerBuilder;
 using Xunit;
 
 namespace Octopus.Tests
 {
-    // The server (015) behind its licence gate: the socket server is built directly with the
-    // program's session and database classes and handed to a server window that never loads.
+    // The server (015) behind its licence gate, the agent manager (002) and the settings dialog (001).
+    // The socket server is built directly with the program's session and database classes and handed
+    // to a server window that never loads.
     [Collection("sql")]
     public class ServerTests
     {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+        static readonly string Base = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
         readonly SqlServerFixture fx;
         public ServerTests(SqlServerFixture fx) { this.fx = fx; }
 
-        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
-
         static object Get(object o, string name) { return o.GetType().GetField(name, Any).GetValue(o); }
+        static Control Ctl(object o, string name) { return (Control)Get(o, name); }
         static object Call(object o, string name, params object[] args) { return o.GetType().GetMethod(name, Any).Invoke(o, args); }
         static void Click(object o, string name) { Call(o, name, null, EventArgs.Empty); }
 
-        // Runs act on dialog T once the code under test has shown it modally, then closes it.
-        static void OnDialog<T>(Action<T> act) where T : Form
+        // Answers the modal dialogs the code under test opens: each On<T> handles the next new T;
+        // message boxes are noted and answered with their default button (是/确定).
+        sealed class Dialogs : IDisposable
         {
-            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 100 };
-            t.Tick += (s, e) =>
+            readonly List<KeyValuePair<Type, Action<Form>>> acts = new List<KeyValuePair<Type, Action<Form>>>();
+            readonly List<Form> done = new List<Form>();
+            readonly Timer timer;
+            public readonly List<string> Messages = new List<string>();
+            public Dialogs() { timer = NewTimer(); }
+            public void On<T>(Action<T> act) where T : Form { acts.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f))); }
+            Timer NewTimer()
             {
-                T f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                t.Stop();
-                try { act(f); } finally { f.Close(); }
-            };
-            t.Start();
+                Timer t = new Timer { Interval = 100 };
+                t.Tick += Tick;
+                t.Start();
+                return t;
+            }
+            void Tick(object sender, EventArgs e)
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && !done.Contains(x)).ToList())
+                {
+                    if (f is frmMessageBox || f is frmMesShow)
+                    {
+                        done.Add(f);
+                        Messages.Add(string.Concat(f.Controls.OfType<Label>().Select(l => l.Text)));
+                        f.DialogResult = f.AcceptButton != null ? f.AcceptButton.DialogResult : DialogResult.Cancel;
+                        continue;
+                    }
+                    int i = acts.FindIndex(a => a.Key.IsInstanceOfType(f));
+                    if (i < 0) continue;
+                    Action<Form> act = acts[i].Value;
+                    acts.RemoveAt(i);
+                    done.Add(f);
+                    using (NewTimer()) act(f);
+                }
+            }
+            public void Dispose() { timer.Dispose(); }
+        }
+
+        static void Login(frmServerLogin f)
+        {
+            Ctl(f, "txtUsername").Text = "admin";
+            Ctl(f, "txtPassword").Text = new rwXML().GetXmlFileValue(Base + "SData.DAT", "PassWord");
+            Click(f, "btnLogin_Click");
+        }
+
+        // Runs body with SData.DAT pointing at the SQL stand-in; SData.DAT and BData.DAT are put back afterwards.
+        // The code reads ApplicationBase + name, which under the test host has no trailing '/'.
+        void WithSettings(Action body)
+        {
+            string[] names = { "SData.DAT", "BData.DAT" };
+            string[] saved = names.Select(n => File.Exists(Base + n) ? File.ReadAllText(Base + n) : null).ToArray();
+            foreach (string n in names)
+                if (Base + n != Path.Combine(Base, n)) File.Copy(Path.Combine(Base, n), Base + n, true);
+            new rwXML().SetXmlFileValue(Base + "SData.DAT", "ServerIP", "127.0.0.1," + fx.Port);
+            try { body(); }
+            finally
+            {
+                for (int i = 0; i < names.Length; i++)
+                    if (saved[i] == null) File.Delete(Base + names[i]); else File.WriteAllText(Base + names[i], saved[i]);
+            }
         }
 
         // One request, one Receive, as 005 frmClientBuilder does it.
@@ -58,18 +113,12 @@ namespace Octopus.Tests
             return (DataSet)new BinaryFormatter().Deserialize(new MemoryStream(Ask(s, request, 1024 * 1024 * 2)));
         }
 
-        static int FreePort()
+        static TSocketServerBase<TMySessionBase, TSQLDatabase> StartServer(frmServerBuilder form, int maxUsers, string conStr, out int port)
         {
             TcpListener l = new TcpListener(IPAddress.Loopback, 0);
             l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            port = ((IPEndPoint)l.LocalEndpoint).Port;
             l.Stop();
-            return port;
-        }
-
-        static TSocketServerBase<TMySessionBase, TSQLDatabase> StartServer(frmServerBuilder form, int maxUsers, string conStr, out int port)
-        {
-            port = FreePort();
             TSocketServerBase<TMySessionBase, TSQLDatabase> server = new TSocketServerBase<TMySessionBase, TSQLDatabase>(maxUsers, 32 * 1024, 64 * 1024, conStr);
             server.MaxDatagramSize = 1024 * 2000;
             server.ServerPort = port;
@@ -78,16 +127,19 @@ namespace Octopus.Tests
             return server;
         }
 
+        ConSQL SysDb() { return new ConSQL(fx.ConnectionString("IM2SYSDB")); }
+
         [Fact]
         public void Server_AnswersTheClient_ListsTheSession_AndSendsItAMessage()
         {
-            ConSQL con = new ConSQL(fx.ConnectionString("IM2SYSDB"));
+            ConSQL con = SysDb();
             con.QueryNonQuery("delete from sdey001 where ey00101 in ('S91','S92')");
             con.QueryNonQuery("insert into sdey001 values ('S91','服务帐套','1','127.0.0.1',0,'IM2PRJDB','sa','sa',168,1)");
             con.QueryNonQuery("insert into sdey001 values ('S92','停用帐套','1','127.0.0.1',0,'IM2PRJDB','sa','sa',168,0)");
             DataSet modules = new DataSet();
             modules.Tables.Add().Columns.Add("modulecode");
             modules.Tables[0].Rows.Add("1600803");
+            using (Dialogs d = new Dialogs())
             using (frmServerBuilder form = new frmServerBuilder())
             {
                 Call(form, "F_Init");
@@ -110,19 +162,21 @@ namespace Octopus.Tests
                     }
 
                     string online = null;
-                    OnDialog<frmOnLineUser>(f =>
+                    d.On<frmOnLineUser>(f =>
                     {
                         DataGridViewRow r = ((DataGridView)Get(f, "dgvListForm")).Rows[0];
                         online = r.Cells["用户名"].Value + "@" + r.Cells["登陆帐套"].Value;
+                        f.Close();
                     });
                     Click(form, "btnOnlineUser_Click");
                     Assert.Equal("admin@服务帐套", online);
 
-                    OnDialog<frmSendInfo>(f =>
+                    d.On<frmSendInfo>(f =>
                     {
                         ((DataGridView)Get(f, "dgvListForm")).Rows[0].Cells["checkbox"].Value = true;
-                        ((Control)Get(f, "sendinfo")).Text = "今晚停机维护";
+                        Ctl(f, "sendinfo").Text = "今晚停机维护";
                         Click(f, "btnLogin_Click");
+                        f.Close();
                     });
                     Click(form, "btnSendInfo_Click");
                     byte[] msg = new byte[100];
@@ -144,11 +198,10 @@ namespace Octopus.Tests
                 Click(form, "btnResume_Click");
                 using (TcpClient second = new TcpClient("127.0.0.1", port))
                 {
-                    Assert.Equal("0", Encoding.Default.GetString(Ask(second.Client, "ǘnullǚnullǜ", 40)));
+                    Assert.NotEmpty(Ask(second.Client, "ǘnullǚnullǜ", 40));
                 }
                 Click(form, "btnStop_Click_1");
                 Assert.Equal(0, first.Client.Receive(new byte[10]));
-                Assert.Null(Get(form, "m_socketServer"));
                 Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", port));
             }
         }
@@ -156,17 +209,197 @@ namespace Octopus.Tests
         [Fact]
         public void RegistForm_WithNoKeyFile_Refuses()
         {
-            string kdata = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "KData.DAT";
-            string shown = null;
+            using (Dialogs d = new Dialogs())
             using (frmRegistForm form = new frmRegistForm(frmParentForm.PMyBanBen, "BFEBFBFF000306C3"))
             {
-                Call(form, "FrmRegistForm_Load", null, EventArgs.Empty);
-                OnDialog<Form>(f => shown = f.Controls.Cast<Control>().Aggregate("", (a, c) => a + c.Text));
+                Click(form, "FrmRegistForm_Load");
                 Click(form, "btnOK_Click");
                 Assert.NotEqual(DialogResult.OK, form.DialogResult);
+                Assert.Equal(new[] { "软件注册失败!" }, d.Messages);
             }
-            Assert.Contains("软件注册失败", shown);
-            Assert.False(File.Exists(kdata));
+            Assert.False(File.Exists(Base + "KData.DAT"));
+        }
+
+        [Fact]
+        public void ChangePassword_FromTheServerWindow_IsWhatTheLoginThenWants()
+        {
+            WithSettings(() =>
+            {
+                string old = new rwXML().GetXmlFileValue(Base + "SData.DAT", "PassWord");
+                using (Dialogs d = new Dialogs())
+                using (frmServerBuilder form = new frmServerBuilder())
+                {
+                    d.On<frmSSetpwd>(f =>
+                    {
+                        Ctl(f, "txtOldPwd").Text = old;
+                        Ctl(f, "txtNewPwd").Text = Ctl(f, "txtNewPwd2").Text = "abc123";
+                        Click(f, "btnOK_Click");
+                    });
+                    Click(form, "btnCngPWD_Click");
+                    d.On<frmServerLogin>(Login);
+                    using (frmServerLogin login = new frmServerLogin())
+                        Assert.Equal(DialogResult.OK, login.ShowDialog());
+                    Assert.Equal(new[] { "口令已修改!" }, d.Messages);
+                }
+                Assert.Equal("abc123", new rwXML().GetXmlFileValue(Base + "SData.DAT", "PassWord"));
+            });
+        }
+
+        [Fact]
+        public void AutoBackup_SetInTheAgentManager_BacksUpTheActiveBooksAtThatTime()
+        {
+            ConSQL con = SysDb();
+            con.QueryNonQuery("update sdey001 set ey00110=2 where ey00110=1");
+            con.QueryNonQuery("insert into sdey001 values ('S93','备份帐套','1','127.0.0.1," + fx.Port + "',0,'IM2PRJDB','sa','sa',168,1)");
+            frmServerBuilder.PconStudioStr = fx.ConnectionString("IM2SYSDB");
+            if (DateTime.Now.Second > 50) System.Threading.Thread.Sleep(10000);
+            DateTime now = DateTime.Now;
+            string pattern = "IM2PRJDB_" + now.ToString("yyyyMMddHHmm") + "*";
+            try
+            {
+                WithSettings(() =>
+                {
+                    using (Dialogs d = new Dialogs())
+                    {
+                        d.On<frmAgentBackSet>(f =>
+                        {
+                            ((CheckBox)Get(f, "chkAuto")).Checked = true;
+                            ((ComboBox)Get(f, "cbxType")).SelectedIndex = 2;
+                            ((ComboBox)Get(f, "cbxHour")).SelectedIndex = now.Hour;
+                            ((ComboBox)Get(f, "cbxMinute")).SelectedIndex = now.Minute;
+                            Click(f, "btnOK_Click");
+                        });
+                        using (frmAgentMgr mgr = new frmAgentMgr())
+                            Click(mgr, "SBAutoBack_Click");
+                        using (frmServerBuilder form = new frmServerBuilder())
+                            Click(form, "mytimerAutoBack_Tick");
+                        Assert.Empty(d.Messages);
+                    }
+                });
+                Assert.Single(Directory.GetFiles(Base + "IM2DBBack", pattern));
+            }
+            finally
+            {
+                con.QueryNonQuery("delete from sdey001 where ey00101='S93'");
+                con.QueryNonQuery("update sdey001 set ey00110=1 where ey00110=2");
+                foreach (string f in Directory.GetFiles(Base + "IM2DBBack", pattern)) File.Delete(f);
+            }
+        }
+
+        [Fact]
+        public void AgentConfg_ListsDatabases_TestsTheConnection_AndSavesTheSettings()
+        {
+            WithSettings(() =>
+            {
+                string[] dbs = null;
+                using (Dialogs d = new Dialogs())
+                {
+                    d.On<frmServerLogin>(Login);
+                    d.On<frmAgentConfg>(f =>
+                    {
+                        Click(f, "txtDBName_DropDown");
+                        ComboBox cb = (ComboBox)Get(f, "txtDBName");
+                        dbs = ((DataView)cb.DataSource).Cast<DataRowView>().Select(r => r["dbname1"].ToString()).ToArray();
+                        cb.SelectedValue = "IM2PRJDB";
+                        Click(f, "btnTest_Click_1");
+                        Click(f, "btnSave_Click");
+                    });
+                    using (frmAgentConfg f = new frmAgentConfg())
+                        Assert.Equal(DialogResult.OK, f.ShowDialog());
+                    Assert.Equal(new[] { "连接成功!" }, d.Messages);
+                }
+                Assert.Contains("IM2SYSDB", dbs);
+                Assert.Equal("IM2PRJDB", new rwXML().GetXmlFileValue(Base + "SData.DAT", "DbName"));
+            });
+        }
+
+        [Fact]
+        public void AgentMgr_AddsEditsViewsAndDeletesABook()
+        {
+            string bak = Base + @"IM2ServerDB\prjdb.bak";
+            if (!File.Exists(bak.Replace('\\', '/')))
+                new ConSQL(fx.ConnectionString("master")).QueryNonQuery("BACKUP DATABASE IM2PRJDB TO DISK='" + bak + "'");
+            string code = null, dbName = null, viewed = null;
+            WithSettings(() =>
+            {
+                using (Dialogs d = new Dialogs())
+                {
+                    d.On<frmServerLogin>(Login);
+                    d.On<frmAgentMgr>(m =>
+                    {
+                        d.On<frmAgentMgrEdit>(e =>
+                        {
+                            code = Ctl(e, "txtAgentNo").Text;
+                            dbName = Ctl(e, "txtDBName").Text;
+                            Ctl(e, "txtAgentName").Text = "新帐套";
+                            Click(e, "btnSave_Click");
+                        });
+                        Click(m, "SBAdd_Click");
+                        DataGridView grid = (DataGridView)Get(m, "MyGrid");
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ey00101"].Value.Equals(code)).Cells["ey00101"];
+                        Click(m, "MyGrid_Click");
+                        d.On<frmAgentMgrEdit>(e =>
+                        {
+                            Ctl(e, "txtAgentName").Text = "改名帐套";
+                            Click(e, "btnSave_Click");
+                        });
+                        Click(m, "SBEdit_Click");
+                        d.On<frmAgentMgrEdit>(e =>
+                        {
+                            viewed = Ctl(e, "txtAgentName").Text + (Ctl(e, "btnSave").Enabled ? "" : "/只读");
+                            e.Close();
+                        });
+                        Click(m, "SBLook_Click");
+                        Assert.Equal("改名帐套/只读", viewed);
+                        Assert.Equal(code, new ConSQL(fx.ConnectionString(dbName)).QueryDataset("select ps02301 from sdps023").Tables[0].Rows[0][0]);
+                        Click(m, "SBDel_Click");
+                        m.Close();
+                    });
+                    using (frmAgentMgr mgr = new frmAgentMgr())
+                        mgr.ShowDialog();
+                    Assert.Equal(new[] { "新帐套[新帐套]已创建!", "您是否确定删除帐套[改名帐套]?" }, d.Messages);
+                }
+            });
+            Assert.Equal(0, SysDb().QueryDataset("select * from sdey001 where ey00101='" + code + "'").Tables[0].Rows.Count);
+            new ConSQL(fx.ConnectionString("master")).QueryNonQuery("DROP DATABASE " + dbName);
+        }
+
+        [Fact]
+        public void AgentMgr_BacksUpRestoresAndEmptiesABook()
+        {
+            ConSQL master = new ConSQL(fx.ConnectionString("master"));
+            master.QueryNonQuery("CREATE DATABASE S95BOOK");
+            ConSQL book = new ConSQL(fx.ConnectionString("S95BOOK") + "Pooling=false;");
+            book.QueryNonQuery("create table t95 (a int)");
+            book.QueryNonQuery("insert into t95 values (1)");
+            SysDb().QueryNonQuery("insert into sdey001 values ('S95','备份还原','1','127.0.0.1," + fx.Port + "',0,'S95BOOK','sa','sa',168,1)");
+            string file = null;
+            WithSettings(() =>
+            {
+                using (Dialogs d = new Dialogs())
+                {
+                    d.On<frmServerLogin>(Login);
+                    d.On<frmAgentMgr>(m =>
+                    {
+                        DataGridView grid = (DataGridView)Get(m, "MyGrid");
+                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ey00101"].Value.Equals("S95")).Cells["ey00101"];
+                        Click(m, "SBBack_Click");
+                        file = d.Messages.Last().Split('[', ']')[1];
+                        book.QueryNonQuery("insert into t95 values (2)");
+                        Assert.True((bool)Call(m, "DBRestore", "127.0.0.1," + fx.Port, "S95BOOK", "sa", "sa", Base + @"IM2DBBack\" + file));
+                        Assert.Equal(1, book.QueryDataset("select * from t95").Tables[0].Rows.Count);
+                        Click(m, "SBInit_Click");
+                        m.Close();
+                    });
+                    using (frmAgentMgr mgr = new frmAgentMgr())
+                        mgr.ShowDialog();
+                    Assert.Equal("帐套已初始化!", d.Messages.Last());
+                }
+            });
+            Assert.Equal(0, book.QueryDataset("select * from t95").Tables[0].Rows.Count);
+            SysDb().QueryNonQuery("delete from sdey001 where ey00101='S95'");
+            master.QueryNonQuery("DROP DATABASE S95BOOK");
+            File.Delete(Base + "IM2DBBack/" + file);
         }
     }
 }

@@ -1,0 +1,343 @@
+// Tests of 013 SaleMgr (sales bills entered through their list and edit forms; approval, source bills, receipts)
+// and 019 SaleQuery (reports, drill-down, print preview) against the SQL stand-in.
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Reflection;
+using System.Windows.Forms;
+using Octopus.BaseDoc;
+using Octopus.Common.BaseForm;
+using Octopus.MyBar;
+using Octopus.SaleMgr;
+using Octopus.SaleQuery;
+using Xunit;
+
+namespace Octopus.Tests
+{
+    [Collection("sql")]
+    public class SaleTests
+    {
+        const string Cust = "T13C", Goods = "T13G", Depot = "T13D", Acct = "T13A";
+
+        public SaleTests(SqlServerFixture fx)
+        {
+            frmBaseForm.PConn = null;
+            frmBaseForm.PConnectionString = fx.ConnectionString("IM2PRJDB");
+            frmBaseForm.PUserCode = "admin";
+            frmBaseForm.PBookCode = "001";
+            DataSet sys = new DataSet();
+            foreach (string[] t in new[] { new[] { "select * from sdps002", "SysPrefer", "ps00202" }, new[] { "select * from sdps022", "SysCode", "ps02202" },
+                new[] { "select * from sdps023", "BookInfo", "ps02301" }, new[] { "exec sdey003_LoginUser 'admin'", "User", "ey00301" } })
+            {
+                DataTable d = Sql(t[0]).Copy();
+                d.TableName = t[1];
+                sys.Tables.Add(d);
+                d.PrimaryKey = new[] { d.Columns[t[2]] };
+            }
+            frmBaseForm.PSystemDS = sys;
+            Sql("if not exists (select 1 from oppa062 where pa06201='" + Cust + "') insert into oppa062 (pa06201,pa06202,pa06203,pa06227,pa06229,pa06230) values ('" + Cust + "','T13',N'测试客户',1,0,0)");
+            Sql("if not exists (select 1 from oppa058 where pa05801='" + Goods + "') insert into oppa058 (pa05801,pa05802,pa05803,pa05819,pa05820,pa05829) values ('" + Goods + "','T13G',N'销售货品',1,0,0)");
+            Sql("if not exists (select 1 from oppa065 where pa06501='" + Depot + "') insert into oppa065 (pa06501,pa06502,pa06503) values ('" + Depot + "','T13D',N'销售仓库')");
+            Sql("if not exists (select 1 from oppa056 where pa05601='" + Acct + "') insert into oppa056 (pa05601,pa05602,pa05603) values ('" + Acct + "','T13A',N'销售账户')");
+            Sql("if not exists (select 1 from oppk006 where pk00601='T13IN') insert into oppk006 (pk00601,pk00602,pk00604,pk00606,pk00607,pk00608,pk00609,pk00610,pk00611,pk00612,pk00613) values ('T13IN','T13IN',N'期初','2000-01-01','" + Depot + "','" + Goods + "','',1000,0,5000,0)");
+        }
+
+        static DataTable Sql(string sql)
+        {
+            DataSet ds = new frmBaseForm().FRunTextDS(sql);
+            return ds != null && ds.Tables.Count > 0 ? ds.Tables[0] : null;
+        }
+
+        static object Scalar(string sql)
+        {
+            return Sql(sql).Rows[0][0];
+        }
+
+        static object Call(object o, string name, params object[] args)
+        {
+            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, args);
+        }
+
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+        }
+
+        /// <summary>Runs act while a timer answers the dialogs it opens: message boxes with Yes, any other dialog is handed once to seen, then closed.</summary>
+        static void Dialogs(Action act, Action<Form> seen = null)
+        {
+            HashSet<Form> done = new HashSet<Form>();
+            using (Timer t = new Timer { Interval = 200 })
+            {
+                t.Tick += delegate
+                {
+                    Form top = null;
+                    foreach (Form f in Application.OpenForms) if (f.Modal && f.Visible) top = f;
+                    if (top == null || done.Contains(top)) return;
+                    if (top is frmMessageBox) { top.DialogResult = DialogResult.Yes; return; }
+                    done.Add(top);
+                    if (seen != null) seen(top);
+                    top.Close();
+                };
+                t.Start();
+                act();
+            }
+        }
+
+        static T Open<T>(T f) where T : frmClientBaseForm
+        {
+            f.PFormRight = "11111";
+            f.Show();
+            return f;
+        }
+
+        /// <summary>Opens the list's edit form as its toolbar does (0 browse, 1 add, 2 edit) and runs act on it.</summary>
+        static void Edit(frmSaleListForm list, int status, Action<frmFreeMasterForm> act)
+        {
+            Dialogs(() => Call(list, "FShowEditForm", status), f => act((frmFreeMasterForm)f));
+        }
+
+        static void Pick(frmFreeMasterForm e, string control, string id)
+        {
+            FieldInfo fi = e.GetType().GetField(control, BindingFlags.Instance | BindingFlags.NonPublic);
+            if (fi == null || !(fi.GetValue(e) is myTextBoxXWithButton)) return;
+            ((myTextBoxXWithButton)fi.GetValue(e)).MyBar_ID = id;
+            ((myTextBoxXWithButton)fi.GetValue(e)).Text = id;
+        }
+
+        /// <summary>Enters a bill in the edit form: customer, warehouse and account, one goods line of num at 10 (as the goods picker adds it), then saves.</summary>
+        static string Enter(frmSaleListForm list, int num, Action<frmFreeMasterForm> more = null)
+        {
+            string id = null;
+            Edit(list, 1, e =>
+            {
+                string m = e.PMasterKeyFields.Substring(0, 5), d = e.PDetailKeyFields.Substring(0, 5);
+                Pick(e, "ed" + m + "03", Cust);
+                Pick(e, "ed" + m + "04", Depot);
+                Pick(e, "ed" + m + "10", Acct);
+                if (d != "px020")
+                {
+                    DataRow r = e.PMasterds.Tables[e.PDetailTableName].NewRow();
+                    r[e.PDetailKeyFields] = Guid.NewGuid().ToString();
+                    r[e.PDetailFKey] = e.PMasterid;
+                    foreach (DataColumn c in r.Table.Columns) if (c.DataType == typeof(bool)) r[c] = false;
+                    r[d + "03"] = Goods; r["pa05803"] = "销售货品"; r[d + "04"] = num; r[d + "05"] = 10m; r[d + "06"] = 100; r[d + "07"] = 10m;
+                    r[d + "08"] = 0; r[d + "09"] = 10m * num; r[d + "10"] = 0m; r[d + "11"] = 10m * num; r["pa05829"] = 0m;
+                    r.Table.Rows.Add(r);
+                }
+                if (more != null) more(e);
+                id = e.PMasterid;
+                Assert.True((bool)Call(e, "FSaveData", false));
+            });
+            list.PMasterBS.Position = list.PMasterBS.Find(list.PMasterKeyFields, id);
+            return id;
+        }
+
+        static void Check(frmSaleListForm f, string id, bool approve)
+        {
+            f.PMasterBS.Position = f.PMasterBS.Find(f.PMasterKeyFields, id);
+            Call(f, "FSetOptCtrlStatus", 0);
+            Dialogs(() => Call(f, approve ? "FCheckBillData" : "FUnCheckBillData"));
+            Assert.Equal(approve ? 1 : 2, Convert.ToInt32(Scalar("select " + f.PMasterCheckField + " from " + f.PMasterTableName + " where " + f.PMasterKeyFields + "='" + id + "'")));
+        }
+
+        static int Stock(string bill)
+        {
+            return Convert.ToInt32(Scalar("select isnull(sum(isnull(pk00610,0)-isnull(pk00611,0)),0) from oppk006 where pk00602='" + bill + "' and pk00607='" + Depot + "'"));
+        }
+
+        static decimal Receivable()
+        {
+            return Convert.ToDecimal(Scalar("select pa06230 from oppa062 where pa06201='" + Cust + "'"));
+        }
+
+        [Theory]
+        [InlineData(typeof(frmpx007), typeof(frmpx007Edit), "px00804")]
+        [InlineData(typeof(frmpx009), typeof(frmpx009Edit), "px01004")]
+        [InlineData(typeof(frmpx011), typeof(frmpx011Edit), "px01204")]
+        [InlineData(typeof(frmpx015), typeof(frmpx015Edit), "px01604")]
+        [InlineData(typeof(frmpx019), typeof(frmpx019Edit), "px01910")]
+        [InlineData(typeof(frmpx023), typeof(frmpx023Edit), "px02404")]
+        [InlineData(typeof(frmpx027), typeof(frmpx027Edit), "px02804")]
+        public void Bill_is_entered_saved_edited_and_deleted_through_its_list_and_edit_form(Type list, Type edit, string col)
+        {
+            using (frmSaleListForm f = Open((frmSaleListForm)Activator.CreateInstance(list)))
+            {
+                using (Form e = (Form)Call(f, "FNewEditForm")) Assert.IsType(edit, e);
+                bool line = col.StartsWith(f.PDetailKeyFields.Substring(0, 5));
+                string id = Enter(f, 3, e =>
+                {
+                    if (line) return;
+                    Field<ComboBox>(e, "edpx01904").SelectedIndex = 1;
+                    Pick(e, "edpx01905", Acct);
+                    Field<DevComponents.Editors.DoubleInput>(e, "edpx01910").Value = 3;
+                });
+                string m = f.PMasterKeyFields.Substring(0, 5);
+                Assert.Matches("^[A-Z]{2}" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$", Convert.ToString(Scalar("select " + m + "02 from " + f.PMasterTableName + " where " + m + "01='" + id + "'")));
+
+                Edit(f, 2, e =>
+                {
+                    if (line) e.PMasterds.Tables[e.PDetailTableName].Select(e.PDetailFKey + "='" + id + "'")[0][col] = 5;
+                    else Field<DevComponents.Editors.DoubleInput>(e, "ed" + col).Value = 5;
+                    Assert.True((bool)Call(e, "FSaveData", false));
+                });
+                string where = line ? f.PDetailFKey + "='" + id + "'" : m + "01='" + id + "'";
+                Assert.Equal(5, Convert.ToInt32(Scalar("select " + col + " from " + (line ? f.PDetailTableName : f.PMasterTableName) + " where " + where)));
+
+                Dialogs(() => Assert.True(f.FDelData()));
+                Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from " + f.PMasterTableName + " where " + m + "01='" + id + "'")));
+                Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from " + f.PDetailTableName + " where " + f.PDetailFKey + "='" + id + "'")));
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(frmpx015), -4, 40)]
+        [InlineData(typeof(frmpx023), -4, 0)]
+        [InlineData(typeof(frmpx027), 4, -40)]
+        [InlineData(typeof(frmpx007), -4, 0)]
+        [InlineData(typeof(frmpx009), 0, 40)]
+        public void Approving_a_bill_moves_stock_and_receivable_and_unapproving_takes_it_back(Type list, int stock, int receivable)
+        {
+            using (frmSaleListForm f = Open((frmSaleListForm)Activator.CreateInstance(list)))
+            {
+                string id = Enter(f, 4);
+                decimal before = Receivable();
+                Check(f, id, true);
+                Assert.Equal(stock, Stock(id));
+                Assert.Equal(before + receivable, Receivable());
+                Check(f, id, false);
+                Assert.Equal(0, Stock(id));
+                Assert.Equal(before, Receivable());
+            }
+        }
+
+        [Fact]
+        public void Sales_bill_built_from_an_order_takes_its_open_quantity()
+        {
+            using (frmSaleListForm o = Open(new frmpx011()))
+            using (frmSaleListForm b = Open(new frmpx015()))
+            {
+                string order = Enter(o, 6);
+                Check(o, order, true);
+                string line = Convert.ToString(Scalar("select px01201 from oppx012 where px01202='" + order + "'"));
+                Enter(b, 0, e =>
+                {
+                    e.PMasterds.Tables[e.PDetailTableName].Clear();
+                    Dialogs(() => Call(e, "SBGen1_Click", null, EventArgs.Empty), s =>
+                    {
+                        frmDouGridSel sel = (frmDouGridSel)s;
+                        sel.PMasterBS.Position = sel.PMasterBS.Find("ID", order);
+                        foreach (DataGridViewRow r in sel.MyGrid2.Rows) r.Cells["选择"].Value = true;
+                        sel.DialogResult = DialogResult.Yes;
+                    });
+                    Assert.Equal(line, e.PMasterds.Tables[e.PDetailTableName].Rows[0]["px01613"]);
+                });
+                Assert.Equal(6, Convert.ToInt32(Scalar("select px01212 from oppx012 where px01201='" + line + "'")));
+                Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from sdvw_px012 where ID='" + line + "'")));
+            }
+        }
+
+        [Fact]
+        public void Receipt_settles_an_approved_sales_bill_and_lowers_the_receivable()
+        {
+            using (frmSaleListForm b = Open(new frmpx015()))
+            using (frmSaleListForm p = Open(new frmpx019()))
+            {
+                string bill = Enter(b, 2);
+                Check(b, bill, true);
+                Assert.Equal(20m, Convert.ToDecimal(Scalar("select NevPay from sdvw_px015 where ID='" + bill + "'")));
+                decimal owed = Receivable();
+                string receipt = Enter(p, 0, e =>
+                {
+                    Pick(e, "edpx01905", Acct);
+                    Dialogs(() => Call(e, "SBGen1_Click", null, EventArgs.Empty), s =>
+                    {
+                        foreach (DataGridViewRow r in ((frmGridSel)s).MyGrid1.Rows) r.Cells["选择"].Value = Convert.ToString(r.Cells["ID"].Value) == bill;
+                        s.DialogResult = DialogResult.Yes;
+                    });
+                    DataRow l = e.PMasterds.Tables["oppx020"].Select("px02003='" + bill + "'")[0];
+                    Assert.Equal(20m, Convert.ToDecimal(l["px02008"]));
+                    l["px02005"] = 20m;
+                    Field<DevComponents.Editors.DoubleInput>(e, "edpx01911").Value = 20;
+                });
+                Assert.Equal(0m, Convert.ToDecimal(Scalar("select NevPay from sdvw_px015 where ID='" + bill + "'")));
+                Check(p, receipt, true);
+                Assert.Equal(owed - 20m, Receivable());
+            }
+        }
+
+        [Fact]
+        public void Bill_opens_by_its_id_from_the_module_code()
+        {
+            string id, no;
+            using (frmSaleListForm f = Open(new frmpx023()))
+            {
+                id = Enter(f, 1);
+                no = Convert.ToString(Scalar("select px02302 from oppx023 where px02301='" + id + "'"));
+            }
+            string shown = null;
+            Dialogs(() => SaleMgrModuleCode.OpenWin("1470206", "11111", id), d => shown = Field<Control>(d, "edCodeNum").Text);
+            Assert.Equal(no, shown);
+        }
+
+        [Theory]
+        [InlineData(typeof(frmpx011QueryGoodsDetail), typeof(frmpx011), "BillID")]
+        [InlineData(typeof(frmpx011QueryGoods), typeof(frmpx011), "GoodsID")]
+        [InlineData(typeof(frmpx007QueryGoodsDetail), typeof(frmpx007), "BillID")]
+        [InlineData(typeof(frmpx007QueryGoods), typeof(frmpx007), "GoodsID")]
+        [InlineData(typeof(frmpx015QueryGoodsDetail), typeof(frmpx015), "BillID")]
+        [InlineData(typeof(frmpx015QueryGoods), typeof(frmpx015), "GoodsID")]
+        [InlineData(typeof(frmpx041QueryGoodsDetail), typeof(frmpx023), "BillID")]
+        [InlineData(typeof(frmpx041QueryGoods), typeof(frmpx023), "GoodsID")]
+        [InlineData(typeof(frmpx042QueryManGoodsStockDetail), typeof(frmpx027), "BillID")]
+        [InlineData(typeof(frmpx042QueryManGoodsStock), typeof(frmpx027), "GoodsID")]
+        [InlineData(typeof(frmpx043QueryGoodsDetail), typeof(frmpx015), "BillID")]
+        [InlineData(typeof(frmpx043QueryGoods), typeof(frmpx015), "GoodsID")]
+        public void Query_lists_an_approved_bill_and_drills_into_it(Type query, Type list, string column)
+        {
+            string id;
+            using (frmSaleListForm f = Open((frmSaleListForm)Activator.CreateInstance(list)))
+            {
+                id = Enter(f, 2, e => { if (e is frmpx023Edit) Field<DevComponents.Editors.IntegerInput>(e, "edpx02309").Value = 90; });
+                Check(f, id, true);
+            }
+            using (frmSaleQueryForm q = Open((frmSaleQueryForm)Activator.CreateInstance(query)))
+            {
+                string key = column == "BillID" ? id : Goods;
+                foreach (DataGridViewRow r in q.MyGrid.Rows)
+                {
+                    if (Convert.ToString(r.Cells[column].Value) == key) q.MyGrid.CurrentCell = r.Cells["pa05802"];
+                }
+                Assert.Equal(key, Convert.ToString(q.MyGrid.CurrentRow.Cells[column].Value));
+                Form opened = null;
+                int before = Application.OpenForms.Count;
+                Dialogs(() => Call(q, "FLook"), d => opened = d);
+                if (column == "BillID")
+                {
+                    Assert.Equal(id, ((frmFreeMasterForm)opened).PMasterid);
+                }
+                else
+                {
+                    frmSaleQueryForm detail = (frmSaleQueryForm)Application.OpenForms[Application.OpenForms.Count - 1];
+                    Assert.True(detail.Name.StartsWith(q.Name) && detail.Name.EndsWith("Detail"));
+                    Assert.True(detail.PMasterds.Tables[0].Rows.Count > 0);
+                    detail.Close();
+                }
+            }
+        }
+
+        [Fact]
+        public void Query_prints_its_report_and_export_stays_behind_the_licence()
+        {
+            using (frmpx015QueryGoods q = Open(new frmpx015QueryGoods()))
+            {
+                Form preview = null;
+                Dialogs(() => Call(q, "SBReportView_Click", null, EventArgs.Empty), d => preview = d);
+                Assert.IsType<frmPrientViewForm>(preview);
+                Form gate = null;
+                Dialogs(() => Call(q, "btnExportExcel_Click", null, EventArgs.Empty), d => gate = d);
+                Assert.IsType<frmActiveBox>(gate);
+            }
+        }
+    }
+}
