@@ -802,11 +802,11 @@ FROM oppt021 d JOIN sdvw_pt020Query b ON b.BillID = d.pt02102 LEFT JOIN oppa058 
 GO
 CREATE VIEW sdvw_pt024Query AS
 SELECT ID = pt02401, BillID = pt02401, CodeType = N'POS收银员入款单', CodeDate = pt02403, CodeNo = pt02402, ManID = pt02404,
-  CodeMan = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = pt02404),''), CodeOrg = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = pt02405),''), InMoney = pt02406, OutMoney = cast(0 AS decimal(18,4))
+  CodeMan = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = pt02404),''), CodeOrg = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = pt02405),''), InMoney = cast(pt02406 AS decimal(18,4)), OutMoney = cast(0 AS decimal(18,4))
 FROM oppt024
 UNION ALL
 SELECT pt02501, pt02501, N'POS收银员出款单', pt02503, pt02502, pt02504,
-  isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = pt02504),''), isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = pt02505),''), cast(0 AS decimal(18,4)), pt02506
+  isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = pt02504),''), isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = pt02505),''), cast(0 AS decimal(18,4)), cast(pt02506 AS decimal(18,4))
 FROM oppt025
 GO
 CREATE PROCEDURE oppt020_DetailQuery

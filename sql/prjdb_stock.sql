@@ -409,7 +409,7 @@ GO
 
 CREATE VIEW sdvw_pc008b AS
 SELECT oppc008.*,
-  pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
+  pa05802,pa05803,pa05804,pa05809,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
   pc00811name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pc00803 and pc00503=pc00811),''),
   pc00505=isnull((select top 1 cast(pc00505 as nvarchar(30)) from oppc005 where pc00502=pc00803 and pc00503=pc00811),'')
@@ -575,7 +575,7 @@ GO
 
 CREATE VIEW sdvw_pc012b AS
 SELECT oppc012.*,
-  pa05801,pa05802,pa05803,pa05804,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,pa05827
+  pa05802,pa05803,pa05804,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825
 FROM oppc012 LEFT JOIN oppa058 ON pa05801=pc01203
 GO
 
@@ -877,7 +877,7 @@ GO
 
 CREATE VIEW sdvw_pc032b AS
 SELECT oppc032.*,
-  pa05802,pa05803,pa05804,pa05809,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825
+  pa05802,pa05803,pa05804,pa05809,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825
 FROM oppc032 LEFT JOIN oppa058 ON pa05801=pc03203
 GO
 
@@ -1038,7 +1038,7 @@ GO
 
 CREATE VIEW sdvw_pc016b AS
 SELECT oppc016.*,
-  pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
+  pa05802,pa05803,pa05804,pa05809,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
   pc01617name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pc01603 and pc00503=pc01617),''),
   pc00505=isnull((select top 1 cast(pc00505 as nvarchar(30)) from oppc005 where pc00502=pc01603 and pc00503=pc01617),'')
@@ -1222,7 +1222,7 @@ GO
 
 CREATE VIEW sdvw_pc024b AS
 SELECT oppc024.*,
-  pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
+  pa05802,pa05803,pa05804,pa05809,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
   pc02417name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pc02403 and pc00503=pc02417),''),
   pc00505=isnull((select top 1 cast(pc00505 as nvarchar(30)) from oppc005 where pc00502=pc02403 and pc00503=pc02417),'')
@@ -1407,7 +1407,7 @@ GO
 
 CREATE VIEW sdvw_pc028b AS
 SELECT oppc028.*,
-  pa05802,pa05803,pa05804,pa05809,pa05820,pa05824,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
+  pa05802,pa05803,pa05804,pa05809,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825,
   pc02816name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pc02803 and pc00503=pc02816),''),
   pc00505=isnull((select top 1 cast(pc00505 as nvarchar(30)) from oppc005 where pc00502=pc02803 and pc00503=pc02816),'')

@@ -124,7 +124,7 @@ namespace Octopus.DepotMgr
         /// </summary>
         private void edpk03104Button_Click(object sender, EventArgs e)
         {
-            using (frmGoodsSelect _select = new frmGoodsSelect(" pa05819=1 and pa05818=1 ", null, false, true))
+            using (frmGoodsSelect _select = new frmGoodsSelect(" pa05819=1 and pa05818=1 ", false, false))
             {
                 _select.ShowDialog();
                 if (_select.DialogResult == DialogResult.Yes && _select.m_RunDT.Rows.Count > 0)

@@ -665,18 +665,17 @@ namespace Octopus.TorviRo
 
         private void FFillControlData()
         {
-            // PDetailBS takes PMasterBS as its source and the relation name made by joining the
-            // two table names, here "oppt020oppt021". The grid then shows only the lines of the
-            // current master row. With no master data set, or on any error, the grid is bound to
-            // an empty detail source.
+            // PDetailBS takes the detail table itself: the till holds one sale at a time, and a
+            // relation member cannot be bound while the sale table is still empty (Mono). With no
+            // master data set, or on any error, the grid is bound to an empty detail source.
             try
             {
                 if (PMasterds != null)
                 {
                     PMasterBS.DataSource = PMasterds;
                     PMasterBS.DataMember = PMasterTableName;
-                    PDetailBS.DataSource = PMasterBS;
-                    PDetailBS.DataMember = PMasterTableName + PDetailTableName;
+                    PDetailBS.DataSource = PMasterds;
+                    PDetailBS.DataMember = PDetailTableName;
                     MyGrid.DataSource = PDetailBS;
                 }
                 else

@@ -147,12 +147,12 @@ namespace Octopus.StockQuery
                     col.Visible = false;
                     col.SortMode = DataGridViewColumnSortMode.NotSortable;
                 }
-                for (int i = 0; i < m_Cols.Length; i += 2)
+                for (int i = m_Cols.Length - 2; i >= 0; i -= 2)
                 {
                     DataGridViewColumn col = MyGrid.Columns[m_Cols[i]];
                     col.Visible = true;
                     col.HeaderText = m_Cols[i + 1];
-                    col.DisplayIndex = i / 2;
+                    col.DisplayIndex = 0;
                     if (col.ValueType == typeof(decimal) || col.ValueType == typeof(double) || col.ValueType == typeof(int))
                     {
                         col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;

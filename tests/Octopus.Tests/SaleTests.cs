@@ -53,14 +53,21 @@ namespace Octopus.Tests
             return Sql(sql).Rows[0][0];
         }
 
+        const BindingFlags Any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly;
+
+        /// <summary>Calls a method of the form or of the nearest base class declaring it (private handlers included).</summary>
         static object Call(object o, string name, params object[] args)
         {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, args);
+            Type t = o.GetType();
+            while (t.GetMethod(name, Any) == null) t = t.BaseType;
+            return t.GetMethod(name, Any).Invoke(o, args);
         }
 
         static T Field<T>(object o, string name)
         {
-            return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(o);
+            Type t = o.GetType();
+            while (t.GetField(name, Any) == null) t = t.BaseType;
+            return (T)t.GetField(name, Any).GetValue(o);
         }
 
         /// <summary>Runs act while a timer answers the dialogs it opens: message boxes with Yes, any other dialog is handed once to seen, then closed.</summary>
@@ -99,7 +106,7 @@ namespace Octopus.Tests
 
         static void Pick(frmFreeMasterForm e, string control, string id)
         {
-            FieldInfo fi = e.GetType().GetField(control, BindingFlags.Instance | BindingFlags.NonPublic);
+            FieldInfo fi = e.GetType().GetField(control, Any);
             if (fi == null || !(fi.GetValue(e) is myTextBoxXWithButton)) return;
             ((myTextBoxXWithButton)fi.GetValue(e)).MyBar_ID = id;
             ((myTextBoxXWithButton)fi.GetValue(e)).Text = id;

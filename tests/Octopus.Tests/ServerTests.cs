@@ -68,10 +68,17 @@ namespace Octopus.Tests
                     Action<Form> act = acts[i].Value;
                     acts.RemoveAt(i);
                     done.Add(f);
-                    using (NewTimer()) act(f);
+                    using (NewTimer())
+                        try { act(f); }
+                        catch (Exception ex) { error = error ?? ex; f.Close(); }
                 }
             }
-            public void Dispose() { timer.Dispose(); }
+            Exception error;
+            public void Dispose()
+            {
+                timer.Dispose();
+                if (error != null) throw new InvalidOperationException("dialog step failed", error);
+            }
         }
 
         static void Login(frmServerLogin f)
