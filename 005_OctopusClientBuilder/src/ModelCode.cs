@@ -26,6 +26,7 @@ using Octopus.InvestMgr;
 using Octopus.InvestQuery;
 using Octopus.ChartView;
 using Octopus.OperateAnalysis;
+using Octopus.MyBar;
 
 namespace Octopus.ClientBuilder
 {

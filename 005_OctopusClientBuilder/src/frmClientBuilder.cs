@@ -21,6 +21,7 @@ using DevComponents.DotNetBar;
 using System.Net.Sockets;
 using Octopus.Common;
 using Octopus.Common.BaseForm;
+using Octopus.MyBar;
 
 namespace Octopus.ClientBuilder
 {
@@ -1351,7 +1352,7 @@ namespace Octopus.ClientBuilder
         private void btnsetpwd_Click(object sender, EventArgs e)
         {
             // The password dialog is opened for the current PUserCode and disposed when it closes.
-            using (frmCPwd frmPwd = new frmCPwd(PUserCode))
+            using (Octopus.TorviRo.frmPOSPwd frmPwd = new Octopus.TorviRo.frmPOSPwd(PUserCode, PUserPwd))
             {
                 frmPwd.ShowDialog();
             }

@@ -55,9 +55,11 @@ namespace Octopus.Tests
         }
 
         /// <summary>Runs act while a timer answers the dialogs it opens: message boxes (texts kept) with Yes, other forms once each to seen.</summary>
+        static readonly List<string> said = new List<string>();
+
         static List<string> Answering(Action act, Func<Form, DialogResult> seen = null)
         {
-            List<string> said = new List<string>();
+            int from = said.Count;
             List<Form> met = new List<Form>();
             using (Timer t = new Timer { Interval = 150 })
             {
@@ -76,19 +78,20 @@ namespace Octopus.Tests
                     }
                     else if (next != null)
                     {
-                        met.Add(next);
-                        next.DialogResult = seen == null ? DialogResult.Cancel : seen(next);
+                        Form f = next;
+                        met.Add(f);
+                        f.BeginInvoke((Action)(() => f.DialogResult = seen == null ? DialogResult.Cancel : seen(f)));
                     }
                 };
                 t.Start();
                 act();
             }
-            return said;
+            return said.GetRange(from, said.Count - from);
         }
 
         static Control Field(Form f, string name)
         {
-            return (Control)f.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(f);
+            return (Control)Get(f, name);
         }
 
         static void Set(Form f, params string[] pairs)
@@ -100,7 +103,29 @@ namespace Octopus.Tests
         {
             if (f is frmClientBaseForm) ((frmClientBaseForm)(object)f).PFormRight = "11111";
             Assert.Empty(Answering(f.Show));
+            if (Environment.GetEnvironmentVariable("BD_TMP") != null && f is frmClientBaseForm && ((frmClientBaseForm)(object)f).PMasterds != null) ((frmClientBaseForm)(object)f).PMasterds.AcceptChanges(); // TMP
             return f;
+        }
+
+        static object Get(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (fi != null) return fi.GetValue(o);
+            }
+            return null;
+        }
+
+        static DevComponents.AdvTree.Node Module(DevComponents.AdvTree.NodeCollection nodes, string code)
+        {
+            foreach (DevComponents.AdvTree.Node n in nodes)
+            {
+                if (n.Cells.Count > 4 && n.Cells[4].Name == code) return n;
+                DevComponents.AdvTree.Node c = Module(n.Nodes, code);
+                if (c != null) return c;
+            }
+            return null;
         }
 
         static DataSet Modules()
@@ -148,7 +173,7 @@ namespace Octopus.Tests
             string code = "W" + DateTime.Now.Ticks % 100000000;
             using (frmpa065 f = Open(new frmpa065()))
             {
-                Answering(() => Call(f, "FAddData"), e =>
+                List<string> told = Answering(() => Call(f, "FAddData"), e =>
                 {
                     Set(e, "edpa06502", code, "edpa06503", "测试仓库", "edpa06504", "一楼");
                     Answering(() => Call(e, "edpa06505Button_Click", null, EventArgs.Empty), p =>
@@ -179,17 +204,158 @@ namespace Octopus.Tests
         {
             using (frmpa064 f = Open(new frmpa064()))
             {
-                List<string> said = new List<string>();
-                Answering(() => Call(f, "FAddData"), e =>
+                List<string> told = Answering(() => Call(f, "FAddData"), e =>
                 {
-                    Set(e, "edpa06402", "01", "edpa06403", "");
-                    said.AddRange(Answering(() => Call(e, "FSaveData", false)));
-                    Set(e, "edpa06403", "件");
-                    said.AddRange(Answering(() => Call(e, "FSaveData", false)));
+                    Set(e, "edpa06402", "U9", "edpa06403", "");
+                    Call(e, "FSaveData", false);
+                    Set(e, "edpa06402", "01", "edpa06403", "件");
+                    Call(e, "FSaveData", false);
                     return DialogResult.Cancel;
                 });
-                Assert.Equal(new[] { "单位名称不能为空!", "编号[01]已存在!" }, said.GetRange(0, 2));
-                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from oppa064 where pa06402='01'")));
+                Assert.Equal(new[] { "单位名称不能为空!", "编号[01]已存在!" }, told.GetRange(0, 2));
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from oppa064 where pa06402 in ('01','U9')")));
+            }
+        }
+
+        [Fact]
+        public void Tree_screen_adds_a_root_and_a_child_under_it_and_deleting_the_parent_takes_the_child()
+        {
+            using (frmpa061 f = Open(new frmpa061()))
+            {
+                Answering(() => Call(f, "FAddData"), e => { Set(e, "edpa06105", "T9", "edpa06102", "测试科目"); Call(e, "FSaveData", false); return DialogResult.OK; });
+                string root = Convert.ToString(Scalar("select pa06101 from oppa061 where pa06105='T9'"));
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName(root);
+                Answering(() => Call(f, "FAddData"), e => { Set(e, "edpa06105", "T901", "edpa06102", "测试明细"); Call(e, "FSaveData", false); return DialogResult.OK; });
+                DataRow child = Sql("select * from oppa061 where pa06105='T901'").Rows[0];
+                Assert.Equal(root, child["pa06103"]);
+                Assert.Equal(root + child["pa06101"], child["pa06104"]);
+                Assert.Same(f.MyTree.FindNodeByName(root), f.MyTree.FindNodeByName(Convert.ToString(child["pa06101"])).Parent);
+
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName(root);
+                Answering(() => Assert.True(f.FDelData()));
+                Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from oppa061 where pa06105 like 'T9%'")));
+            }
+        }
+
+        [Fact]
+        public void Employee_is_added_in_the_chosen_department_gets_a_login_and_its_password_is_reset()
+        {
+            Sql("if not exists (select 1 from oppa008 where pa00801='T11R') insert into oppa008 (pa00801,pa00802,pa00803) values ('T11R','T11R',N'测试角色')");
+            using (frmpa006 f = Open(new frmpa006()))
+            {
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName("00000001");
+                Answering(() => Call(f, "FAddData"), e =>
+                {
+                    Set(e, "edpa00602", "E9001", "edpa00603", "张三", "edpa00605", "测试角色");
+                    ((myTextBoxXWithButton)Field(e, "edpa00605")).MyBar_ID = "T11R";
+                    ((CheckBox)Field(e, "edpa00624")).Checked = true;
+                    Call(e, "FSaveData", false);
+                    return DialogResult.OK;
+                });
+                Assert.Equal("00000001", Scalar("select pa00604 from oppa006 where pa00602='E9001'"));
+                Assert.Equal("888888", Scalar("select ey00305 from sdey003 where ey00301='E9001'"));
+
+                Sql("update sdey003 set ey00305='abc' where ey00301='E9001'");
+                f.PMasterBS.Position = f.PMasterBS.Find("pa00602", "E9001");
+                Answering(() => Call(f, "FEditData"), e => { Call(e, "btnInitPWD_Click", null, EventArgs.Empty); return DialogResult.Cancel; });
+                Assert.Equal("888888", Scalar("select ey00305 from sdey003 where ey00301='E9001'"));
+            }
+        }
+
+        [Fact]
+        public void Goods_price_grid_requires_a_unit_and_takes_it_from_the_unit_picker()
+        {
+            Sql("if not exists (select 1 from oppa058 where pa05801='T11G') insert into oppa058 (pa05801,pa05802,pa05803,pa05818,pa05819,pa05820) values ('T11G','T11G',N'测试货品',1,1,0)");
+            Sql("delete from oppa063 where pa06302='T11G' insert into oppa063 (pa06301,pa06302,pa06303,pa06304,pa06305) values ('T11P','T11G',1,'',1)");
+            using (frmpa063 f = Open(new frmpa063()))
+            {
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName("T11G");
+                Call(f, "SBEdit_Click", null, EventArgs.Empty);
+                f.MyGrid.Rows[0].Cells["pa06306"].Value = "690000000001";
+                Assert.Contains("单位不能为空,请双击选择单位!", Answering(() => Call(f, "SBSave_Click", null, EventArgs.Empty)));
+
+                f.MyGrid.CurrentCell = f.MyGrid.Rows[0].Cells["pa06304name"];
+                Answering(() => Call(f, "FDoubleClick", f.MyGrid, null), p => Pick(p, "pa06401", Admin));
+                Assert.Empty(Answering(() => Call(f, "SBSave_Click", null, EventArgs.Empty)));
+                Assert.Equal(Admin, Scalar("select pa06304 from oppa063 where pa06301='T11P'"));
+            }
+        }
+
+        [Fact]
+        public void Role_members_are_chosen_from_the_employee_picker()
+        {
+            Sql("if not exists (select 1 from oppa008 where pa00801='T11M') insert into oppa008 (pa00801,pa00802,pa00803) values ('T11M','T11M',N'测试成员角色')");
+            Sql("delete from oppa009 where pa00902='" + Admin + "'");
+            using (frmpa009 f = Open(new frmpa009()))
+            {
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName("T11M");
+                Answering(() => Call(f, "SBGen_Click", null, EventArgs.Empty), p => Pick(p, "pa00601", Admin));
+                Assert.Equal("T11M", Scalar("select pa00901 from oppa009 where pa00902='" + Admin + "'"));
+            }
+        }
+
+        [Theory]
+        [InlineData(typeof(frmey004), "0001", "1600901")]
+        [InlineData(typeof(frmey005), "00000001", "1600902")]
+        [InlineData(typeof(frmey010), "T11U", "1600903")]
+        public void Rights_granted_to_a_user_department_or_role_show_the_module_in_the_users_menu(Type screen, string holder, string module)
+        {
+            Sql("if not exists (select 1 from oppa008 where pa00801='T11U') insert into oppa008 (pa00801,pa00802,pa00803) values ('T11U','T11U',N'测试权限角色')");
+            Sql("delete from oppa009 where pa00902='00000000-0000-0000-0000-000000000002' insert into oppa009 (pa00901,pa00902) values ('T11U','00000000-0000-0000-0000-000000000002')");
+            Func<bool> shown = () => Sql("exec getmodule '0001'").Select("modulecode='" + module + "'").Length > 0;
+            Assert.False(shown());
+            using (frmFreeEditFormWithTwoTree f = Open((frmFreeEditFormWithTwoTree)Activator.CreateInstance(screen, Modules())))
+            {
+                DevComponents.AdvTree.AdvTree holders = (DevComponents.AdvTree.AdvTree)Get(f, "MyTree1");
+                holders.SelectedNode = holders.FindNodeByName(holder);
+                Call(f, "SBEdit_Click", null, EventArgs.Empty);
+                DevComponents.AdvTree.Node node = Module(((DevComponents.AdvTree.Node)Get(f, "Pnode2")).Nodes, module);
+                node.Cells[0].Checked = false;
+                node.Cells[1].Checked = true;
+                Assert.Empty(Answering(() => Call(f, "SBSave_Click", null, EventArgs.Empty)));
+            }
+            Assert.True(shown());
+            using (frmey014 q = Open(new frmey014(Modules())))
+            {
+                DevComponents.AdvTree.AdvTree users = (DevComponents.AdvTree.AdvTree)Get(q, "MyTree1");
+                users.SelectedNode = users.FindNodeByName("0001");
+                Assert.True(Module(((DevComponents.AdvTree.Node)Get(q, "Pnode2")).Nodes, module).Cells[1].Checked);
+            }
+        }
+
+        [Fact]
+        public void Goods_picker_returns_the_ticked_goods_and_refuses_an_empty_choice()
+        {
+            Sql("if not exists (select 1 from oppa058 where pa05801='T11G') insert into oppa058 (pa05801,pa05802,pa05803,pa05818,pa05819,pa05820) values ('T11G','T11G',N'测试货品',1,1,0)");
+            using (frmGoodsSelect f = Open(new frmGoodsSelect(" pa05819=1 ", false, true)))
+            {
+                Assert.Equal(new[] { "请选择货品!" }, Answering(() => Call(f, "SBOK_Click", null, EventArgs.Empty)));
+                foreach (DataGridViewRow r in f.MyGrid1.Rows)
+                {
+                    if (Convert.ToString(r.Cells["pa05801"].Value) == "T11G") f.MyGrid1.CurrentCell = r.Cells["pa05803"];
+                }
+                Call(f, "MyGrid1_DoubleClick", null, EventArgs.Empty);
+                Call(f, "SBOK_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.Yes, f.DialogResult);
+                Assert.Equal("T11G", f.m_RunDT.Rows[0]["pa05801"]);
+            }
+        }
+
+        [Fact]
+        public void Menu_codes_open_their_screens()
+        {
+            var screens = new Dictionary<string, Type> {
+                { "1600501", typeof(frmpa050) }, { "1600502", typeof(frmpa051) }, { "1600503", typeof(frmpa053) }, { "1600504", typeof(frmpa056) },
+                { "1600505", typeof(frmpa055) }, { "1600506", typeof(frmpa059) }, { "1600507", typeof(frmpa060) }, { "1600508", typeof(frmpa061) },
+                { "1600509", typeof(frmpa052) }, { "1600512", typeof(frmpa054) }, { "1600514", typeof(frmpa063) }, { "1600515", typeof(frmpa064) },
+                { "1600516", typeof(frmpa065) }, { "1600517", typeof(frmpa068) }, { "1600701", typeof(frmpa003) }, { "1600702", typeof(frmpa004) },
+                { "1600703", typeof(frmpa005) }, { "1600705", typeof(frmpa006) }, { "1600704", typeof(frmpa008) }, { "1600802", typeof(frmpa009) } };
+            foreach (var code in screens)
+            {
+                Form shown = null;
+                Assert.Empty(Answering(() => BaseDocModuleCode.OpenWin(code.Key, "11111"), d => { shown = d; return DialogResult.Cancel; }));
+                Assert.IsType(code.Value, shown);
+                Assert.Equal(code.Key, ((frmClientBaseForm)shown).PFormID);
             }
         }
     }

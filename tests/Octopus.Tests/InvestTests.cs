@@ -89,6 +89,9 @@ namespace Octopus.Tests
         {
             f.PFormRight = "11111";
             f.Show();
+            // Mono's DataGridView commits the read-only current cell that EditOnEnter put in edit mode, which marks
+            // the first row modified; under .NET the rows stay unchanged after loading.
+            if (f is frmpjListForm) f.PMasterds.AcceptChanges();
             return f;
         }
 

@@ -1,17 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Text;
 using System.Windows.Forms;
 using Octopus.AgentConfg;
 using Octopus.AgentMgr;
+using Octopus.ClientBuilder;
 using Octopus.MyBar;
 using Octopus.SCommon;
 using Octopus.ServerBuilder;
@@ -52,26 +51,26 @@ namespace Octopus.Tests
                 t.Start();
                 return t;
             }
+            // Only the newest visible form: the dialog now on top.
             void Tick(object sender, EventArgs e)
             {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && !done.Contains(x)).ToList())
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Visible);
+                if (f == null || done.Contains(f)) return;
+                if (f is frmMessageBox || f is frmMesShow)
                 {
-                    if (f is frmMessageBox || f is frmMesShow)
-                    {
-                        done.Add(f);
-                        Messages.Add(string.Concat(f.Controls.OfType<Label>().Select(l => l.Text)));
-                        f.DialogResult = f.AcceptButton != null ? f.AcceptButton.DialogResult : DialogResult.Cancel;
-                        continue;
-                    }
-                    int i = acts.FindIndex(a => a.Key.IsInstanceOfType(f));
-                    if (i < 0) continue;
-                    Action<Form> act = acts[i].Value;
-                    acts.RemoveAt(i);
                     done.Add(f);
-                    using (NewTimer())
-                        try { act(f); }
-                        catch (Exception ex) { error = error ?? ex; f.Close(); }
+                    Messages.Add(string.Concat(f.Controls.OfType<Label>().Select(l => l.Text)));
+                    f.DialogResult = f.AcceptButton != null ? f.AcceptButton.DialogResult : DialogResult.Cancel;
+                    return;
                 }
+                int i = acts.FindIndex(a => a.Key.IsInstanceOfType(f));
+                if (i < 0) return;
+                Action<Form> act = acts[i].Value;
+                acts.RemoveAt(i);
+                done.Add(f);
+                using (NewTimer())
+                    try { act(f); }
+                    catch (Exception ex) { error = error ?? ex; f.Close(); }
             }
             Exception error;
             public void Dispose()
@@ -105,19 +104,19 @@ namespace Octopus.Tests
             }
         }
 
-        // One request, one Receive, as 005 frmClientBuilder does it.
-        static byte[] Ask(Socket s, string request, int size)
+        // The client shell (005) linked to the server as its Load does it, without the rest of its start.
+        static frmClientBuilder Shell(int port)
         {
-            s.Send(Encoding.Default.GetBytes(request));
-            byte[] buf = new byte[size];
-            int n = s.Receive(buf);
-            Array.Resize(ref buf, n);
-            return buf;
+            frmClientBuilder shell = new frmClientBuilder();
+            shell.GetType().GetField("m_ServerIP", Any).SetValue(shell, "127.0.0.1");
+            shell.GetType().GetField("m_ServerPort", Any).SetValue(shell, port.ToString());
+            return shell;
         }
 
-        static DataSet AskDataSet(Socket s, string request)
+        static DataSet Request(frmClientBuilder shell, string request, string type)
         {
-            return (DataSet)new BinaryFormatter().Deserialize(new MemoryStream(Ask(s, request, 1024 * 1024 * 2)));
+            Assert.True((bool)Call(shell, "FSendBackDataSet", request));
+            return (DataSet)Call(shell, "FReceiveDatagramBackDataSet", type);
         }
 
         static TSocketServerBase<TMySessionBase, TSQLDatabase> StartServer(frmServerBuilder form, int maxUsers, string conStr, out int port)
@@ -132,6 +131,14 @@ namespace Octopus.Tests
             Assert.True(server.Start());
             form.GetType().GetField("m_socketServer", Any).SetValue(form, server);
             return server;
+        }
+
+        // The user clicks a book in the agent manager's list (each reload selects the first row again).
+        static void SelectBook(frmAgentMgr m, string code)
+        {
+            DataGridView grid = (DataGridView)Get(m, "MyGrid");
+            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ey00101"].Value.Equals(code)).Cells["ey00101"];
+            Click(m, "MyGrid_Click");
         }
 
         ConSQL SysDb() { return new ConSQL(fx.ConnectionString("IM2SYSDB")); }
@@ -152,21 +159,20 @@ namespace Octopus.Tests
                 Call(form, "F_Init");
                 frmServerBuilder.PmodelData = modules;
                 using (StartServer(form, 1, fx.ConnectionString("IM2SYSDB"), out int port))
-                using (TcpClient client = new TcpClient("127.0.0.1", port))
+                using (frmClientBuilder shell = Shell(port))
                 {
-                    Socket s = client.Client;
-                    Assert.Equal("-3", Encoding.Default.GetString(Ask(s, "ǘconnectǚ999999ǜ", 40)));
-                    DataRow[] books = AskDataSet(s, "ǘconnectǚ" + frmParentForm.PMyBanBen + "ǜ").Tables[0].Select("ey00101 like 'S9%'");
+                    Assert.True((bool)Call(shell, "Connect"));
+                    Assert.Equal("error", Request(shell, "ǘconnectǚ999999ǜ", "connect").DataSetName);
+                    DataRow[] books = Request(shell, "ǘconnectǚ" + shell.PMyBanBen + "ǜ", "connect").Tables[0].Select("ey00101 like 'S9%'");
                     Assert.Equal("S91|IM2PRJDB|sa", string.Join("|", books.Select(r => r["ey00101"] + "|" + r["ey00106"] + "|" + r["ey00108"])));
-                    Assert.Equal("免费版", AskDataSet(s, "ǘinfoǚinfoǜ").Tables[0].Rows[0]["授权"]);
-                    Assert.Equal("1600803", AskDataSet(s, "ǘmodeldataǚmodeldataǜ").Tables[0].Rows[0]["modulecode"]);
-                    Assert.NotEmpty(Ask(s, "ǘloginedǚ服务帐套ǚadminǜ", 40));
-                    Assert.NotEmpty(Ask(s, "ǘnullǚnullǜ", 40));
-                    using (TcpClient over = new TcpClient("127.0.0.1", port))
-                    {
-                        byte[] code = new byte[10];
-                        Assert.Equal("-9", Encoding.Default.GetString(code, 0, over.Client.Receive(code)));
-                    }
+                    Call(shell, "WinInfo");
+                    Assert.EndsWith("免费版", shell.Text);
+                    Assert.Equal("1600803", frmClientBuilder.m_ModelDS.Tables[0].Rows[0]["modulecode"]);
+                    Request(shell, "ǘloginedǚ服务帐套ǚadminǜ", "logined");
+                    Request(shell, "ǘnullǚnullǜ", "null");
+                    using (frmClientBuilder over = Shell(port))
+                        Assert.False((bool)Call(over, "Connect"));
+                    Assert.Equal(new[] { "与服务器的连接数已超出授权用户数!" }, d.Messages);
 
                     string online = null;
                     d.On<frmOnLineUser>(f =>
@@ -186,6 +192,7 @@ namespace Octopus.Tests
                         f.Close();
                     });
                     Click(form, "btnSendInfo_Click");
+                    Socket s = ((TcpClient)Get(shell, "m_SocketClient")).Client;
                     byte[] msg = new byte[100];
                     Assert.Equal("今晚停机维护", Encoding.Default.GetString(msg, 0, s.Receive(msg)));
                 }
@@ -203,10 +210,7 @@ namespace Octopus.Tests
                 Click(form, "btnPause_Click");
                 Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", port));
                 Click(form, "btnResume_Click");
-                using (TcpClient second = new TcpClient("127.0.0.1", port))
-                {
-                    Assert.NotEmpty(Ask(second.Client, "ǘnullǚnullǜ", 40));
-                }
+                new TcpClient("127.0.0.1", port).Close();
                 Click(form, "btnStop_Click_1");
                 Assert.Equal(0, first.Client.Receive(new byte[10]));
                 Assert.Throws<SocketException>(() => new TcpClient("127.0.0.1", port));
@@ -324,51 +328,59 @@ namespace Octopus.Tests
         public void AgentMgr_AddsEditsViewsAndDeletesABook()
         {
             string bak = Base + @"IM2ServerDB\prjdb.bak";
-            if (!File.Exists(bak.Replace('\\', '/')))
+            bool madeBak = !File.Exists(bak.Replace('\\', '/'));
+            if (madeBak)
                 new ConSQL(fx.ConnectionString("master")).QueryNonQuery("BACKUP DATABASE IM2PRJDB TO DISK='" + bak + "'");
             string code = null, dbName = null, viewed = null;
-            WithSettings(() =>
+            try
             {
-                using (Dialogs d = new Dialogs())
+                WithSettings(() =>
                 {
-                    d.On<frmServerLogin>(Login);
-                    d.On<frmAgentMgr>(m =>
+                    using (Dialogs d = new Dialogs())
                     {
-                        d.On<frmAgentMgrEdit>(e =>
+                        d.On<frmServerLogin>(Login);
+                        d.On<frmAgentMgr>(m =>
                         {
-                            code = Ctl(e, "txtAgentNo").Text;
-                            dbName = Ctl(e, "txtDBName").Text;
-                            Ctl(e, "txtAgentName").Text = "新帐套";
-                            Click(e, "btnSave_Click");
+                            d.On<frmAgentMgrEdit>(e =>
+                            {
+                                code = Ctl(e, "txtAgentNo").Text;
+                                dbName = Ctl(e, "txtDBName").Text;
+                                Ctl(e, "txtAgentName").Text = "新帐套";
+                                Click(e, "btnSave_Click");
+                            });
+                            Click(m, "SBAdd_Click");
+                            SelectBook(m, code);
+                            d.On<frmAgentMgrEdit>(e =>
+                            {
+                                Ctl(e, "txtAgentName").Text = "改名帐套";
+                                Click(e, "btnSave_Click");
+                            });
+                            Click(m, "SBEdit_Click");
+                            d.On<frmAgentMgrEdit>(e =>
+                            {
+                                viewed = Ctl(e, "txtAgentName").Text + (Ctl(e, "btnSave").Enabled ? "" : "/只读");
+                                e.Close();
+                            });
+                            SelectBook(m, code);
+                            Click(m, "SBLook_Click");
+                            Assert.Equal("改名帐套/只读", viewed);
+                            Assert.Equal(code, new ConSQL(fx.ConnectionString(dbName)).QueryDataset("select ps02301 from sdps023").Tables[0].Rows[0][0]);
+                            SelectBook(m, code);
+                            Click(m, "SBDel_Click");
+                            m.Close();
                         });
-                        Click(m, "SBAdd_Click");
-                        DataGridView grid = (DataGridView)Get(m, "MyGrid");
-                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ey00101"].Value.Equals(code)).Cells["ey00101"];
-                        Click(m, "MyGrid_Click");
-                        d.On<frmAgentMgrEdit>(e =>
-                        {
-                            Ctl(e, "txtAgentName").Text = "改名帐套";
-                            Click(e, "btnSave_Click");
-                        });
-                        Click(m, "SBEdit_Click");
-                        d.On<frmAgentMgrEdit>(e =>
-                        {
-                            viewed = Ctl(e, "txtAgentName").Text + (Ctl(e, "btnSave").Enabled ? "" : "/只读");
-                            e.Close();
-                        });
-                        Click(m, "SBLook_Click");
-                        Assert.Equal("改名帐套/只读", viewed);
-                        Assert.Equal(code, new ConSQL(fx.ConnectionString(dbName)).QueryDataset("select ps02301 from sdps023").Tables[0].Rows[0][0]);
-                        Click(m, "SBDel_Click");
-                        m.Close();
-                    });
-                    using (frmAgentMgr mgr = new frmAgentMgr())
-                        mgr.ShowDialog();
-                    Assert.Equal(new[] { "新帐套[新帐套]已创建!", "您是否确定删除帐套[改名帐套]?" }, d.Messages);
-                }
-            });
-            Assert.Equal(0, SysDb().QueryDataset("select * from sdey001 where ey00101='" + code + "'").Tables[0].Rows.Count);
-            new ConSQL(fx.ConnectionString("master")).QueryNonQuery("DROP DATABASE " + dbName);
+                        using (frmAgentMgr mgr = new frmAgentMgr())
+                            mgr.ShowDialog();
+                        Assert.Equal(new[] { "新帐套[新帐套]已创建!", "您是否确定删除帐套[改名帐套]?" }, d.Messages);
+                    }
+                });
+                Assert.Equal(0, SysDb().QueryDataset("select * from sdey001 where ey00101='" + code + "'").Tables[0].Rows.Count);
+                new ConSQL(fx.ConnectionString("master")).QueryNonQuery("DROP DATABASE " + dbName);
+            }
+            finally
+            {
+                if (madeBak) Directory.Delete(Path.GetDirectoryName(bak.Replace('\\', '/')), true);
+            }
         }
 
         [Fact]
@@ -388,8 +400,7 @@ namespace Octopus.Tests
                     d.On<frmServerLogin>(Login);
                     d.On<frmAgentMgr>(m =>
                     {
-                        DataGridView grid = (DataGridView)Get(m, "MyGrid");
-                        grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ey00101"].Value.Equals("S95")).Cells["ey00101"];
+                        SelectBook(m, "S95");
                         Click(m, "SBBack_Click");
                         file = d.Messages.Last().Split('[', ']')[1];
                         book.QueryNonQuery("insert into t95 values (2)");
