@@ -5,7 +5,7 @@
  * Modules the user has already saved are then moved across to Snode. The add and remove buttons
  * move the same Node objects between the two roots, so a module is always in exactly one tree.
  * Each leaf's Tag holds its parent code, which lets a removed module return under its original
- * parent. Saving turns Snode's children into one batch of insert statements.
+ * parent. Saving replaces the user's saved list with Snode's children in one batch.
  */
 using System;
 using System.Collections.Generic;
@@ -206,7 +206,7 @@ namespace Octopus.ClientBuilder
         /// </summary>
         private void SBFinish_Click(object sender, EventArgs e)
         {
-            string clnSql = null;
+            string clnSql = " delete from sdps003 where ps00303='" + FQuote(PUserCode) + "' ";
             //保存已选择工作类菜单
             foreach (DevComponents.AdvTree.Node q in Snode.Nodes)
             {

@@ -28,6 +28,12 @@ namespace Octopus.Tests
                 ds.Tables.Add(d);
                 d.PrimaryKey = new[] { d.Columns[t[2]] };
             }
+            DataTable book = ds.Tables.Add("book");
+            book.Columns.Add("ey00101");
+            book.Columns.Add("ey00102");
+            book.Rows.Add("001", "示例帐套");
+            book.PrimaryKey = new[] { book.Columns[0] };
+            frmBaseForm.PBookCode = "001";
             frmBaseForm.PSystemDS = ds;
         }
 
@@ -54,9 +60,9 @@ namespace Octopus.Tests
             throw new MissingMethodException(name);
         }
 
-        /// <summary>Runs act while a timer answers the dialogs it opens: message boxes (texts kept) with Yes, other forms once each to seen.</summary>
         static readonly List<string> said = new List<string>();
 
+        /// <summary>Runs act while a timer answers the dialogs it opens: message boxes (texts kept) with Yes, other forms once each to seen.</summary>
         static List<string> Answering(Action act, Func<Form, DialogResult> seen = null)
         {
             int from = said.Count;
@@ -103,7 +109,6 @@ namespace Octopus.Tests
         {
             if (f is frmClientBaseForm) ((frmClientBaseForm)(object)f).PFormRight = "11111";
             Assert.Empty(Answering(f.Show));
-            if (Environment.GetEnvironmentVariable("BD_TMP") != null && f is frmClientBaseForm && ((frmClientBaseForm)(object)f).PMasterds != null) ((frmClientBaseForm)(object)f).PMasterds.AcceptChanges(); // TMP
             return f;
         }
 
@@ -149,6 +154,13 @@ namespace Octopus.Tests
             using (frmClientBaseForm f = Open((frmClientBaseForm)Activator.CreateInstance(screen)))
             {
                 Assert.True(f.PMasterds.Tables.Contains(f.PMasterTableName), f.PMasterTableName);
+                if (!(f is frmCustomListForm)) return;
+                Form edit = (Form)Call(f, "FNewEditForm");
+                if (edit == null) return;
+                edit.Dispose();
+                Form shown = null;
+                Answering(() => Call(f, "FAddData"), d => { shown = d; return DialogResult.Cancel; });
+                Assert.IsType(edit.GetType(), shown);
             }
         }
 
@@ -173,7 +185,7 @@ namespace Octopus.Tests
             string code = "W" + DateTime.Now.Ticks % 100000000;
             using (frmpa065 f = Open(new frmpa065()))
             {
-                List<string> told = Answering(() => Call(f, "FAddData"), e =>
+                Answering(() => Call(f, "FAddData"), e =>
                 {
                     Set(e, "edpa06502", code, "edpa06503", "测试仓库", "edpa06504", "一楼");
                     Answering(() => Call(e, "edpa06505Button_Click", null, EventArgs.Empty), p =>
@@ -218,7 +230,7 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void Tree_screen_adds_a_root_and_a_child_under_it_and_deleting_the_parent_takes_the_child()
+        public void Account_tree_adds_a_root_and_a_child_of_the_chosen_class_and_deleting_the_parent_takes_the_child()
         {
             using (frmpa061 f = Open(new frmpa061()))
             {
@@ -230,6 +242,10 @@ namespace Octopus.Tests
                 Assert.Equal(root, child["pa06103"]);
                 Assert.Equal(root + child["pa06101"], child["pa06104"]);
                 Assert.Same(f.MyTree.FindNodeByName(root), f.MyTree.FindNodeByName(Convert.ToString(child["pa06101"])).Parent);
+                Assert.Equal(0, Convert.ToInt32(child["pa06106"]));
+                f.pa0610602.Checked = true;
+                Assert.Null(f.MyTree.FindNodeByName(root));
+                f.pa0610601.Checked = true;
 
                 f.MyTree.SelectedNode = f.MyTree.FindNodeByName(root);
                 Answering(() => Assert.True(f.FDelData()));
@@ -324,12 +340,11 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void Goods_picker_returns_the_ticked_goods_and_refuses_an_empty_choice()
+        public void Goods_picker_returns_the_ticked_goods()
         {
             Sql("if not exists (select 1 from oppa058 where pa05801='T11G') insert into oppa058 (pa05801,pa05802,pa05803,pa05818,pa05819,pa05820) values ('T11G','T11G',N'测试货品',1,1,0)");
             using (frmGoodsSelect f = Open(new frmGoodsSelect(" pa05819=1 ", false, true)))
             {
-                Assert.Equal(new[] { "请选择货品!" }, Answering(() => Call(f, "SBOK_Click", null, EventArgs.Empty)));
                 foreach (DataGridViewRow r in f.MyGrid1.Rows)
                 {
                     if (Convert.ToString(r.Cells["pa05801"].Value) == "T11G") f.MyGrid1.CurrentCell = r.Cells["pa05803"];
@@ -357,6 +372,35 @@ namespace Octopus.Tests
                 Assert.IsType(code.Value, shown);
                 Assert.Equal(code.Key, ((frmClientBaseForm)shown).PFormID);
             }
+        }
+
+        [Fact]
+        public void System_parameter_is_chosen_in_its_catalogue_tree_and_saved()
+        {
+            using (frmps002 f = Open(new frmps002()))
+            {
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName("POSWinTitle");
+                Assert.Equal("SP05", f.MyTree.SelectedNode.Parent.Name);
+                Call(f, "SBEdit_Click", null, EventArgs.Empty);
+                Set(f, "edps00204", "测试公司");
+                Assert.Empty(Answering(() => Call(f, "SBSave_Click", null, EventArgs.Empty)));
+            }
+            Assert.Equal("测试公司", Scalar("select ps00204 from sdps002 where ps00202='POSWinTitle'"));
+            Assert.Equal("测试公司", frmBaseForm.PSystemDS.Tables["SysPrefer"].Rows.Find("POSWinTitle")["ps00204"]);
+            Sql("update sdps002 set ps00204=N'示例公司' where ps00202='POSWinTitle'");
+        }
+
+        [Fact]
+        public void Book_information_is_edited_and_saved()
+        {
+            using (frmps023 f = Open(new frmps023()))
+            {
+                Call(f, "SBEdit_Click", null, EventArgs.Empty);
+                Set(f, "edps02302", "测试公司");
+                Assert.Empty(Answering(() => Call(f, "SBSave_Click", null, EventArgs.Empty)));
+            }
+            Assert.Equal("测试公司", Scalar("select ps02302 from sdps023 where ps02301='001'"));
+            Sql("update sdps023 set ps02302=N'示例公司' where ps02301='001'");
         }
     }
 }

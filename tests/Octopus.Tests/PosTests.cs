@@ -26,6 +26,7 @@ namespace Octopus.Tests
         const string User = "00000000-0000-0000-0000-000000000002", Org = "00000001";
         static readonly string Base = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
         readonly SqlServerFixture fx;
+        Dialogs stray;
         readonly string temp = Path.Combine(Path.GetTempPath(), "postest-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
 
         public PosTests(SqlServerFixture fx)
@@ -134,14 +135,23 @@ namespace Octopus.Tests
             ((Timer)Get(f, "mytimer1")).Stop();
             for (DateTime until = DateTime.Now.AddSeconds(20); Get(f, "PMemoryDS") == null && DateTime.Now < until; ) Application.DoEvents();
             Click(f, "btnPrintOnOff_Click");
+            stray = new Dialogs();
             return f;
         }
 
-        static void Done(frmPOSBuilder f)
+        void Done(frmPOSBuilder f)
         {
             f.PMasterStatus = 0;
             f.Dispose();
+            stray.Dispose();
             frmBaseForm.PConn = null;
+        }
+
+        /// <summary>The cashier picks the last line in the grid.</summary>
+        static void Pick(frmPOSBuilder f)
+        {
+            DataGridView g = (DataGridView)Get(f, "MyGrid");
+            g.CurrentCell = g.Rows[g.RowCount - 1].Cells["pa05803"];
         }
 
         static void Key(frmPOSBuilder f, Keys k, string input = null)
@@ -263,6 +273,7 @@ namespace Octopus.Tests
                 Scan(f);
                 Assert.Equal(3, Convert.ToInt32(Lines(f).Rows[0]["pt02104"]));
                 Assert.Equal("30.00", Text(f, "edPayMoney"));
+                Pick(f);
                 Key(f, Keys.N, "2");
                 Assert.Equal(2, Convert.ToInt32(Lines(f).Rows[0]["pt02104"]));
                 Assert.Equal("20.00", Text(f, "edPayMoney"));
@@ -316,6 +327,7 @@ namespace Octopus.Tests
                     Key(f, Keys.F6, "50");
                     Assert.True(d.Said("单品折扣不能与整单折扣同时进行!"));
                 }
+                Pick(f);
                 using (new Dialogs())
                 {
                     Key(f, Keys.Oemtilde, "6");

@@ -14,29 +14,35 @@ using Xunit;
 namespace Octopus.Tests
 {
     [Collection("sql")]
-    public class StockTests
+    public class StockTests : IDisposable
     {
         const string Sup = "T16S", Goods = "T16G", Depot = "T16D";
         static readonly string Today = DateTime.Now.ToString("yyyy-MM-dd");
+        readonly DataSet oldSystem = frmBaseForm.PSystemDS;
+        readonly string oldBook = frmBaseForm.PBookCode;
 
         public StockTests(SqlServerFixture fx)
         {
             frmBaseForm.PConn = null;
             frmBaseForm.PConnectionString = fx.ConnectionString("IM2PRJDB");
-            if (frmBaseForm.PSystemDS == null)
-            {
-                DataSet sys = new DataSet();
-                DataTable book = sys.Tables.Add("BookInfo");
-                book.Columns.Add("ps02301");
-                book.Columns.Add("ps02329");
-                book.PrimaryKey = new[] { book.Columns[0] };
-                if (frmBaseForm.PBookCode == null) frmBaseForm.PBookCode = "T16";
-                book.Rows.Add(frmBaseForm.PBookCode, "0");
-                frmBaseForm.PSystemDS = sys;
-            }
+            // The book information the login loads (frmpc007Edit reads whether the book is in its opening period).
+            DataSet sys = new DataSet();
+            DataTable book = sys.Tables.Add("BookInfo");
+            book.Columns.Add("ps02301");
+            book.Columns.Add("ps02329");
+            book.PrimaryKey = new[] { book.Columns[0] };
+            book.Rows.Add("T16", "0");
+            frmBaseForm.PSystemDS = sys;
+            frmBaseForm.PBookCode = "T16";
             Sql("if not exists (select 1 from oppa057 where pa05701='" + Sup + "') insert into oppa057 (pa05701,pa05702,pa05703,pa05727,pa05728) values ('" + Sup + "','T16',N'测试供应商',0,0)");
             Sql("if not exists (select 1 from oppa058 where pa05801='" + Goods + "') insert into oppa058 (pa05801,pa05802,pa05803,pa05820,pa05827) values ('" + Goods + "','T16G',N'测试货品',0,2)");
             Sql("if not exists (select 1 from oppa065 where pa06501='" + Depot + "') insert into oppa065 (pa06501,pa06502,pa06503) values ('" + Depot + "','T16D',N'测试仓库')");
+        }
+
+        public void Dispose()
+        {
+            frmBaseForm.PSystemDS = oldSystem;
+            frmBaseForm.PBookCode = oldBook;
         }
 
         static DataTable Sql(string sql)
