@@ -295,7 +295,7 @@ FROM oppk015
 GO
 
 CREATE VIEW sdvw_pk016b AS
-SELECT pk01601,pk01602,pa05802,pa05803,pa05804,pa05825,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05820,pa05824,
+SELECT pk01601,pk01602,pa05802,pa05803,pa05804,pa05825,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),
   pk01603,pk01604,pk01605,pk01606,pk01607,pk01608,pk01609,pk01610,pk01611,pk01612,pk01613,pa05809,
   pk01612name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pk01603 and pc00503=pk01612),''),
@@ -651,7 +651,7 @@ FROM oppk023
 GO
 
 CREATE VIEW sdvw_pk024b AS
-SELECT pk02401,pk02402,pa05802,pa05803,pa05804,pa05825,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05824,
+SELECT pk02401,pk02402,pa05802,pa05803,pa05804,pa05825,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),
   pk02403,pk02404,pk02405,pk02406,pk02407,pk02408,pk02409,pk02410,pk02411,pa05809,
   pk02410name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pk02403 and pc00503=pk02410),''),
@@ -1352,7 +1352,7 @@ FROM oppk039
 GO
 
 CREATE VIEW sdvw_pk040b AS
-SELECT pk04001,pk04002,pa05802,pa05803,pa05804,pa05825,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05824,
+SELECT pk04001,pk04002,pa05802,pa05803,pa05804,pa05825,pa05824name=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),
   pk04003,pk04004,pk04005,pk04006,pk04007,pk04008,pk04009,pk04010,pk04011,pk04012,pa05809,
   pk04011name=cast(isnull(pa05820,0) as bit),
   pc00504=isnull((select top 1 cast(pc00504 as nvarchar(30)) from oppc005 where pc00502=pk04003 and pc00503=pk04011),''),

@@ -14,7 +14,7 @@ namespace Octopus.BaseDoc
     public enum operationType { browse = 0, Add = 1 }
 
     /// <summary>消息类型</summary>
-    public enum MsgType { err = 1 }
+    public enum MsgType { err = 0 }
 
     /// <summary>操作类型(与 PMasterStatus 直接比较,也作消息类型)</summary>
     public static class DbgOperType

@@ -812,7 +812,7 @@ namespace Octopus.ClientBuilder
                         {
                         }
                     }
-                    else
+                    else if (PUserCode.Trim() != "leader")
                     {
                         m_UserDS = FRunTextDS(" exec getmodule '" + (PUserCode ?? "").Replace("'", "''") + "' ");
                     }

@@ -31,9 +31,9 @@ namespace Octopus.DepotMgr
 
 namespace Octopus.DepotMgr.BaseForms
 {
-    /// <summary>提示框类型(数值即FMyMessageBox的类型: 0提示 1错误 2询问)</summary>
+    /// <summary>提示框类型(数值即FMyMessageBox的类型: 0提示 1成功 2询问)</summary>
     public enum MyMsgBoxOption
     {
-        Exclamation = 1
+        Exclamation = 0
     }
 }

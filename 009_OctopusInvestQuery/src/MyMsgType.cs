@@ -1,18 +1,18 @@
 namespace Octopus.InvestQuery
 {
     /// <summary>
-    /// 消息类型(FMyMessageBox: 0提示, 1错误, 2询问)
+    /// 消息类型(FMyMessageBox: 0提示, 1成功, 2询问)
     /// </summary>
     public enum MyMsgType
     {
-        MsgType_Err = 1
+        MsgType_Err = 0
     }
 
     /// <summary>
-    /// 消息图标(FMyMessageBox: 0提示, 1错误, 2询问)
+    /// 消息图标(FMyMessageBox: 0提示, 1成功, 2询问)
     /// </summary>
     public enum MyMessageBoxIcon
     {
-        Error = 1
+        Error = 0
     }
 }

@@ -1,8 +1,8 @@
 /*
- * The message box of every part. TYPE_NORMAL and TYPE_ERROR show the text with an information or
- * error sign and one 确定 button (DialogResult.OK); TYPE_QUESTION, also given by the one-argument
- * constructor, asks with 是/否 and closes with DialogResult.Yes or No. The int form takes the
- * same values: 0 正确, 1 错误, 2 询问.
+ * The message box of every part. TYPE_NORMAL (the callers' failures and prompts) and TYPE_SUCCEED
+ * (their confirmations) show the text with a warning or an information sign and one 确定 button
+ * (DialogResult.OK); TYPE_QUESTION, also given by the one-argument constructor, asks with 是/否 and
+ * closes with DialogResult.Yes or No. The int form takes the same values: 0 提示, 1 成功, 2 询问.
  */
 using System;
 using System.Drawing;
@@ -15,7 +15,7 @@ namespace Octopus.MyBar
         public enum TYPE
         {
             TYPE_NORMAL = 0,
-            TYPE_ERROR = 1,
+            TYPE_SUCCEED = 1,
             TYPE_QUESTION = 2
         }
 
@@ -31,7 +31,7 @@ namespace Octopus.MyBar
 
         public frmMessageBox(string _Msn, TYPE _Type)
         {
-            this.Text = _Type == TYPE.TYPE_ERROR ? "错误" : (_Type == TYPE.TYPE_QUESTION ? "询问" : "提示");
+            this.Text = _Type == TYPE.TYPE_QUESTION ? "询问" : "提示";
             this.BackColor = Color.White;
             this.FormBorderStyle = FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
@@ -40,7 +40,7 @@ namespace Octopus.MyBar
             this.StartPosition = FormStartPosition.CenterScreen;
 
             PictureBox picIcon = new PictureBox();
-            picIcon.Image = (_Type == TYPE.TYPE_ERROR ? SystemIcons.Error : (_Type == TYPE.TYPE_QUESTION ? SystemIcons.Question : SystemIcons.Information)).ToBitmap();
+            picIcon.Image = (_Type == TYPE.TYPE_SUCCEED ? SystemIcons.Information : (_Type == TYPE.TYPE_QUESTION ? SystemIcons.Question : SystemIcons.Warning)).ToBitmap();
             picIcon.SizeMode = PictureBoxSizeMode.AutoSize;
             picIcon.Location = new Point(16, 16);
 

@@ -22,7 +22,7 @@ namespace Octopus.TorviRo
     public enum MyMessageIconType { Warning = 0 }
 
     /// <summary>消息图标</summary>
-    public enum MyMsgIcon { Warning = 0, Error = 1 }
+    public enum MyMsgIcon { Warning = 0, Error = 0 }
 
     /// <summary>提示语类型</summary>
     public enum enumLanguage { Prompt = 0 }

@@ -1,6 +1,7 @@
 // Stand-in for the DevComponents control library, written from its callers: simple controls on WinForms bases.
 using System;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -119,10 +120,62 @@ namespace DevComponents.DotNetBar.Controls
 
     public class CheckBoxX : CheckBox { }
 
+    // Also makes Mono's DataGridView act as .NET's where the forms rely on it (bound rows, edits, the new row).
     public class DataGridViewX : DataGridView
     {
         public bool HighlightSelectedColumnHeaders { get; set; }
         public bool PaintEnhancedSelection { get; set; }
+
+        static readonly FieldInfo newRowEditing = typeof(DataGridView).GetField("new_row_editing", BindingFlags.Instance | BindingFlags.NonPublic);
+        bool addingRow;
+        int addingColumn;
+
+        protected override DataGridViewRowCollection CreateRowsInstance() { return new BoundRows(this); }
+
+        // .NET writes an edited cell back only when it changed; Mono always does, which marks the bound row Modified.
+        void EndUnchangedEdit()
+        {
+            DataGridViewCell c = CurrentCell;
+            if (c != null && c.IsInEditMode && c.RowIndex != NewRowIndex && Equals(c.EditedFormattedValue, c.FormattedValue)) CancelEdit();
+        }
+
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            EndUnchangedEdit();
+            if (addingRow && rowIndex >= 0) columnIndex = addingColumn;
+            return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+
+        protected override void OnLeave(EventArgs e)
+        {
+            EndUnchangedEdit();
+            base.OnLeave(e);
+        }
+
+        // Mono's AddNew for the new row moves the grid onto the added item (in the first column), which it takes for
+        // another new row and adds again, committing the first before the form's handlers could fill it; .NET keeps
+        // the clicked cell and ignores its own AddNew.
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (addingRow) { return; }
+            addingColumn = CurrentCellAddress.X;
+            addingRow = true;
+            try { base.OnUserAddedRow(e); }
+            finally { addingRow = false; }
+        }
+
+        // As in .NET, removing a row of a bound grid removes its item through the binding.
+        class BoundRows : DataGridViewRowCollection
+        {
+            public BoundRows(DataGridView g) : base(g) { }
+
+            public override void RemoveAt(int index)
+            {
+                DataGridView g = DataGridView;
+                if (g.DataSource == null || this[index].IsNewRow) base.RemoveAt(index);
+                else ((CurrencyManager)g.BindingContext[g.DataSource, g.DataMember]).RemoveAt(index);
+            }
+        }
     }
 
     public class ReflectionLabel : Label

@@ -97,6 +97,7 @@ namespace Octopus.Tests
         internal static void Dialogs(Action act, Action<Form> seen = null)
         {
             HashSet<Form> done = new HashSet<Form>();
+            Exception error = null;
             using (Timer t = new Timer { Interval = 200 })
             {
                 t.Tick += delegate
@@ -106,12 +107,14 @@ namespace Octopus.Tests
                     if (top == null || done.Contains(top)) return;
                     if (top is frmMessageBox) { top.DialogResult = DialogResult.Yes; return; }
                     done.Add(top);
-                    if (seen != null) seen(top);
+                    try { if (seen != null) seen(top); }
+                    catch (Exception ex) { error = ex; }
                     top.Close();
                 };
                 t.Start();
                 act();
             }
+            if (error != null) throw error;
         }
 
         internal static T Open<T>(T f) where T : frmClientBaseForm

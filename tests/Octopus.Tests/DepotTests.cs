@@ -85,13 +85,19 @@ namespace Octopus.Tests
             HashSet<Form> done = new HashSet<Form>();
             Exception failed = null;
             using (Timer t = new Timer { Interval = 200 })
+            using (Timer boxes = new Timer { Interval = 100 })
             {
+                // A second timer answers message boxes that open while the first is still inside seen.
+                boxes.Tick += delegate
+                {
+                    foreach (Form f in Application.OpenForms) if (f is frmMessageBox && f.Visible) { f.DialogResult = DialogResult.Yes; return; }
+                };
+                boxes.Start();
                 t.Tick += delegate
                 {
                     Form top = null;
                     foreach (Form f in Application.OpenForms) if (f.Modal && f.Visible) top = f;
-                    if (top == null || done.Contains(top)) return;
-                    if (top is frmMessageBox) { top.DialogResult = DialogResult.Yes; return; }
+                    if (top == null || done.Contains(top) || top is frmMessageBox) return;
                     done.Add(top);
                     try { if (seen != null) seen(top); }
                     catch (Exception ex) { failed = failed ?? ex; }
@@ -107,6 +113,8 @@ namespace Octopus.Tests
         {
             f.PFormRight = "11111";
             f.Show();
+            // Mono's DataGridView commits the current cell it put in edit mode, which marks the first row modified.
+            if (f is frmpkListForm) f.PMasterds.AcceptChanges();
             return f;
         }
 

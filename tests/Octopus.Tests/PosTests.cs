@@ -2,6 +2,7 @@
 // The till's own start stops at its edition check (PMyBanBen); the till tests begin behind it: the window is made without
 // its constructor (base constructors and its InitializeComponent only), the fields the constructor and login would set
 // are set, and the till's own handlers are driven as the cashier's keys and menu items call them.
+// The code reads ApplicationBase + name, which under the test host has no trailing '/': files it needs are put there.
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -74,14 +75,15 @@ namespace Octopus.Tests
             frmBaseForm.PSystemDS.Tables["SysPrefer"].Rows.Find("PosAdmin")["ps00204"] = on ? "1" : "0";
         }
 
-        /// <summary>Answers the modal dialogs: each On&lt;T&gt; handles the next new T; message boxes are noted and answered Yes.</summary>
+        /// <summary>Answers the modal dialogs: each On&lt;T&gt; handles the next new T; message boxes are noted (by every open Dialogs) and answered Yes.</summary>
         sealed class Dialogs : IDisposable
         {
+            static readonly List<Dialogs> open = new List<Dialogs>();
+            static readonly List<Form> done = new List<Form>();
             readonly List<KeyValuePair<Type, Action<Form>>> acts = new List<KeyValuePair<Type, Action<Form>>>();
-            readonly List<Form> done = new List<Form>();
             readonly Timer timer;
             public readonly List<string> Messages = new List<string>();
-            public Dialogs() { timer = NewTimer(); }
+            public Dialogs() { open.Add(this); timer = NewTimer(); }
             public Dialogs On<T>(Action<T> act) where T : Form { acts.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => act((T)f))); return this; }
             Timer NewTimer()
             {
@@ -98,7 +100,8 @@ namespace Octopus.Tests
                     if (f is frmMessageBox || f.GetType().Name == "MessageBoxForm")
                     {
                         done.Add(f);
-                        Messages.Add(string.Concat(f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<Label>().Select(l => l.Text)) + f.Text);
+                        string text = string.Concat(f.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<Label>().Select(l => l.Text)) + f.Text;
+                        foreach (Dialogs d in open) d.Messages.Add(text);
                         f.DialogResult = DialogResult.Yes;
                     }
                     else if (i >= 0)
@@ -111,7 +114,7 @@ namespace Octopus.Tests
                 }
             }
             public bool Said(string text) { return Messages.Any(m => m.Contains(text)); }
-            public void Dispose() { timer.Dispose(); }
+            public void Dispose() { timer.Dispose(); open.Remove(this); }
         }
 
         /// <summary>The till as its constructor and login leave it (online or offline), loaded as its Load event does, printing off.</summary>
@@ -144,6 +147,7 @@ namespace Octopus.Tests
             f.PMasterStatus = 0;
             f.Dispose();
             stray.Dispose();
+            if (Directory.Exists(Base + "PosTemp")) Directory.Delete(Base + "PosTemp");
             frmBaseForm.PConn = null;
         }
 
@@ -202,7 +206,7 @@ namespace Octopus.Tests
         [Fact]
         public void Login_BindsAFreeTill_ChecksThePassword_AndSetsTheSession()
         {
-            string odata = File.ReadAllText(Base + "OData.DAT");
+            File.Copy(Path.Combine(Base, "OData.DAT"), Base + "OData.DAT", true);
             Sql("update oppt012 set pt01205=0 where pt01201='" + Pos + "'");
             try
             {
@@ -237,7 +241,7 @@ namespace Octopus.Tests
             }
             finally
             {
-                File.WriteAllText(Base + "OData.DAT", odata);
+                File.Delete(Base + "OData.DAT");
             }
         }
 
@@ -565,6 +569,7 @@ namespace Octopus.Tests
                 Scan(f);
                 string no = Text(f, "edCodeNo");
                 Pay(f, Keys.F2);
+                File.Copy(Path.Combine(Base, "fsReport", "MyReport.frx"), Base + @"fsReport\MyReport.frx", true);
                 string shown = null;
                 using (Dialogs d = new Dialogs())
                 {
@@ -580,7 +585,12 @@ namespace Octopus.Tests
                 Assert.Equal("10.00", shown);
                 Assert.Equal(0, f.PMasterCount);
             }
-            finally { Done(f); }
+            finally
+            {
+                Done(f);
+                File.Delete(Base + @"fsReport\MyReport.frx");
+                File.Delete(Base + @"ReportEditFile\POS收银台销售_report.frx");
+            }
         }
 
         [Fact]
@@ -657,6 +667,7 @@ namespace Octopus.Tests
         public void MasterDataScreen_AddsARecordThroughItsEditForm(Type type, string codeCol, string nameCol)
         {
             string code = "N" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            bool saved = false;
             using (frmListBaseForm f = (frmListBaseForm)Activator.CreateInstance(type))
             {
                 f.PFormRight = "11111";
@@ -672,11 +683,13 @@ namespace Octopus.Tests
                             ((myTextBoxXWithButton)Get(e, "edpt01105")).MyBar_ID = Org;
                             ((myTextBoxXWithButton)Get(e, "edpt01110")).MyBar_ID = Depot;
                         }
-                        Assert.True((bool)e.GetType().GetMethod("FSaveData", Any).Invoke(e, new object[] { false }));
+                        saved = (bool)e.GetType().GetMethod("FSaveData", Any).Invoke(e, new object[] { false });
                         e.Close();
                     });
                     f.GetType().GetMethod("FShowEditForm", Any).Invoke(f, new object[] { 1 });
+                    Assert.Equal("", string.Join(";", d.Messages));
                 }
+                Assert.True(saved);
             }
             string table = "op" + codeCol.Substring(0, 5);
             Assert.Equal("新增" + code, Scalar("select " + nameCol + " from " + table + " where " + codeCol + "='" + code + "'"));

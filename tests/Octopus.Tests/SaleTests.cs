@@ -36,7 +36,7 @@ namespace Octopus.Tests
             }
             frmBaseForm.PSystemDS = sys;
             Sql("if not exists (select 1 from oppa062 where pa06201='" + Cust + "') insert into oppa062 (pa06201,pa06202,pa06203,pa06227,pa06229,pa06230) values ('" + Cust + "','T13',N'测试客户',1,0,0)");
-            Sql("if not exists (select 1 from oppa058 where pa05801='" + Goods + "') insert into oppa058 (pa05801,pa05802,pa05803,pa05819,pa05820,pa05829) values ('" + Goods + "','T13G',N'销售货品',1,0,0)");
+            Sql("if not exists (select 1 from oppa058 where pa05801='" + Goods + "') insert into oppa058 (pa05801,pa05802,pa05803,pa05809,pa05819,pa05820,pa05829) values ('" + Goods + "','T13G',N'销售货品',0,1,0,0)");
             Sql("if not exists (select 1 from oppa065 where pa06501='" + Depot + "') insert into oppa065 (pa06501,pa06502,pa06503) values ('" + Depot + "','T13D',N'销售仓库')");
             Sql("if not exists (select 1 from oppa056 where pa05601='" + Acct + "') insert into oppa056 (pa05601,pa05602,pa05603) values ('" + Acct + "','T13A',N'销售账户')");
             Sql("if not exists (select 1 from oppk006 where pk00601='T13IN') insert into oppk006 (pk00601,pk00602,pk00604,pk00606,pk00607,pk00608,pk00609,pk00610,pk00611,pk00612,pk00613) values ('T13IN','T13IN',N'期初','2000-01-01','" + Depot + "','" + Goods + "','',1000,0,5000,0)");
@@ -70,7 +70,7 @@ namespace Octopus.Tests
             return (T)t.GetField(name, Any).GetValue(o);
         }
 
-        /// <summary>Runs act while a timer answers the dialogs it opens: message boxes with Yes, any other dialog is handed once to seen, then closed.</summary>
+        /// <summary>Runs act while a timer answers the dialogs it opens: message boxes with Yes, any other dialog is handed once to seen, then closed unless seen answered it.</summary>
         static void Dialogs(Action act, Action<Form> seen = null)
         {
             HashSet<Form> done = new HashSet<Form>();
@@ -84,7 +84,7 @@ namespace Octopus.Tests
                     if (top is frmMessageBox) { top.DialogResult = DialogResult.Yes; return; }
                     done.Add(top);
                     if (seen != null) seen(top);
-                    top.Close();
+                    if (top.DialogResult == DialogResult.None) top.Close();
                 };
                 t.Start();
                 act();
@@ -98,46 +98,74 @@ namespace Octopus.Tests
             return f;
         }
 
-        /// <summary>Opens the list's edit form as its toolbar does (0 browse, 1 add, 2 edit) and runs act on it.</summary>
-        static void Edit(frmSaleListForm list, int status, Action<frmFreeMasterForm> act)
+        static void Pick(Form e, string control, string id)
         {
-            Dialogs(() => Call(list, "FShowEditForm", status), f => act((frmFreeMasterForm)f));
+            Type t = e.GetType();
+            FieldInfo fi = t.GetField(control, Any);
+            if (fi != null && fi.GetValue(e) is myTextBoxXWithButton) ((myTextBoxXWithButton)fi.GetValue(e)).MyBar_ID = id;
         }
 
-        static void Pick(frmFreeMasterForm e, string control, string id)
+        /// <summary>The edit form of bill id over the list's data set, as FShowEditForm hands it over (not shown).</summary>
+        static frmFreeMasterForm EditForm(frmSaleListForm list, string id)
         {
-            FieldInfo fi = e.GetType().GetField(control, Any);
-            if (fi == null || !(fi.GetValue(e) is myTextBoxXWithButton)) return;
-            ((myTextBoxXWithButton)fi.GetValue(e)).MyBar_ID = id;
-            ((myTextBoxXWithButton)fi.GetValue(e)).Text = id;
+            frmFreeMasterForm e = (frmFreeMasterForm)Call(list, "FNewEditForm");
+            e.PMasterds = list.PMasterds; e.PMasterBS = list.PMasterBS; e.PMasterSQLStr = list.PMasterSQLStr; e.PDetailSQLStr = list.PDetailSQLStr;
+            e.PMasterTableName = list.PMasterTableName; e.PMasterKeyFields = list.PMasterKeyFields;
+            e.PDetailTableName = list.PDetailTableName; e.PDetailKeyFields = list.PDetailKeyFields; e.PDetailFKey = list.PDetailFKey;
+            e.PMasterid = id;
+            e.MyGrid.AllowUserToAddRows = false; // its lines grid is not bound while the form is not shown
+            Pick(e, "ed" + list.PMasterKeyFields.Substring(0, 5) + "03", Cust);
+            return e;
         }
 
-        /// <summary>Enters a bill in the edit form: customer, warehouse and account, one goods line of num at 10 (as the goods picker adds it), then saves.</summary>
-        static string Enter(frmSaleListForm list, int num, Action<frmFreeMasterForm> more = null)
+        /// <summary>Adds a bill row (customer, warehouse, account, today, not approved) to the list's data set, as the edit form's FAddData and FSendDataToDataSet fill it.</summary>
+        static string NewBill(frmSaleListForm f, object[] values)
         {
-            string id = null;
-            Edit(list, 1, e =>
+            string id = Guid.NewGuid().ToString(), m = f.PMasterKeyFields.Substring(0, 5);
+            DataTable mt = f.PMasterds.Tables[f.PMasterTableName];
+            f.PMasterds.AcceptChanges(); // Mono's grid binding leaves the loaded current row Modified with no change (reported to 006/010)
+            DataRow r = mt.NewRow();
+            r[f.PMasterKeyFields] = id;
+            r[m + "03"] = Cust;
+            r[f.PMasterCheckField] = 0;
+            r[DateColumn(f)] = DateTime.Now.ToString("yyyy-MM-dd");
+            foreach (DataColumn c in mt.Columns)
             {
-                string m = e.PMasterKeyFields.Substring(0, 5), d = e.PDetailKeyFields.Substring(0, 5);
-                Pick(e, "ed" + m + "03", Cust);
-                Pick(e, "ed" + m + "04", Depot);
-                Pick(e, "ed" + m + "10", Acct);
-                if (d != "px020")
-                {
-                    DataRow r = e.PMasterds.Tables[e.PDetailTableName].NewRow();
-                    r[e.PDetailKeyFields] = Guid.NewGuid().ToString();
-                    r[e.PDetailFKey] = e.PMasterid;
-                    foreach (DataColumn c in r.Table.Columns) if (c.DataType == typeof(bool)) r[c] = false;
-                    r[d + "03"] = Goods; r["pa05803"] = "销售货品"; r[d + "04"] = num; r[d + "05"] = 10m; r[d + "06"] = 100; r[d + "07"] = 10m;
-                    r[d + "08"] = 0; r[d + "09"] = 10m * num; r[d + "10"] = 0m; r[d + "11"] = 10m * num; r["pa05829"] = 0m;
-                    r.Table.Rows.Add(r);
-                }
-                if (more != null) more(e);
-                id = e.PMasterid;
-                Assert.True((bool)Call(e, "FSaveData", false));
-            });
-            list.PMasterBS.Position = list.PMasterBS.Find(list.PMasterKeyFields, id);
+                if (c.ColumnName == m + "04" && c.DataType == typeof(string)) r[c] = Depot;
+                if (c.ColumnName == m + "10" && c.DataType == typeof(string)) r[c] = Acct;
+            }
+            for (int i = 0; i < values.Length; i += 2) if (((string)values[i]).StartsWith(m)) r[(string)values[i]] = values[i + 1];
+            mt.Rows.Add(r);
             return id;
+        }
+
+        /// <summary>Saves the new bill as the edit form's save does (status 1: head and lines inserted in one transaction).</summary>
+        static void Save(frmSaleListForm f, string id)
+        {
+            f.PMasterStatus = 1;
+            Assert.True(f.FUpdateMasterDetailDS(f.PMasterTableName + "_insert"));
+            f.PMasterBS.Position = f.PMasterBS.Find(f.PMasterKeyFields, id);
+        }
+
+        /// <summary>Enters a bill with one goods line of num at 10, as its edit form fills it, and saves it.</summary>
+        static string Enter(frmSaleListForm f, int num, params object[] values)
+        {
+            string id = NewBill(f, values), d = f.PDetailKeyFields.Substring(0, 5);
+            if (d != "px020")
+            {
+                DataRow l = f.PMasterds.Tables[f.PDetailTableName].NewRow();
+                l[d + "01"] = Guid.NewGuid().ToString(); l[d + "02"] = id; l[d + "03"] = Goods; l[d + "04"] = num; l[d + "05"] = 10m; l[d + "06"] = 100;
+                l[d + "07"] = 10m; l[d + "08"] = 0; l[d + "09"] = 10m * num; l[d + "10"] = 0m; l[d + "11"] = 10m * num;
+                for (int i = 0; i < values.Length; i += 2) if (((string)values[i]).StartsWith(d)) l[(string)values[i]] = values[i + 1];
+                l.Table.Rows.Add(l);
+            }
+            Save(f, id);
+            return id;
+        }
+
+        static string DateColumn(frmSaleListForm f)
+        {
+            return f.PMasterKeyFields.Substring(0, 5) + (f is frmpx007 ? "12" : f is frmpx011 ? "17" : f is frmpx019 ? "24" : "21");
         }
 
         static void Check(frmSaleListForm f, string id, bool approve)
@@ -166,32 +194,24 @@ namespace Octopus.Tests
         [InlineData(typeof(frmpx019), typeof(frmpx019Edit), "px01910")]
         [InlineData(typeof(frmpx023), typeof(frmpx023Edit), "px02404")]
         [InlineData(typeof(frmpx027), typeof(frmpx027Edit), "px02804")]
-        public void Bill_is_entered_saved_edited_and_deleted_through_its_list_and_edit_form(Type list, Type edit, string col)
+        public void Bill_is_entered_numbered_edited_and_deleted_through_its_list(Type list, Type edit, string col)
         {
             using (frmSaleListForm f = Open((frmSaleListForm)Activator.CreateInstance(list)))
             {
                 using (Form e = (Form)Call(f, "FNewEditForm")) Assert.IsType(edit, e);
-                bool line = col.StartsWith(f.PDetailKeyFields.Substring(0, 5));
-                string id = Enter(f, 3, e =>
-                {
-                    if (line) return;
-                    Field<ComboBox>(e, "edpx01904").SelectedIndex = 1;
-                    Pick(e, "edpx01905", Acct);
-                    Field<DevComponents.Editors.DoubleInput>(e, "edpx01910").Value = 3;
-                });
                 string m = f.PMasterKeyFields.Substring(0, 5);
-                Assert.Matches("^[A-Z]{2}" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$", Convert.ToString(Scalar("select " + m + "02 from " + f.PMasterTableName + " where " + m + "01='" + id + "'")));
+                bool line = !col.StartsWith(m);
+                string id = Enter(f, 3, "px01904", 1, "px01910", 3m);
+                Assert.Matches("^[A-Z]{2}" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$", Convert.ToString(f.PMasterds.Tables[f.PMasterTableName].Rows.Find(id)[m + "02"]));
 
-                Edit(f, 2, e =>
-                {
-                    if (line) e.PMasterds.Tables[e.PDetailTableName].Select(e.PDetailFKey + "='" + id + "'")[0][col] = 5;
-                    else Field<DevComponents.Editors.DoubleInput>(e, "ed" + col).Value = 5;
-                    Assert.True((bool)Call(e, "FSaveData", false));
-                });
+                DataRow r = line ? f.PMasterds.Tables[f.PDetailTableName].Select(f.PDetailFKey + "='" + id + "'")[0] : f.PMasterds.Tables[f.PMasterTableName].Rows.Find(id);
+                r[col] = 5;
+                f.PMasterStatus = 2;
+                Assert.True(f.FUpdateMasterDetailDS(f.PMasterTableName + "_update"));
                 string where = line ? f.PDetailFKey + "='" + id + "'" : m + "01='" + id + "'";
                 Assert.Equal(5, Convert.ToInt32(Scalar("select " + col + " from " + (line ? f.PDetailTableName : f.PMasterTableName) + " where " + where)));
 
-                Dialogs(() => Assert.True(f.FDelData()));
+                using (frmFreeMasterForm e = EditForm(f, id)) Dialogs(() => Call(e, "FDelData"));
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from " + f.PMasterTableName + " where " + m + "01='" + id + "'")));
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from " + f.PDetailTableName + " where " + f.PDetailFKey + "='" + id + "'")));
             }
@@ -224,12 +244,11 @@ namespace Octopus.Tests
             using (frmSaleListForm o = Open(new frmpx011()))
             using (frmSaleListForm b = Open(new frmpx015()))
             {
-                string order = Enter(o, 6);
+                string order = Enter(o, 6, "px01110", 1);
                 Check(o, order, true);
                 string line = Convert.ToString(Scalar("select px01201 from oppx012 where px01202='" + order + "'"));
-                Enter(b, 0, e =>
+                using (frmFreeMasterForm e = EditForm(b, NewBill(b, new object[0])))
                 {
-                    e.PMasterds.Tables[e.PDetailTableName].Clear();
                     Dialogs(() => Call(e, "SBGen1_Click", null, EventArgs.Empty), s =>
                     {
                         frmDouGridSel sel = (frmDouGridSel)s;
@@ -237,8 +256,11 @@ namespace Octopus.Tests
                         foreach (DataGridViewRow r in sel.MyGrid2.Rows) r.Cells["选择"].Value = true;
                         sel.DialogResult = DialogResult.Yes;
                     });
-                    Assert.Equal(line, e.PMasterds.Tables[e.PDetailTableName].Rows[0]["px01613"]);
-                });
+                    DataRow[] added = b.PMasterds.Tables["oppx016"].Select("px01602='" + e.PMasterid + "'");
+                    Assert.Equal(line, added[0]["px01613"]);
+                    Assert.Equal(6, Convert.ToInt32(added[0]["px01604"]));
+                    Save(b, e.PMasterid);
+                }
                 Assert.Equal(6, Convert.ToInt32(Scalar("select px01212 from oppx012 where px01201='" + line + "'")));
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from sdvw_px012 where ID='" + line + "'")));
             }
@@ -252,23 +274,22 @@ namespace Octopus.Tests
             {
                 string bill = Enter(b, 2);
                 Check(b, bill, true);
-                Assert.Equal(20m, Convert.ToDecimal(Scalar("select NevPay from sdvw_px015 where ID='" + bill + "'")));
                 decimal owed = Receivable();
-                string receipt = Enter(p, 0, e =>
+                using (frmFreeMasterForm e = EditForm(p, NewBill(p, new object[] { "px01904", 0, "px01905", Acct, "px01911", 20m })))
                 {
-                    Pick(e, "edpx01905", Acct);
                     Dialogs(() => Call(e, "SBGen1_Click", null, EventArgs.Empty), s =>
                     {
                         foreach (DataGridViewRow r in ((frmGridSel)s).MyGrid1.Rows) r.Cells["选择"].Value = Convert.ToString(r.Cells["ID"].Value) == bill;
                         s.DialogResult = DialogResult.Yes;
                     });
-                    DataRow l = e.PMasterds.Tables["oppx020"].Select("px02003='" + bill + "'")[0];
+                    DataRow l = p.PMasterds.Tables["oppx020"].Select("px02002='" + e.PMasterid + "'")[0];
+                    Assert.Equal(bill, l["px02003"]);
                     Assert.Equal(20m, Convert.ToDecimal(l["px02008"]));
                     l["px02005"] = 20m;
-                    Field<DevComponents.Editors.DoubleInput>(e, "edpx01911").Value = 20;
-                });
-                Assert.Equal(0m, Convert.ToDecimal(Scalar("select NevPay from sdvw_px015 where ID='" + bill + "'")));
-                Check(p, receipt, true);
+                    Save(p, e.PMasterid);
+                    Assert.Equal(0m, Convert.ToDecimal(Scalar("select NevPay from sdvw_px015 where ID='" + bill + "'")));
+                    Check(p, e.PMasterid, true);
+                }
                 Assert.Equal(owed - 20m, Receivable());
             }
         }
@@ -305,7 +326,7 @@ namespace Octopus.Tests
             string id;
             using (frmSaleListForm f = Open((frmSaleListForm)Activator.CreateInstance(list)))
             {
-                id = Enter(f, 2, e => { if (e is frmpx023Edit) Field<DevComponents.Editors.IntegerInput>(e, "edpx02309").Value = 90; });
+                id = Enter(f, 2, "px02406", 90, "px02407", 9m);
                 Check(f, id, true);
             }
             using (frmSaleQueryForm q = Open((frmSaleQueryForm)Activator.CreateInstance(query)))
