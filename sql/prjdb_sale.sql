@@ -5,6 +5,8 @@
 -- settled, sold returned); approving an invoice, cash sale, return or consignment bill moves stock,
 -- and approving an invoice, settlement on account, return on account or a receipt moves the
 -- customer's receivable (oppa062.pa06230) and advance (oppa062.pa06229). Unapproving undoes it.
+-- Stock moves are rows of the stock ledger oppk006 defined in prjdb_stock.sql (pk00610/11 quantity in/out,
+-- pk00612/13 money in/out); goods leave at the warehouse's average cost.
 -- 委托代销单
 CREATE TABLE oppx007 (
   px00701 varchar(36) NOT NULL PRIMARY KEY,
@@ -364,6 +366,8 @@ CREATE TABLE oppx028 (
   px02819 decimal(18,6)
 )
 GO
+-- Save procedures (parameters @ + column): a blank bill number is generated (prefix, date, sequence);
+-- the head update runs the bill's approval procedure when its check column turns 1 or leaves 1.
 CREATE PROCEDURE oppx007_insert
   @px00701 varchar(36),
   @px00702 nvarchar(100) OUTPUT,
@@ -1305,6 +1309,7 @@ UPDATE oppx010 SET px01016 = isnull(px01016,0) - isnull((SELECT sum(r.px02804) F
  WHERE px01001 IN (SELECT px02813 FROM oppx028 WHERE px02815 = 7 AND px02801 = @px02801)
 DELETE FROM oppx028 WHERE px02801 = @px02801
 GO
+-- Select procedures: head with its lookup names, lines with their goods; @Where is the caller's filter text
 CREATE PROCEDURE oppx007_select
   @BeginDate varchar(10),
   @EndDate varchar(10),
@@ -1431,6 +1436,7 @@ DECLARE @sql nvarchar(max)
 SET @sql = N'SELECT d.*, g.pa05802, g.pa05803, g.pa05804, g.pa05809, pa05824name = (SELECT pa06403 FROM oppa064 WHERE pa06401 = g.pa05824), g.pa05825, g.pa05829, pc00504 = isnull((SELECT max(convert(varchar(10), pc00504, 120)) FROM oppc005 WHERE pc00502 = d.px02803 AND pc00503 = d.px02816),''''), pc00505 = isnull((SELECT max(convert(varchar(10), pc00505, 120)) FROM oppc005 WHERE pc00502 = d.px02803 AND pc00503 = d.px02816),''''), px02816name = cast(isnull(g.pa05820,0) AS bit) FROM oppx028 d JOIN oppx027 m ON m.px02701 = d.px02802 LEFT JOIN oppa058 g ON g.pa05801 = d.px02803 WHERE m.px02721 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.px02721, m.px02702'
 EXEC sp_executesql @sql, N'@b varchar(10), @e varchar(10)', @BeginDate, @EndDate
 GO
+-- Bills offered as sources (引用单据, 003 frmDouGridSel): approved, with lines not yet used up
 CREATE VIEW sdvw_px011 AS
 SELECT ID = m.px01101, CodeNo = m.px01102, CodeDate = m.px01117, Amount = (SELECT sum(px01211) FROM oppx012 WHERE px01202 = m.px01101), ClientID = m.px01103, m.px01107
 FROM oppx011 m WHERE m.px01112 = 1 AND m.px01110 = 1 AND EXISTS (SELECT 1 FROM oppx012 d WHERE d.px01202 = m.px01101 AND d.px01204 - isnull(px01212,0) > 0)
@@ -1471,6 +1477,7 @@ CREATE VIEW sdvw_px010 AS
 SELECT ID = d.px01001, FKID = d.px01002, CodeNo = m.px00902, CodeDate = m.px00921, SupperID = m.px00903, DepotID = m.px00904, d.px01003, d.px01004, d.px01005, d.px01006, d.px01007, d.px01008, d.px01009, d.px01010, d.px01011, d.px01012, d.px01013, d.px01014, d.px01015, d.px01016, d.px01017, d.px01018, d.px01019, px0100401 = px01004 - isnull(px01016,0), g.pa05802, g.pa05803, g.pa05804, g.pa05809, g.pa05820, pa05824 = (SELECT pa06403 FROM oppa064 WHERE pa06401 = g.pa05824), g.pa05825, g.pa05829, pc00504 = isnull((SELECT max(convert(varchar(10), pc00504, 120)) FROM oppc005 WHERE pc00502 = d.px01003 AND pc00503 = d.px01017),''), pc00505 = isnull((SELECT max(convert(varchar(10), pc00505, 120)) FROM oppc005 WHERE pc00502 = d.px01003 AND pc00503 = d.px01017),'')
 FROM oppx010 d JOIN oppx009 m ON m.px00901 = d.px01002 LEFT JOIN oppa058 g ON g.pa05801 = d.px01003 WHERE m.px00916 = 1 AND px01004 - isnull(px01016,0) > 0
 GO
+-- Bills to settle in a receipt (003 frmGridSel): approved sales bills and settlements on account
 CREATE VIEW sdvw_px015 AS
 SELECT ID, CodeType, CodeDate, CodeNo, Super, AllMoney, HasPay, NevPay = AllMoney - HasPay FROM (
 SELECT ID = m.px01501, CodeType = '销售开单', CodeDate = m.px01521, CodeNo = m.px01502, Super = m.px01503,
@@ -1503,6 +1510,7 @@ DECLARE @sql nvarchar(max)
 SET @sql = N'SELECT m.*, px00903name = (SELECT pa06203 FROM oppa062 WHERE pa06201 = m.px00903), px00915name = (SELECT pa00603 FROM oppa006 WHERE pa00601 = m.px00915), isFinish = v.NevPay FROM oppx009 m JOIN sdvw_px009 v ON v.ID = m.px00901 WHERE v.CodeDate BETWEEN @b AND @e AND (' + @Where + N') ORDER BY v.CodeDate, v.CodeNo'
 EXEC sp_executesql @sql, N'@b varchar(10), @e varchar(10)', @BeginDate, @EndDate
 GO
+-- Reports (019 SaleQuery): one row per line of the approved bills; ID is the line, BillID its bill
 CREATE VIEW sdvw_px011Query AS
 SELECT ID = d.px01201, BillID = m.px01101, CodeType = '销售订单', CodeDate = m.px01117, CodeNo = m.px01102, CodeDept = (SELECT pa00302 FROM oppa003 WHERE pa00301 = m.px01116), ClientID = m.px01103, Client = (SELECT pa06203 FROM oppa062 WHERE pa06201 = m.px01103), GoodsID = g.pa05801, g.pa05802, g.pa05803, g.pa05804, pa05807 = (SELECT pa05302 FROM oppa053 WHERE pa05301 = g.pa05807), pa05824 = (SELECT pa06403 FROM oppa064 WHERE pa06401 = g.pa05824), g.pa05825,
  OrderNum = d.px01204, OrderMoney = d.px01211, RecNum = isnull(d.px01212,0), RecMoney = isnull(d.px01212,0) * d.px01211 / nullif(d.px01204,0),
@@ -1641,6 +1649,7 @@ DECLARE @sql nvarchar(max)
 SET @sql = N'SELECT * FROM (SELECT ID = GoodsID, GoodsID, pa05802, pa05803, pa05804, pa05807, pa05824, pa05825, Num = sum(Num), GoodsMoney = sum(GoodsMoney), CostMoney = sum(CostMoney), MaoLi = sum(GoodsMoney) - sum(CostMoney), MaoLiRate = CASE WHEN sum(GoodsMoney) <> 0 THEN (sum(GoodsMoney) - sum(CostMoney)) * 100 / sum(GoodsMoney) ELSE 0 END FROM sdvw_px015Query WHERE CodeDate BETWEEN @b AND @e GROUP BY GoodsID, pa05802, pa05803, pa05804, pa05807, pa05824, pa05825) t WHERE (' + @Where + N') ORDER BY pa05802'
 EXEC sp_executesql @sql, N'@b varchar(10), @e varchar(10)', @BeginDate, @EndDate
 GO
+-- Approval (@Flag 1) and unapproval (-1) of a bill: stock ledger rows and the customer's receivable/advance
 CREATE PROCEDURE oppx007_Check @ID varchar(36), @Flag int
 AS
 DELETE FROM oppk006 WHERE pk00602 = @ID

@@ -197,7 +197,7 @@ namespace Octopus.DepotMgr
                 row["pa05804"] = Convert.ToString(m_Row["pa05804"]);
                 row["pa05825"] = Convert.ToString(m_Row["pa05825"]);
                 row["pa05824name"] = Convert.ToString(m_Row["pa05824name"]);
-                row["pa05809"] = Convert.ToString(m_Row["pa05809"]);
+                row["pa05809"] = m_Row["pa05809"];
                 row["pk03204"] = Convert.ToInt32(Math.Round(Convert.ToDouble(m_Row["pa06904"]) * this.edpk03105.Value));
                 row["pk03205"] = 0;
                 row["pk03206"] = 0;

@@ -1,5 +1,5 @@
 /*
- * POS窗体使用的枚举和常量: 状态值即基类的 PMasterStatus(0浏览1新增2修改), 消息类型值即 FMyMessageBox 的类型(0提示1错误).
+ * POS窗体使用的枚举和常量: 状态值即基类的 PMasterStatus(0浏览1新增2修改), 消息类型值即 FMyMessageBox 的类型(0提示1成功).
  */
 namespace Octopus.TorviRo
 {

@@ -80,10 +80,10 @@ namespace Octopus.TorviRo
             if (FRunTextRows(" exec oppt028_RiJie '" + FGetLongGuid() + "','" + m_Date + "','" + m_Depot + "','"
                 + FGeneralUser(PUserCode, "pa00601").Replace("'", "''") + "','" + FGeneralUser(PUserCode, "pa00301").Replace("'", "''") + "' ") > 0)
             {
-                FMyMessageBox("POS日结成功!", 0);
+                FMyMessageBox("POS日结成功!", 1);
                 return true;
             }
-            FMyMessageBox("POS日结失败!", 1);
+            FMyMessageBox("POS日结失败!", 0);
             return false;
         }
 

@@ -59,6 +59,12 @@ namespace Octopus.SaleMgr
                 {
                     MyGrid.Columns[PShowColumns[i]].Visible = true;
                     MyGrid.Columns[PShowColumns[i]].HeaderText = PShowColumns[i + 1];
+                    MyGrid.Columns[PShowColumns[i]].DisplayIndex = i / 2 + 1;
+                    if (MyGrid.Columns[PShowColumns[i]].ValueType == typeof(decimal))
+                    {
+                        MyGrid.Columns[PShowColumns[i]].DefaultCellStyle.Format = "N02";
+                        MyGrid.Columns[PShowColumns[i]].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                    }
                 }
                 MyGrid.Columns["checkbox"].Width = 25;
             }

@@ -140,6 +140,7 @@ namespace Octopus.SaleQuery
                 {
                     MyGrid.Columns[PShowColumns[i]].Visible = true;
                     MyGrid.Columns[PShowColumns[i]].HeaderText = PShowColumns[i + 1];
+                    MyGrid.Columns[PShowColumns[i]].DisplayIndex = i / 2;
                 }
             }
             catch (Exception)

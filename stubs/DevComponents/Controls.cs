@@ -1,7 +1,6 @@
 // Stand-in for the DevComponents control library, written from its callers: simple controls on WinForms bases.
 using System;
 using System.Drawing;
-using System.Reflection;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -126,9 +125,7 @@ namespace DevComponents.DotNetBar.Controls
         public bool HighlightSelectedColumnHeaders { get; set; }
         public bool PaintEnhancedSelection { get; set; }
 
-        static readonly FieldInfo newRowEditing = typeof(DataGridView).GetField("new_row_editing", BindingFlags.Instance | BindingFlags.NonPublic);
-        bool addingRow;
-        int addingColumn;
+        int addingColumn = -1;
 
         protected override DataGridViewRowCollection CreateRowsInstance() { return new BoundRows(this); }
 
@@ -142,7 +139,7 @@ namespace DevComponents.DotNetBar.Controls
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             EndUnchangedEdit();
-            if (addingRow && rowIndex >= 0) columnIndex = addingColumn;
+            if (addingColumn >= 0 && rowIndex >= 0) columnIndex = addingColumn;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
 
@@ -152,28 +149,27 @@ namespace DevComponents.DotNetBar.Controls
             base.OnLeave(e);
         }
 
-        // Mono's AddNew for the new row moves the grid onto the added item (in the first column), which it takes for
-        // another new row and adds again, committing the first before the form's handlers could fill it; .NET keeps
-        // the clicked cell and ignores its own AddNew.
+        // Mono adds the new row's item through the binding, whose moves put the current cell in the first column and
+        // come back here for the added item as for another new row, committing the first before the form's handlers
+        // could fill it. As in .NET, the clicked cell stays current and a row holding an item is no new row to add.
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
-            if (addingRow) { return; }
+            if (e.Row.DataBoundItem != null) return;
             addingColumn = CurrentCellAddress.X;
-            addingRow = true;
             try { base.OnUserAddedRow(e); }
-            finally { addingRow = false; }
+            finally { addingColumn = -1; }
         }
 
-        // As in .NET, removing a row of a bound grid removes its item through the binding.
+        // As in .NET, removing a row of a bound grid (Remove, RemoveAt) removes its item through the binding.
         class BoundRows : DataGridViewRowCollection
         {
             public BoundRows(DataGridView g) : base(g) { }
 
-            public override void RemoveAt(int index)
+            public override void Remove(DataGridViewRow row)
             {
                 DataGridView g = DataGridView;
-                if (g.DataSource == null || this[index].IsNewRow) base.RemoveAt(index);
-                else ((CurrencyManager)g.BindingContext[g.DataSource, g.DataMember]).RemoveAt(index);
+                if (g.DataSource == null || row.IsNewRow) base.Remove(row);
+                else ((CurrencyManager)g.BindingContext[g.DataSource, g.DataMember]).RemoveAt(row.Index);
             }
         }
     }

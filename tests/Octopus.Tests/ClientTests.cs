@@ -205,6 +205,23 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Menu_ForLeader_IsEveryActiveModule()
+        {
+            Book().QueryNonQuery("insert into sdey003 (ey00301,ey00302,ey00305) values ('leader','','leader')");
+            try
+            {
+                using (Dialogs d = new Dialogs())
+                    Start(d, As("leader", "leader"));
+                DataTable tops = Book().QueryDataset("select eb00301 from sdeb003 where eb00305=1 and eb00308=2 and eb00309=1 and eb00311=1 and eb00318=1 order by eb00315").Tables[0];
+                Assert.Equal(tops.Rows.Cast<DataRow>().Select(r => r[0].ToString()), TopMenu);
+            }
+            finally
+            {
+                Book().QueryNonQuery("delete from sdey003 where ey00301='leader'");
+            }
+        }
+
+        [Fact]
         public void MenuItem_OpensItsScreenOnce_WithTheCodeAndRights()
         {
             using (Dialogs d = new Dialogs())
@@ -336,9 +353,10 @@ namespace Octopus.Tests
                 Click(shell, "btnsetpwd_Click");
                 Assert.Equal(new[] { "新口令已生效!" }, d.Messages);
             }
-            Assert.Equal("旧口令不正确!", refused);
-            Assert.Equal("c10pwd", Book().QueryDataset("select ey00305 from sdey003 where ey00301='0001'").Tables[0].Rows[0][0]);
+            object stored = Book().QueryDataset("select ey00305 from sdey003 where ey00301='0001'").Tables[0].Rows[0][0];
             Book().QueryNonQuery("update sdey003 set ey00305='888888' where ey00301='0001'");
+            Assert.Equal("旧口令不正确!", refused);
+            Assert.Equal("c10pwd", stored);
         }
 
         [Fact]

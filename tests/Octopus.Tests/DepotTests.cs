@@ -113,8 +113,8 @@ namespace Octopus.Tests
         {
             f.PFormRight = "11111";
             f.Show();
-            // Mono's DataGridView commits the current cell it put in edit mode, which marks the first row modified.
-            if (f is frmpkListForm) f.PMasterds.AcceptChanges();
+            // Mono's DataGridView keeps the current cell it put in edit mode, marks that row modified and fails in CancelEdit when the list resets.
+            if (f is frmpkListForm) { ((frmpkListForm)(object)f).MyGrid.CurrentCell = null; f.PMasterds.AcceptChanges(); }
             return f;
         }
 

@@ -1,5 +1,6 @@
 // Tests of the grid layer (DataGridViewX) under Mono, through the master-data screens of 003 and BaseDocTests' helpers.
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
 using System.Windows.Forms;
@@ -11,6 +12,8 @@ namespace Octopus.Tests
     [Collection("sql")]
     public class GridTests
     {
+        const string Admin = "00000000-0000-0000-0000-000000000001";
+
         public GridTests(SqlServerFixture fx) { new BaseDocTests(fx); }
 
         static T Use<T>(string name, params object[] args)
@@ -32,7 +35,7 @@ namespace Octopus.Tests
         [Fact]
         public void Deleting_a_listed_row_deletes_its_record()
         {
-            Use<DataTable>("Sql", "delete from oppa065 where pa06502='T11D' insert into oppa065 (pa06501,pa06502,pa06503,pa06505,pa06507) values ('T11D','T11D',N'删除仓库','00000001','00000000-0000-0000-0000-000000000001')");
+            Use<DataTable>("Sql", "delete from oppa065 where pa06502='T11D' insert into oppa065 (pa06501,pa06502,pa06503,pa06505,pa06507) values ('T11D','T11D',N'删除仓库','00000001','" + Admin + "')");
             using (frmpa065 f = Use<frmpa065>("Open", new frmpa065()))
             {
                 f.PMasterBS.Position = f.PMasterBS.Find("pa06502", "T11D");
@@ -51,23 +54,15 @@ namespace Octopus.Tests
                 Use<object>("Call", f, "SBAdd_Click", new object[] { null, EventArgs.Empty });
                 DataGridView g = f.MyGrid;
                 var r = g.GetCellDisplayRectangle(g.Columns["pa06304name"].Index, g.NewRowIndex, false);
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
-                try {
-                r = g.GetCellDisplayRectangle(g.Columns["pa06306"].Index, g.CurrentCell.RowIndex, false);
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
-                } catch (Exception x) { Console.WriteLine("EXC " + x.InnerException.Message); }
-                foreach (DataRowView v in f.PMasterBS) Console.WriteLine("ROW " + v["pa06301"] + "|" + v["pa06302"] + "|" + v["pa06304"] + " new=" + v.IsNew);
-                Console.WriteLine("grid rows " + g.Rows.Count + " new " + g.NewRowIndex + " cur " + g.CurrentCell?.RowIndex + "/" + g.CurrentCell?.OwningColumn.Name);
-                r = g.GetCellDisplayRectangle(g.Columns["pa06304name"].Index, g.CurrentCell.RowIndex, false);
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
-                foreach (DataRowView v in f.PMasterBS) Console.WriteLine("ROW " + v["pa06301"] + "|" + v["pa06302"] + "|" + v["pa06304"] + " new=" + v.IsNew);
-                Console.WriteLine("grid rows " + g.Rows.Count + " new " + g.NewRowIndex + " cur " + g.CurrentCell?.RowIndex + "/" + g.CurrentCell?.OwningColumn.Name);
-                Use<object>("Answering", (Action)(() => Use<object>("Call", f, "FDoubleClick", new object[] { g, null })), (Func<Form, DialogResult>)(p => Use<DialogResult>("Pick", p, "pa06401", "00000000-0000-0000-0000-000000000001")));
-                Assert.Empty(Use<System.Collections.Generic.List<string>>("Answering", (Action)(() => Use<object>("Call", f, "SBSave_Click", new object[] { null, EventArgs.Empty })), null));
+                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
+                Use<object>("Answering", (Action)(() => Use<object>("Call", f, "FDoubleClick", new object[] { g, null })),
+                    (Func<Form, DialogResult>)(p => Use<DialogResult>("Pick", p, "pa06401", Admin)));
+                Assert.Empty(Use<List<string>>("Answering", (Action)(() => Use<object>("Call", f, "SBSave_Click", new object[] { null, EventArgs.Empty })), null));
             }
             DataRow row = Use<DataTable>("Sql", "select * from oppa063 where pa06302='T11N'").Rows[0];
             Assert.Equal(36, row["pa06301"].ToString().Length);
-            Assert.Equal("00000000-0000-0000-0000-000000000001", row["pa06304"]);
+            Assert.Equal(Admin, row["pa06304"]);
         }
     }
 }

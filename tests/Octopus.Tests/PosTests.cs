@@ -8,12 +8,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Octopus.Common.BaseForm;
 using Octopus.MyBar;
 using Octopus.POSQuery;
+using Octopus.ServerBuilder;
 using Octopus.TorviRo;
 using Xunit;
 
@@ -242,6 +245,35 @@ namespace Octopus.Tests
             finally
             {
                 File.Delete(Base + "OData.DAT");
+            }
+        }
+
+        [Fact]
+        public void ServerLink_GetsThePosBooks_AndTheHeartbeatKeepsTheTillOnline()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            using (TSocketServerBase<TMySessionBase, TSQLDatabase> server = new TSocketServerBase<TMySessionBase, TSQLDatabase>(3, 32 * 1024, 64 * 1024, fx.ConnectionString("IM2SYSDB")))
+            {
+                server.MaxDatagramSize = 1024 * 2000;
+                server.ServerPort = port;
+                Assert.True(server.Start());
+                frmPOSBuilder f = Till();
+                try
+                {
+                    Set(f, "m_ServerIP", "127.0.0.1");
+                    Set(f, "m_ServerPort", port.ToString());
+                    Assert.True((bool)Call(f, "Connect"));
+                    Assert.True((bool)Call(f, "FSendBackDataSet", "ǘconnectposǚ" + f.PMyBanBen + "ǜ"));
+                    DataSet books = (DataSet)Call(f, "FReceiveDatagramBackDataSet", "connectpos");
+                    Assert.Equal("001", books.Tables[0].Rows[0]["ey00101"]);
+                    Click(f, "mytimer1_Tick");
+                    Assert.NotNull(Get(f, "m_SocketClient"));
+                    Assert.Empty(stray.Messages);
+                }
+                finally { Done(f); }
             }
         }
 
@@ -569,7 +601,9 @@ namespace Octopus.Tests
                 Scan(f);
                 string no = Text(f, "edCodeNo");
                 Pay(f, Keys.F2);
-                File.Copy(Path.Combine(Base, "fsReport", "MyReport.frx"), Base + @"fsReport\MyReport.frx", true);
+                Directory.CreateDirectory(Base + "ReportEditFile");
+                Directory.CreateDirectory(Base + "fsReport");
+                File.Copy(Path.Combine(Base, "fsReport", "MyReport.frx"), Base + "fsReport/MyReport.frx", true);
                 string shown = null;
                 using (Dialogs d = new Dialogs())
                 {
@@ -580,7 +614,7 @@ namespace Octopus.Tests
                     Key(f, Keys.S);
                     peek.Dispose();
                     Assert.True(d.Said("您是否想打印这个单据?"));
-                    Assert.True(d.Said("没有找到默认打印机"));
+                    Assert.Contains("打印", d.Messages);
                 }
                 Assert.Equal("10.00", shown);
                 Assert.Equal(0, f.PMasterCount);
@@ -588,8 +622,8 @@ namespace Octopus.Tests
             finally
             {
                 Done(f);
-                File.Delete(Base + @"fsReport\MyReport.frx");
-                File.Delete(Base + @"ReportEditFile\POS收银台销售_report.frx");
+                Directory.Delete(Base + "fsReport", true);
+                Directory.Delete(Base + "ReportEditFile", true);
             }
         }
 

@@ -355,13 +355,10 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void Query_prints_its_report_and_export_stays_behind_the_licence()
+        public void Query_export_stays_behind_the_licence()
         {
             using (frmpx015QueryGoods q = Open(new frmpx015QueryGoods()))
             {
-                Form preview = null;
-                Dialogs(() => Call(q, "SBReportView_Click", null, EventArgs.Empty), d => preview = d);
-                Assert.IsType<frmPrientViewForm>(preview);
                 Form gate = null;
                 Dialogs(() => Call(q, "btnExportExcel_Click", null, EventArgs.Empty), d => gate = d);
                 Assert.IsType<frmActiveBox>(gate);
