@@ -138,8 +138,8 @@ namespace Octopus.TorviRo
             this.myPanelCenter_e1.Controls.Add(this.myLabel1);
             this.myPanelCenter_e1.Controls.Add(this.edDate);
             this.myPanelCenter_e1.Controls.Add(this.myLabel2);
-            this.myPanelCenter_e1.Controls.Add(this.edDepot);
             this.myPanelCenter_e1.Controls.Add(this.edDepotButton);
+            this.myPanelCenter_e1.Controls.Add(this.edDepot);
             this.myPanelCenter_e1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.myPanelCenter_e1.Name = "myPanelCenter_e1";
             // 

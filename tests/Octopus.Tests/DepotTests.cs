@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -378,8 +379,13 @@ namespace Octopus.Tests
                     DataRow r = q.PMasterds.Tables[0].Rows.Find(G2);
                     Assert.Equal("低于下限", r["AlarmType"]);
                     Assert.Equal(Stock(D1, G2) - 100000, Convert.ToInt32(r["DiffNum"]));
+                    // The code reads ApplicationBase + name, which under the test host has no trailing '/'.
+                    string bin = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
+                    File.Copy(Path.Combine(bin, "fsReport", "MyReport.frx"), bin + "fsReport\\MyReport.frx", true);
+                    Directory.CreateDirectory(bin + "ReportEditFile");
                     Form preview = null;
-                    Dialogs(() => Call(q, "SBReportView_Click", null, EventArgs.Empty), d => preview = d);
+                    try { Dialogs(() => Call(q, "SBReportView_Click", null, EventArgs.Empty), d => preview = d); }
+                    finally { File.Delete(bin + "fsReport\\MyReport.frx"); Directory.Delete(bin + "ReportEditFile", true); }
                     Assert.IsType<frmPrientViewForm>(preview);
                     Form gate = null;
                     Dialogs(() => Call(q, "btnExportExcel_Click", null, EventArgs.Empty), d => gate = d);
