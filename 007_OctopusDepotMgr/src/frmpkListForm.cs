@@ -46,11 +46,11 @@ namespace Octopus.DepotMgr
                 {
                     m_Col.Visible = m_Col.Name == "checkbox";
                 }
-                for (int i = 0; i < PCaptions.Length; i += 2)
+                for (int i = PCaptions.Length - 2; i >= 0; i -= 2)
                 {
                     MyGrid.Columns[PCaptions[i]].Visible = true;
                     MyGrid.Columns[PCaptions[i]].HeaderText = PCaptions[i + 1];
-                    MyGrid.Columns[PCaptions[i]].DisplayIndex = i / 2;
+                    MyGrid.Columns[PCaptions[i]].DisplayIndex = 0;
                 }
                 MyGrid.Columns["checkbox"].Width = 25;
             }

@@ -15,10 +15,6 @@ namespace Octopus.StockMgr
         private readonly int m_Check;
         private readonly string[] m_Cols;
 
-        public frmpcListForm()
-        {
-        }
-
         /// <param name="m_Master">主表代码,如pc015</param>
         /// <param name="m_Detail">明细表代码,如pc016</param>
         /// <param name="m_Check">审核字段序号,审核人、审核时间依次在其后</param>

@@ -26,10 +26,6 @@ namespace Octopus.StockQuery
         /// <summary>存储过程的附加参数</summary>
         protected string PProcArgs = "";
 
-        public frmpcQueryForm()
-        {
-        }
-
         /// <param name="m_Proc">查询存储过程</param>
         /// <param name="m_Title">标题</param>
         /// <param name="m_Group">分组列,为空则不分组</param>

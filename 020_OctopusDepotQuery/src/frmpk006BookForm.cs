@@ -68,12 +68,12 @@ namespace Octopus.DepotQuery
                 {
                     m_Col.Visible = false;
                 }
-                for (int i = 0; i < PCaptions.Length; i += 2)
+                for (int i = PCaptions.Length - 2; i >= 0; i -= 2)
                 {
                     DataGridViewColumn m_Col = MyGrid.Columns[PCaptions[i]];
                     m_Col.Visible = true;
                     m_Col.HeaderText = PCaptions[i + 1];
-                    m_Col.DisplayIndex = i / 2;
+                    m_Col.DisplayIndex = 0;
                     if (m_Col.Name.EndsWith("Num") || m_Col.Name.EndsWith("Money"))
                     {
                         m_Col.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;

@@ -52,7 +52,7 @@ namespace Octopus.Tests
                 Dialogs(() => f.GetType().GetMethod("FAddData", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, null), d =>
                 {
                     frmFreeMasterForm e = (frmFreeMasterForm)d;
-                    Console.Error.WriteLine("DBG cols=" + e.MyGrid.Columns.Count + " status=" + e.PMasterStatus + " rows=" + f.PMasterds.Tables["oppx023"].Rows.Count);
+                    Console.Error.WriteLine("DBG cols=" + e.MyGrid.Columns.Count + " status=" + e.PMasterStatus + " rows=" + f.PMasterds.Tables["oppx023"].Rows.Count + " list=" + e.PDetailBS.List.GetType() + " props=" + ((System.ComponentModel.ITypedList)e.PDetailBS).GetItemProperties(null).Count + " names=" + string.Join(",", System.Linq.Enumerable.Select(System.Linq.Enumerable.Cast<DataGridViewColumn>(e.MyGrid.Columns), c => c.Name)));
                     first = Enter(e, "SBSaveAdd_Click");
                     second = Enter(e, "SBSave_Click");
                     Assert.Equal(0, e.PMasterStatus);

@@ -804,6 +804,9 @@ namespace Octopus.Tests
         [Fact]
         public void Reports_SumTheTillsSales_AndDrillDownToTheLinesAndTheBill()
         {
+            DateTime month = DateTime.Now.Date.AddDays(1 - DateTime.Now.Day);
+            DataTable sold = Sql("exec oppt020_GoodsQuery '" + month.ToString("yyyy-MM-dd") + "','" + month.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "','GoodsID=''" + Goods + "'''");
+            int before = sold.Rows.Count == 0 ? 0 : Convert.ToInt32(sold.Rows[0]["Num"]);
             frmPOSBuilder till = Till();
             string no = Text(till, "edCodeNo");
             try
@@ -818,7 +821,7 @@ namespace Octopus.Tests
                 f.PFormRight = "11111";
                 f.Show();
                 DataRow g = f.PMasterds.Tables[0].Rows.Find(Goods);
-                Assert.True(Convert.ToInt32(g["Num"]) >= 2);
+                Assert.Equal(before + 2, Convert.ToInt32(g["Num"]));
                 foreach (Type t in new[] { typeof(frmpt020QuerySaleDetail), typeof(frmpt020QuerySaleLiuShui), typeof(frmpt020QuerySaleManReport), typeof(frmpt020QuerySaleManReportDetail),
                     typeof(frmpt020QueryManSaleDetail), typeof(frmpt020QueryManRecMoney), typeof(frmpt020QueryManRecMoneyDetail), typeof(frmpt020QueryManInOutMoney), typeof(frmpt020QueryManInOutMoneyDetail) })
                     using (frmPOSQueryForm q = (frmPOSQueryForm)Activator.CreateInstance(t))
