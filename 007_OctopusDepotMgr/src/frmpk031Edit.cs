@@ -563,6 +563,7 @@ namespace Octopus.DepotMgr
             m_Ctrl.Size = new System.Drawing.Size(w, h);
             if (text != null)
             {
+                ((Label)m_Ctrl).AutoSize = true;
                 m_Ctrl.Text = text;
             }
         }
