@@ -21,7 +21,7 @@ GO
 
 CREATE PROCEDURE oppk005_select @Where nvarchar(4000)='1=1'
 AS
-EXEC('select oppk005.*,pk00502name=isnull((select pa06503 from oppa065 where pa06501=pk00502),''''),pa05802,pa05803,pa05804,pa05820 from oppk005 left join oppa058 on pa05801=pk00503 where (' + @Where + ') order by pa05802,len(pa05802)')
+EXEC('select oppk005.*,pk00502name=isnull((select pa06503 from oppa065 where pa06501=pk00502),''''),pa05802,pa05803,pa05820 from oppk005 left join oppa058 on pa05801=pk00503 where (' + @Where + ') order by pa05802,len(pa05802)')
 GO
 
 CREATE PROCEDURE oppk005_Stock @ID varchar(36)

@@ -203,6 +203,23 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Warehouse_right_is_given_to_a_picked_employee()
+        {
+            using (frmpk001 f = Open(new frmpk001()))
+            {
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName(D2);
+                Dialogs(() => Call(f, "FGenData"), d =>
+                {
+                    Octopus.BaseDoc.frmpa006 p = (Octopus.BaseDoc.frmpa006)d;
+                    foreach (DataGridViewRow r in p.MyGrid.Rows) if (Convert.ToString(r.Cells["pa00601"].Value) != "") p.MyGrid.CurrentCell = r.Cells["pa00603"];
+                    p.DialogResult = DialogResult.Yes;
+                });
+                Dialogs(() => Call(f, "FSaveData"));
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from oppk001 where pk00103='" + D2 + "' and pk00105=1 and pk00106=0")));
+            }
+        }
+
+        [Fact]
         public void Current_stock_lists_the_selected_warehouse()
         {
             using (frmpk006 f = Open(new frmpk006()))
