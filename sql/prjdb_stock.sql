@@ -1735,6 +1735,7 @@ SELECT ID=pk00602,DetailID=pk00603,CodeType=pk00604,CodeNo=pk00605,CodeDate=pk00
   Supper=isnull((select pa05703 from oppa057 where pa05701=pk00615),isnull((select pa06203 from oppa062 where pa06201=pk00615),'')),
   pa05802,pa05803,pa05804,pa05807=isnull((select pa05302 from oppa053 where pa05301=pa05807),''),pa05824=isnull((select pa06403 from oppa064 where pa06401=pa05824),''),pa05825
 FROM oppk006 LEFT JOIN oppa058 ON pa05801=pk00608
+WHERE isnull(pk00604,'')<>N'期初库存' OR pk00602 IN (SELECT pk00501 FROM oppk005)
 GO
 
 CREATE VIEW sdvw_pc006QueryLotNumDetail AS

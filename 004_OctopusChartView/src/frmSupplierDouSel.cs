@@ -1,6 +1,6 @@
 /*
- * Builds a two-pane supplier picker. On load, one query unions category rows (ID left empty) and
- * supplier rows (ID set) into a single NodeID/NodeName/NodePID table. FAddTreeOne then turns that
+ * Builds a two-pane supplier picker. On load, one query unions supplier rows (ID left empty) and
+ * region (category) rows (ID set) into a single NodeID/NodeName/NodePID table. FAddTreeOne then turns that
  * table into a tree under Pnode by following parent ids down from the empty root id. Each node
  * keeps its NodeID in Name; supplier nodes also keep their parent category id in Tag, while
  * category nodes get an empty Tag. The add and remove handlers use that Tag to tell suppliers from
@@ -96,10 +96,10 @@ namespace Octopus.ChartView
                         node11.Text = dr["NodeName"].ToString();
                         node11.Name = dr["NodeID"].ToString();
 
-                        // A non-empty ID marks a supplier row, which stores its parent id in Tag.
-                        // Category rows store an empty string, which the add handlers treat as not
+                        // An empty ID marks a supplier row, which stores its parent id in Tag.
+                        // Region rows store an empty string, which the add handlers treat as not
                         // selectable.
-                        if (dr["ID"].ToString().Trim() != "")
+                        if (dr["ID"].ToString().Trim() == "")
                             node11.Tag = dr["NodePID"].ToString();
                         else
                             node11.Tag = "";
@@ -116,7 +116,7 @@ namespace Octopus.ChartView
                         node11.Text = dr["NodeName"].ToString();
                         node11.Name = dr["NodeID"].ToString();
 
-                        if (dr["ID"].ToString().Trim() != "")
+                        if (dr["ID"].ToString().Trim() == "")
                             node11.Tag = dr["NodePID"].ToString();
                         else
                             node11.Tag = "";

@@ -17,7 +17,7 @@ namespace Octopus.ToolsBox
     public class frmBarCodeMake : frmClientBaseForm
     {
         private myToolBar MyTopTool = new myToolBar();
-        public myDataGridView MyGrid = new myDataGridView();
+        private myDataGridView MyGrid = new myDataGridView();
         private DataTable m_GoodsDT = new DataTable("oppa058");
 
         public frmBarCodeMake()

@@ -12,7 +12,7 @@ namespace Octopus.ToolsBox
 {
     public class frmdbInportView : frmBaseForm
     {
-        public myDataGridView MyGrid = new myDataGridView();
+        private myDataGridView MyGrid = new myDataGridView();
 
         public frmdbInportView(DataSet m_DS, string[] m_Fields, string m_Filter)
         {

@@ -4,6 +4,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.AdvTree;
@@ -28,9 +29,11 @@ namespace Octopus.Tests
             if (Sql("select 1 from oppa058 where pa05801='" + Goods + "'").Rows.Count > 0) return;
             Sql("insert into oppa004 (pa00401,pa00402) values ('" + Dept + "',N'" + DeptName + "')");
             Sql("insert into oppa006 (pa00601,pa00602,pa00603,pa00604) values ('" + Man + "','T04E',N'分析员','" + Dept + "')");
-            Sql("insert into oppa057 (pa05701,pa05702,pa05703,pa05725,pa05727,pa05728) values ('" + Sup + "','T04S',N'分析供应商',1,0,0)");
-            Sql("insert into oppa062 (pa06201,pa06202,pa06203,pa06227,pa06229,pa06230) values ('" + Cust + "','T04C',N'分析客户',1,0,0)");
-            Sql("insert into oppa058 (pa05801,pa05802,pa05803,pa05819,pa05820) values ('" + Goods + "','T04G',N'分析货品',1,0)");
+            Sql("insert into oppa050 (pa05001,pa05002,pa05003) values ('T04R',N'分析地区','')");
+            Sql("insert into oppa053 (pa05301,pa05302,pa05303) values ('T04K',N'分析类别','')");
+            Sql("insert into oppa057 (pa05701,pa05702,pa05703,pa05706,pa05725,pa05727,pa05728) values ('" + Sup + "','T04S',N'分析供应商','T04R',1,0,0)");
+            Sql("insert into oppa062 (pa06201,pa06202,pa06203,pa06206,pa06227,pa06229,pa06230) values ('" + Cust + "','T04C',N'分析客户','T04R',1,0,0)");
+            Sql("insert into oppa058 (pa05801,pa05802,pa05803,pa05807,pa05819,pa05820) values ('" + Goods + "','T04G',N'分析货品','T04K',1,0)");
             Sql("insert into oppa065 (pa06501,pa06502,pa06503) values ('" + Depot + "','T04D',N'分析仓库')");
             Bill("pc015", "pc016", Sup, "2011-03-05", 10, 5m);
             Bill("pc015", "pc016", Sup, "2011-03-20", 10, 7m);
@@ -129,8 +132,34 @@ namespace Octopus.Tests
         {
             AdvTree tree = Field<AdvTree>(picker, "treeOne");
             tree.SelectedNode = tree.FindNodeByName(id);
+            Assert.NotEqual("", tree.SelectedNode.Tag);
             Call(picker, "btnAdd_Click", null, EventArgs.Empty);
             Call(picker, "SBFinish_Click", null, EventArgs.Empty);
+        }
+
+        /// <summary>Runs act with the chart and print templates of title where the code looks: it reads ApplicationBase + name, which
+        /// under the test host has no trailing '/', and the report stand-in reads '\' as '/'.</summary>
+        internal static void Templates(string title, Action act)
+        {
+            string bin = AppDomain.CurrentDomain.SetupInformation.ApplicationBase, print = Path.Combine(bin, "fsReport", "MyPrint.frx");
+            if (bin.EndsWith("/"))
+            {
+                act();
+                return;
+            }
+            Directory.CreateDirectory(bin + "ChartEditFile");
+            Directory.CreateDirectory(bin + "PrintEditFile");
+            File.Copy(Path.Combine(bin, "fsReport", "MyChart.frx"), bin + "ChartEditFile/" + title + "_Chart.frx", true);
+            File.Copy(print, bin + "fsReport\\MyPrint.frx", true);
+            File.Copy(print, bin + "PrintEditFile/" + title + "_print.frx", true);
+            try { act(); }
+            finally
+            {
+                Directory.Delete(bin + "ChartEditFile", true);
+                Directory.Delete(bin + "PrintEditFile", true);
+                File.Delete(bin + "fsReport\\MyPrint.frx");
+                File.Delete(bin + "PrintEditFile\\" + title + "_print.frx");
+            }
         }
 
         [Theory]
@@ -143,48 +172,56 @@ namespace Octopus.Tests
         [InlineData(typeof(frmYearSaleMaoLi), null, 1)]
         public void Chart_shows_the_approved_lines_of_the_chosen_department_period_and_goods_or_party(Type chart, string pick, int lines)
         {
-            using (frmChartViewForm f = Open((frmChartViewForm)Activator.CreateInstance(chart)))
+            frmChartViewForm f = (frmChartViewForm)Activator.CreateInstance(chart);
+            Templates(f.PReportField, () =>
             {
-                myTextBoxXWithButton dept = Field<myTextBoxXWithButton>(f, "QDetpSel");
-                dept.MyBar_ID = Dept;
-                dept.Text = DeptName;
-                if (pick == null) Field<myTextBoxIntegerWithUpDown>(f, "QYearSel").Value = 2011;
-                else
+                using (Open(f))
                 {
-                    Field<ComboBox>(f, "QDateSel").SelectedIndex = 10;
-                    Field<myDateTimeInput>(f, "QDateStart").MyBar_Text = "2011-01-01";
-                    Field<myDateTimeInput>(f, "QDateEnd").MyBar_Text = "2011-12-31";
-                    Dialogs(() => Call(f, "QGoodsSel_Click", null, EventArgs.Empty), d => Pick(d, pick));
+                    myTextBoxXWithButton dept = Field<myTextBoxXWithButton>(f, "QDetpSel");
+                    dept.MyBar_ID = Dept;
+                    dept.Text = DeptName;
+                    if (pick == null) Field<myTextBoxIntegerWithUpDown>(f, "QYearSel").Value = 2011;
+                    else
+                    {
+                        Field<ComboBox>(f, "QDateSel").SelectedIndex = 10;
+                        Field<myDateTimeInput>(f, "QDateStart").MyBar_Text = "2011-01-01";
+                        Field<myDateTimeInput>(f, "QDateEnd").MyBar_Text = "2011-12-31";
+                        Dialogs(() => Call(f, "QGoodsSel_Click", null, EventArgs.Empty), d => Pick(d, pick));
+                    }
+                    DataTable t = f.PMasterds.Tables[f.PMasterTableName];
+                    Assert.Equal(lines, t.Select("GoodsID='" + Goods + "'").Length);
+                    Assert.Equal(lines, t.Rows.Count);
+                    if (t.Columns.Contains("MaoLi")) Assert.Equal(16m, Convert.ToDecimal(t.Rows[0]["MaoLi"]));
+                    DataSourceBase source = Field<Report>(f, "FReport").GetDataSource(f.PMasterTableName);
+                    Assert.True(source.Enabled);
+                    Assert.Same(t, Field<DataTable>(source, "Table"));
                 }
-                DataTable t = f.PMasterds.Tables[f.PMasterTableName];
-                Assert.Equal(lines, t.Select("GoodsID='" + Goods + "'").Length);
-                Assert.Equal(lines, t.Rows.Count);
-                if (t.Columns.Contains("MaoLi")) Assert.Equal(16m, Convert.ToDecimal(t.Rows[0]["MaoLi"]));
-                DataSourceBase source = Field<Report>(f, "FReport").GetDataSource(f.PMasterTableName);
-                Assert.True(source.Enabled);
-                Assert.Same(t, Field<DataTable>(source, "Table"));
-            }
+            });
         }
 
         [Fact]
         public void Chart_prints_only_for_a_licensed_server()
         {
-            using (frmChartViewForm f = Open(new frmYearTimeSale()))
+            frmChartViewForm f = new frmYearTimeSale();
+            Templates(f.PReportField, () =>
             {
-                Form shown = null;
-                Dialogs(() => Call(f, "btnPrintView_Click", null, EventArgs.Empty), d => shown = d);
-                Assert.IsType<frmActiveBox>(shown);
-                frmParentForm.isActive = true;
-                try
+                using (Open(f))
                 {
+                    Form shown = null;
                     Dialogs(() => Call(f, "btnPrintView_Click", null, EventArgs.Empty), d => shown = d);
+                    Assert.IsType<frmActiveBox>(shown);
+                    frmParentForm.isActive = true;
+                    try
+                    {
+                        Dialogs(() => Call(f, "btnPrintView_Click", null, EventArgs.Empty), d => shown = d);
+                    }
+                    finally
+                    {
+                        frmParentForm.isActive = false;
+                    }
+                    Assert.IsType<frmPrientViewForm>(shown);
                 }
-                finally
-                {
-                    frmParentForm.isActive = false;
-                }
-                Assert.IsType<frmPrientViewForm>(shown);
-            }
+            });
         }
 
         [Theory]
