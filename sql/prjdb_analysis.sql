@@ -50,8 +50,8 @@ DELETE FROM #a WHERE CodeDate<@BegDate OR CodeDate>@EndDate
 SET @g=N'pa05802,pa05803,pa05804,pa05807=isnull((select pa05302 from oppa053 where pa05301=pa05807),''''),pa05824=isnull((select pa06403 from oppa064 where pa06401=pa05824),''''),pa05825'
 IF @Kind IN (0,3)
   SET @s=N'select a.ID,a.CodeDate,a.CodeNo,CodeDept=isnull((select pa00402 from oppa004 where pa00401=(select pa00604 from oppa006 where pa00601=a.ManID)),''''),
-  Supper=isnull((select pa05703 from oppa057 where pa05701=a.SupperID),isnull((select pa06203 from oppa062 where pa06201=a.SupperID),'''')),a.GoodsID,'+@g+N',
-  a.Num,a.Price,a.GoodsMoney,a.AllMoney'+CASE @Kind WHEN 3 THEN N',a.CostMoney,MaoLi=a.GoodsMoney-a.CostMoney' ELSE N'' END+N'
+  Supper=isnull((select pa05703 from oppa057 where pa05701=a.SupperID),isnull((select pa06203 from oppa062 where pa06201=a.SupperID),'''')),
+  a.GoodsID,pa05802,pa05803,a.Num,a.Price,'+CASE @Kind WHEN 3 THEN N'a.GoodsMoney,a.CostMoney,MaoLi=a.GoodsMoney-a.CostMoney' ELSE N'a.AllMoney' END+N'
   from #a a left join oppa058 on pa05801=a.GoodsID) q where ('+@Where+N') order by CodeDate,CodeNo'
 IF @Kind=1
   SET @s=N'select a.GoodsID,'+@g+N',highprc=max(a.Price),lowprc=min(a.Price),

@@ -207,12 +207,16 @@ GO
 
 CREATE PROCEDURE oppj011_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pj011b where pj01117 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ') order by pj01117,pj01102')
+DECLARE @sql nvarchar(4000)
+SET @sql=N'select * from sdvw_pj011b where pj01117 between @b and @e and ('+@Where+N') order by pj01117,pj01102'
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BegDate, @EndDate
 GO
 
 CREATE PROCEDURE oppj012_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pj012b where pj01117 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+DECLARE @sql nvarchar(4000)
+SET @sql=N'select * from sdvw_pj012b where pj01117 between @b and @e and ('+@Where+N')'
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BegDate, @EndDate
 GO
 
 CREATE VIEW sdvw_pj015b AS
@@ -236,12 +240,16 @@ GO
 
 CREATE PROCEDURE oppj015_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pj015b where pj01513 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ') order by pj01513,pj01502')
+DECLARE @sql nvarchar(4000)
+SET @sql=N'select * from sdvw_pj015b where pj01513 between @b and @e and ('+@Where+N') order by pj01513,pj01502'
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BegDate, @EndDate
 GO
 
 CREATE PROCEDURE oppj016_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pj016b where pj01513 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ')')
+DECLARE @sql nvarchar(4000)
+SET @sql=N'select * from sdvw_pj016b where pj01513 between @b and @e and ('+@Where+N')'
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BegDate, @EndDate
 GO
 
 CREATE VIEW sdvw_pj019b AS
@@ -261,7 +269,9 @@ GO
 
 CREATE PROCEDURE oppj019_select @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pj019b where pj01914 between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ') order by pj01914,pj01902')
+DECLARE @sql nvarchar(4000)
+SET @sql=N'select * from sdvw_pj019b where pj01914 between @b and @e and ('+@Where+N') order by pj01914,pj01902'
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BegDate, @EndDate
 GO
 
 -- Ledger rows of approved bills into the caller's #t (ID, CodeType, CodeDate, CodeNo, CodeDept, SupperID, ComeName,
@@ -391,8 +401,8 @@ CREATE PROCEDURE oppj006_DetailQuery @BeginDate varchar(20)='1111-01-01', @EndDa
 AS
 DECLARE @sql nvarchar(4000)
 CREATE TABLE #q (ID varchar(40), CodeType nvarchar(20), CodeDate varchar(10), CodeNo nvarchar(50), CodeAddr nvarchar(200), CodeDept nvarchar(100),
-  CodeOrg varchar(36), SupperID varchar(36), ComeName nvarchar(200), WillMoney decimal(18,6), RateMoney decimal(18,6), InMoney decimal(18,6),
-  OutMoney decimal(18,6), EndMoney decimal(18,6))
+  CodeOrg varchar(36), SupperID varchar(36), ComeName nvarchar(200), WillMoney decimal(18,2), RateMoney decimal(18,2), InMoney decimal(18,2),
+  OutMoney decimal(18,2), EndMoney decimal(18,2))
 EXEC oppj006_Ledger '006', @BeginDate, @EndDate
 SET @sql=N'select a.*,SupperName=pa05703,pa05702 from #q a left join oppa057 on pa05701=a.SupperID'
 IF @Book=1 SET @sql=N'select ID=SupperID,SupperID,pa05702,SupperName,BeginMoney=sum(case when CodeDate is null then EndMoney else 0 end),
@@ -412,8 +422,8 @@ CREATE PROCEDURE oppj006r_DetailQuery @BeginDate varchar(20)='1111-01-01', @EndD
 AS
 DECLARE @sql nvarchar(4000)
 CREATE TABLE #q (ID varchar(40), CodeType nvarchar(20), CodeDate varchar(10), CodeNo nvarchar(50), CodeAddr nvarchar(200), CodeDept nvarchar(100),
-  CodeOrg varchar(36), SupperID varchar(36), ComeName nvarchar(200), WillMoney decimal(18,6), RateMoney decimal(18,6), InMoney decimal(18,6),
-  OutMoney decimal(18,6), EndMoney decimal(18,6))
+  CodeOrg varchar(36), SupperID varchar(36), ComeName nvarchar(200), WillMoney decimal(18,2), RateMoney decimal(18,2), InMoney decimal(18,2),
+  OutMoney decimal(18,2), EndMoney decimal(18,2))
 EXEC oppj006_Ledger '006r', @BeginDate, @EndDate
 SET @sql=N'select a.*,SupperName=pa06203,pa06202 from #q a left join oppa062 on pa06201=a.SupperID'
 IF @Book=1 SET @sql=N'select ID=SupperID,SupperID,pa06202,SupperName,BeginMoney=sum(case when CodeDate is null then EndMoney else 0 end),
@@ -433,8 +443,8 @@ CREATE PROCEDURE oppj008_DetailQuery @BeginDate varchar(20)='1111-01-01', @EndDa
 AS
 DECLARE @sql nvarchar(4000)
 CREATE TABLE #q (ID varchar(40), CodeType nvarchar(20), CodeDate varchar(10), CodeNo nvarchar(50), CodeAddr nvarchar(200), CodeDept nvarchar(100),
-  CodeOrg varchar(36), SupperID varchar(36), ComeName nvarchar(200), WillMoney decimal(18,6), RateMoney decimal(18,6), InMoney decimal(18,6),
-  OutMoney decimal(18,6), EndMoney decimal(18,6))
+  CodeOrg varchar(36), SupperID varchar(36), ComeName nvarchar(200), WillMoney decimal(18,2), RateMoney decimal(18,2), InMoney decimal(18,2),
+  OutMoney decimal(18,2), EndMoney decimal(18,2))
 EXEC oppj006_Ledger '008', @BeginDate, @EndDate
 SET @sql=N'select a.*,SupperName=pa05603,pa05602 from #q a left join oppa056 on pa05601=a.SupperID'
 IF @Book=1 SET @sql=N'select ID=SupperID,SupperID,pa05602,SupperName,BeginMoney=sum(case when CodeDate is null then EndMoney else 0 end),
@@ -457,10 +467,11 @@ SET @sql=N'select ID=pc01901,CodeType=case pc01904 when 1 then N''预付账款�
   CodeDate=pc01924,CodeNo=pc01902,CodeDept=isnull((select pa00302 from oppa003 where pa00301=pc01923),''''),CodeOrg=pc01923,SupperID=pc01903,
   SupperName=pa05703,WillMoney=isnull(pc01910,0),RateMoney=isnull(pc01913,0),OutMoney=isnull(pc01911,0),EndMoney=isnull(pc01914,0),pa05702,
   pa05503=isnull((select pa05503 from oppa055 where pa05501=pc01906),''''),pa05603=isnull((select pa05603 from oppa056 where pa05601=pc01905),'''')
-  from oppc019 left join oppa057 on pa05701=pc01903 where pc01919=1 and pc01924 between '''+@BeginDate+N''' and '''+@EndDate+N''''
+  from oppc019 left join oppa057 on pa05701=pc01903 where pc01919=1 and pc01924 between @b and @e'
 IF @Book=1 SET @sql=N'select ID=SupperID,SupperID,pa05702,SupperName,Num=count(*),WillMoney=sum(WillMoney),RateMoney=sum(RateMoney),
   OutMoney=sum(OutMoney),EndMoney=sum(EndMoney) from ('+@sql+N') g group by SupperID,pa05702,SupperName'
-EXEC(N'select * from ('+@sql+N') q where ('+@Where+N') order by pa05702'+case when @Book=1 then N'' else N',CodeDate,CodeNo' end)
+SET @sql=N'select * from ('+@sql+N') q where ('+@Where+N') order by pa05702'+case when @Book=1 then N'' else N',CodeDate,CodeNo' end
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BeginDate, @EndDate
 GO
 
 CREATE PROCEDURE oppc019Book_Query @BeginDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -476,10 +487,11 @@ SET @sql=N'select ID=px01901,CodeType=case px01904 when 1 then N''预收账款�
   CodeDate=px01924,CodeNo=px01902,CodeDept=isnull((select pa00302 from oppa003 where pa00301=px01923),''''),CodeOrg=px01923,SupperID=px01903,
   SupperName=pa06203,WillMoney=isnull(px01910,0),RateMoney=isnull(px01913,0),OutMoney=isnull(px01911,0),EndMoney=isnull(px01914,0),pa06202,
   pa05503=isnull((select pa05503 from oppa055 where pa05501=px01906),''''),pa05603=isnull((select pa05603 from oppa056 where pa05601=px01905),'''')
-  from oppx019 left join oppa062 on pa06201=px01903 where px01919=1 and px01924 between '''+@BeginDate+N''' and '''+@EndDate+N''''
+  from oppx019 left join oppa062 on pa06201=px01903 where px01919=1 and px01924 between @b and @e'
 IF @Book=1 SET @sql=N'select ID=SupperID,SupperID,pa06202,SupperName,Num=count(*),WillMoney=sum(WillMoney),RateMoney=sum(RateMoney),
   OutMoney=sum(OutMoney),EndMoney=sum(EndMoney) from ('+@sql+N') g group by SupperID,pa06202,SupperName'
-EXEC(N'select * from ('+@sql+N') q where ('+@Where+N') order by pa06202'+case when @Book=1 then N'' else N',CodeDate,CodeNo' end)
+SET @sql=N'select * from ('+@sql+N') q where ('+@Where+N') order by pa06202'+case when @Book=1 then N'' else N',CodeDate,CodeNo' end
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BeginDate, @EndDate
 GO
 
 CREATE PROCEDURE oppx019Book_Query @BeginDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -490,18 +502,22 @@ GO
 -- 费用开支汇总表: the approved bills' lines by category (BillID opens the bill)
 CREATE PROCEDURE oppj011Book_Query @BeginDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC(N'select * from (select ID=pj01201,BillID=pj01101,CodeDate=pj01117,CodeNo=pj01102,CodeDept=isnull((select pa00302 from oppa003 where pa00301=pj01116),''''),
+DECLARE @sql nvarchar(4000)
+SET @sql=N'select * from (select ID=pj01201,BillID=pj01101,CodeDate=pj01117,CodeNo=pj01102,CodeDept=isnull((select pa00302 from oppa003 where pa00301=pj01116),''''),
   pa05603=isnull((select pa05603 from oppa056 where pa05601=pj01103),''''),pa05902,pa05905,Money=pj01204,Remark=pj01205
-  from oppj012 join oppj011 on pj01202=pj01101 left join oppa059 on pa05901=pj01203 where pj01112=1 and pj01117 between '''+@BeginDate+N''' and '''+@EndDate+N''') q
-  where ('+@Where+N') order by pa05905,CodeDate,CodeNo')
+  from oppj012 join oppj011 on pj01202=pj01101 left join oppa059 on pa05901=pj01203 where pj01112=1 and pj01117 between @b and @e) q
+  where ('+@Where+N') order by pa05905,CodeDate,CodeNo'
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BeginDate, @EndDate
 GO
 
 -- 其他收入汇总表: the approved bills' lines by category (BillID opens the bill)
 CREATE PROCEDURE oppj015Book_Query @BeginDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC(N'select * from (select ID=pj01601,BillID=pj01501,CodeDate=pj01513,CodeNo=pj01502,CodeDept=isnull((select pa00302 from oppa003 where pa00301=pj01512),''''),
+DECLARE @sql nvarchar(4000)
+SET @sql=N'select * from (select ID=pj01601,BillID=pj01501,CodeDate=pj01513,CodeNo=pj01502,CodeDept=isnull((select pa00302 from oppa003 where pa00301=pj01512),''''),
   pa05603=isnull((select pa05603 from oppa056 where pa05601=pj01503),''''),pa05902,pa05905,Money=pj01604,Remark=pj01605
-  from oppj016 join oppj015 on pj01602=pj01501 left join oppa059 on pa05901=pj01603 where pj01508=1 and pj01513 between '''+@BeginDate+N''' and '''+@EndDate+N''') q
-  where ('+@Where+N') order by pa05905,CodeDate,CodeNo')
+  from oppj016 join oppj015 on pj01602=pj01501 left join oppa059 on pa05901=pj01603 where pj01508=1 and pj01513 between @b and @e) q
+  where ('+@Where+N') order by pa05905,CodeDate,CodeNo'
+EXEC sp_executesql @sql, N'@b varchar(20), @e varchar(20)', @BeginDate, @EndDate
 GO
 

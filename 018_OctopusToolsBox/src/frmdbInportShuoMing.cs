@@ -14,7 +14,7 @@ namespace Octopus.ToolsBox
             this.Text = "导入规则说明";
             this.ClientSize = new System.Drawing.Size(560, 400);
             this.StartPosition = FormStartPosition.CenterParent;
-            TextBox edShuoMing = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Vertical };
+            TextBox edShuoMing = new TextBox { Dock = DockStyle.Fill, Multiline = true, ReadOnly = true, TabStop = false, ScrollBars = ScrollBars.Vertical };
             edShuoMing.Text = string.Join("\r\n\r\n", new string[] {
                 "1. 导入文件为Execl文件(*.xls),资料放在名为Sheet1的工作表中:第一行为列标题,以下每行一条资料。",
                 "2. 先选择需要导入数据的资料名称(客户资料、供应商资料或货品资料),再选择Execl文件;左边列出数据库字段,中间列出Execl表字段。",

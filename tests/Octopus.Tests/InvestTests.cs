@@ -39,6 +39,9 @@ namespace Octopus.Tests
             Sql("if not exists (select 1 from oppa056 where pa05601='" + Acct2 + "') insert into oppa056 (pa05601,pa05602,pa05603,pa05606) values ('" + Acct2 + "','T08B',N'银行账户',0)");
             Sql("if not exists (select 1 from oppa059 where pa05901='T08E') insert into oppa059 (pa05901,pa05902,pa05905,pa05906) values ('T08E',N'办公费','T08E',1)");
             Sql("if not exists (select 1 from oppa059 where pa05901='T08I') insert into oppa059 (pa05901,pa05902,pa05905,pa05906) values ('T08I',N'利息收入','T08I',0)");
+            // A bill in each list: under Mono a bill's edit form cannot bind its lines while its list is empty.
+            Sql("if not exists (select 1 from oppj011 where pj01101='T08FK') insert into oppj011 (pj01101,pj01102,pj01112,pj01117) values ('T08FK','T08FK',0,'2001-01-01')");
+            Sql("if not exists (select 1 from oppj015 where pj01501='T08SR') insert into oppj015 (pj01501,pj01502,pj01508,pj01513) values ('T08SR','T08SR',0,'2001-01-01')");
             Sql("if not exists (select 1 from oppa057 where pa05701='" + Sup + "') insert into oppa057 (pa05701,pa05702,pa05703,pa05729) values ('" + Sup + "','T08S',N'资金供应商',0)");
             Sql("if not exists (select 1 from oppa062 where pa06201='" + Cust + "') insert into oppa062 (pa06201,pa06202,pa06203,pa06231) values ('" + Cust + "','T08C',N'资金客户',0)");
         }
@@ -56,7 +59,11 @@ namespace Octopus.Tests
 
         static object Call(object o, string name, params object[] args)
         {
-            return o.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(o, args);
+            for (Type t = o.GetType(); ; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (m != null) return m.Invoke(o, args);
+            }
         }
 
         static T Field<T>(object o, string name)
@@ -89,9 +96,18 @@ namespace Octopus.Tests
         {
             f.PFormRight = "11111";
             f.Show();
-            // Mono's DataGridView commits the read-only current cell that EditOnEnter put in edit mode, which marks
-            // the first row modified; under .NET the rows stay unchanged after loading.
-            if (f is frmpjListForm) f.PMasterds.AcceptChanges();
+            if (f is frmpjListForm)
+            {
+                // Mono's DataGridView commits the read-only current cell that EditOnEnter put in edit mode, which marks
+                // the first row modified, and its Rows.RemoveAt (the list's delete) leaves the bound row in place; under
+                // .NET the rows stay unchanged after loading and RemoveAt deletes the bound row.
+                f.PMasterds.AcceptChanges();
+                ((frmpjListForm)(object)f).MyGrid.RowsRemoved += delegate
+                {
+                    DataRowView v = f.Disposing ? null : f.PMasterBS.Current as DataRowView;
+                    if (f.PMasterStatus == 3 && v != null && v.Row.RowState != DataRowState.Deleted) v.Delete();
+                };
+            }
             return f;
         }
 
@@ -114,17 +130,18 @@ namespace Octopus.Tests
                 return;
             }
             DataTable lines = e.PMasterds.Tables[e.PDetailTableName];
-            DataRow l = lines.Rows.Count > 0 ? lines.Rows[0] : lines.NewRow();
-            if (l.RowState == DataRowState.Detached)
+            string d = e.PDetailKeyFields.Substring(0, 5);
+            DataRow[] old = lines.Select(e.PDetailFKey + "='" + e.PMasterid + "'");
+            DataRow l = old.Length > 0 ? old[0] : lines.NewRow();
+            if (old.Length == 0)
             {
-                string d = e.PDetailKeyFields.Substring(0, 5);
                 l[e.PDetailKeyFields] = Guid.NewGuid().ToString();
                 l[e.PDetailFKey] = e.PMasterid;
                 l[d + "03"] = m == "pj011" ? "T08E" : "T08I";
                 l["pa05905"] = l[d + "03"];
                 lines.Rows.Add(l);
             }
-            l[e.PDetailKeyFields.Substring(0, 5) + "04"] = amount;
+            l[d + "04"] = amount;
         }
 
         /// <summary>Opens the list's edit form as its toolbar does (1 add, 2 edit), fills it and saves; returns the bill's id.</summary>
@@ -150,7 +167,7 @@ namespace Octopus.Tests
             Assert.Equal(approve ? 1 : 2, Convert.ToInt32(Scalar("select " + f.PMasterCheckField + " from " + f.PMasterTableName + " where " + f.PMasterKeyFields + "='" + id + "'")));
         }
 
-        /// <summary>The account's balance at the end of this month in the cash journal summary.</summary>
+        /// <summary>The account's balance today in the cash journal summary.</summary>
         static decimal Balance(string acct)
         {
             DataTable t = Sql("exec oppj008Book_Query '1111-01-01','" + Today + "',' SupperID=''" + acct + "'' '");
@@ -161,7 +178,10 @@ namespace Octopus.Tests
         {
             foreach (DataGridViewRow r in q.MyGrid.Rows)
             {
-                if (Convert.ToString(r.Cells[col].Value) == value) q.MyGrid.CurrentCell = r.Cells["CodeNo"].Visible ? r.Cells["CodeNo"] : r.Cells[col];
+                foreach (DataGridViewCell c in r.Cells)
+                {
+                    if (c.Visible && Convert.ToString(r.Cells[col].Value) == value) { q.MyGrid.CurrentCell = c; break; }
+                }
             }
             Assert.Equal(value, Convert.ToString(q.MyGrid.CurrentRow.Cells[col].Value));
         }
