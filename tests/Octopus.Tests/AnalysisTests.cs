@@ -150,14 +150,12 @@ namespace Octopus.Tests
             Directory.CreateDirectory(bin + "ChartEditFile");
             Directory.CreateDirectory(bin + "PrintEditFile");
             File.Copy(Path.Combine(bin, "fsReport", "MyChart.frx"), bin + "ChartEditFile/" + title + "_Chart.frx", true);
-            File.Copy(print, bin + "fsReport\\MyPrint.frx", true);
             File.Copy(print, bin + "PrintEditFile/" + title + "_print.frx", true);
             try { act(); }
             finally
             {
                 Directory.Delete(bin + "ChartEditFile", true);
                 Directory.Delete(bin + "PrintEditFile", true);
-                File.Delete(bin + "fsReport\\MyPrint.frx");
                 File.Delete(bin + "PrintEditFile\\" + title + "_print.frx");
             }
         }

@@ -399,13 +399,11 @@ namespace Octopus.Tests
                     // The code reads ApplicationBase + name, which under the test host has no trailing '/',
                     // and the report stand-in opens the path with '\' read as '/'.
                     string bin = AppDomain.CurrentDomain.SetupInformation.ApplicationBase, rf = "ReportEditFile\\" + q.PReportField + "_report.frx";
-                    Directory.CreateDirectory(bin + "fsReport");
-                    File.Copy(Path.Combine(bin, "fsReport", "MyReport.frx"), bin + "fsReport\\MyReport.frx", true);
                     Directory.CreateDirectory(bin + "ReportEditFile");
                     File.Copy(Path.Combine(bin, "fsReport", "MyReport.frx"), bin + rf.Replace('\\', '/'), true);
                     Form preview = null;
                     try { Dialogs(() => Call(q, "SBReportView_Click", null, EventArgs.Empty), d => preview = d); }
-                    finally { Directory.Delete(bin + "fsReport", true); File.Delete(bin + rf); Directory.Delete(bin + "ReportEditFile", true); }
+                    finally { File.Delete(bin + rf); Directory.Delete(bin + "ReportEditFile", true); }
                     Assert.IsType<frmPrientViewForm>(preview);
                     Form gate = null;
                     Dialogs(() => Call(q, "btnExportExcel_Click", null, EventArgs.Empty), d => gate = d);

@@ -96,18 +96,6 @@ namespace Octopus.Tests
         {
             f.PFormRight = "11111";
             f.Show();
-            if (f is frmpjListForm)
-            {
-                // Mono's DataGridView commits the read-only current cell that EditOnEnter put in edit mode, which marks
-                // the first row modified, and its Rows.RemoveAt (the list's delete) leaves the bound row in place; under
-                // .NET the rows stay unchanged after loading and RemoveAt deletes the bound row.
-                f.PMasterds.AcceptChanges();
-                ((frmpjListForm)(object)f).MyGrid.RowsRemoved += delegate
-                {
-                    DataRowView v = f.Disposing ? null : f.PMasterBS.Current as DataRowView;
-                    if (f.PMasterStatus == 3 && v != null && v.Row.RowState != DataRowState.Deleted) v.Delete();
-                };
-            }
             return f;
         }
 

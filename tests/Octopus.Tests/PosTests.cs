@@ -602,8 +602,6 @@ namespace Octopus.Tests
                 string no = Text(f, "edCodeNo");
                 Pay(f, Keys.F2);
                 Directory.CreateDirectory(Base + "ReportEditFile");
-                Directory.CreateDirectory(Base + "fsReport");
-                File.Copy(Path.Combine(Base, "fsReport", "MyReport.frx"), Base + "fsReport/MyReport.frx", true);
                 string shown = null;
                 using (Dialogs d = new Dialogs())
                 {
@@ -622,7 +620,6 @@ namespace Octopus.Tests
             finally
             {
                 Done(f);
-                Directory.Delete(Base + "fsReport", true);
                 Directory.Delete(Base + "ReportEditFile", true);
             }
         }

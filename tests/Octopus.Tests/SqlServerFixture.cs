@@ -25,7 +25,7 @@ namespace Octopus.Tests
 
         public SqlServerFixture()
         {
-            try { Port = Start(); }
+            try { Port = Start(); Templates(true); }
             catch { Dispose(); throw; }
         }
 
@@ -66,8 +66,20 @@ namespace Octopus.Tests
             }
         }
 
+        // The code reads ApplicationBase + "fsReport\\..."; under the test host ApplicationBase has no trailing '/',
+        // so for the run the report templates also lie where those paths point.
+        static void Templates(bool lay)
+        {
+            string b = AppDomain.CurrentDomain.SetupInformation.ApplicationBase;
+            if (b.EndsWith("/")) return;
+            if (!lay) { try { Directory.Delete(b + "fsReport", true); } catch (IOException) { } return; }
+            Directory.CreateDirectory(b + "fsReport");
+            foreach (string f in Directory.GetFiles(Path.Combine(b, "fsReport"))) File.Copy(f, b + "fsReport/" + Path.GetFileName(f), true);
+        }
+
         public void Dispose()
         {
+            Templates(false);
             try { server?.Kill(); server?.WaitForExit(5000); } catch (InvalidOperationException) { }
             try { Directory.Delete(data, true); } catch (IOException) { }
         }
