@@ -1,8 +1,8 @@
 -- Account database (IM2PRJDB): the money part (008 InvestMgr bills, 009 InvestQuery ledgers).
 -- Bills: 011/012 expense voucher (lines by expense category oppa059), 015/016 other-income voucher (lines by income
 -- category), 019 bank deposit/withdrawal/transfer (out account 03, in account 04, amount 05). Approval (check column 1)
--- only marks a bill: the ledgers below read every approved bill of the purchase (oppc*), sales (oppx*) and money parts,
--- so these procedures name tables that later scripts create.
+-- only marks a bill: the ledgers below read every approved bill of the purchase (oppc*), sales (oppx*) and money parts
+-- and the POS card top-ups (oppt017), so these procedures name tables that later scripts create.
 -- Payables by supplier (oppj006_*), receivables by customer (oppj006r_*), cash/bank journal by account (oppj008_*),
 -- purchase payments (oppc019Book_*), sales receipts (oppx019Book_*), expenses (oppj011Book_*), other income (oppj015Book_*).
 -- Opening balances: supplier pa05729, customer pa06231, account pa05606; oppj005 keeps those taken over by the import tool.
@@ -364,6 +364,9 @@ FROM oppj019 WHERE pj01909=1
 INSERT INTO #t (ID,CodeType,CodeDate,CodeNo,CodeDept,SupperID,ComeName,WillMoney,RateMoney,InMoney,OutMoney)
 SELECT pj01901+'_2',N'账户转入单',pj01914,pj01902,pj01913,pj01904,isnull((select pa05603 from oppa056 where pa05601=pj01903),''),0,0,isnull(pj01905,0),0
 FROM oppj019 WHERE pj01909=1
+INSERT INTO #t (ID,CodeType,CodeDate,CodeNo,CodeDept,SupperID,ComeName,WillMoney,RateMoney,InMoney,OutMoney)
+SELECT pt01701,N'会员卡充值',pt01710,isnull(pt01712,''),pt01711,pt01706,isnull((select pt01504 from oppt015 where pt01501=pt01702),''),0,0,isnull(pt01703,0),0
+FROM oppt017 WHERE isnull(pt01706,'')<>''
 GO
 
 -- Ledger of one kind (@Kind: 006 payables, 006r receivables, 008 journal) for a period into the caller's #q: an opening

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using Octopus.Common.BaseForm;
@@ -230,12 +231,13 @@ namespace Octopus.Tests
             Assert.Equal(id, shown);
         }
 
-        /// <summary>An approved purchase receipt and payment of Sup and sales bill and receipt of Cust, today.</summary>
+        /// <summary>An approved purchase receipt and payment of Sup, sales bill and receipt of Cust and a card top-up into Acct, today.</summary>
         static void OtherPartsBills()
         {
             Sql("if not exists (select 1 from oppc015 where pc01501='T08PC15') begin insert into oppc015 (pc01501,pc01502,pc01503,pc01516,pc01521) values ('T08PC15','T08PC15','" + Sup + "',1,'" + Today + "') insert into oppc016 (pc01601,pc01602,pc01611) values ('T08PC16','T08PC15',80) end");
             Sql("if not exists (select 1 from oppc019 where pc01901='T08PC19') insert into oppc019 (pc01901,pc01902,pc01903,pc01904,pc01905,pc01910,pc01911,pc01913,pc01914,pc01919,pc01924) values ('T08PC19','T08PC19','" + Sup + "',0,'" + Acct + "',0,30,0,30,1,'" + Today + "')");
             Sql("if not exists (select 1 from oppx015 where px01501='T08PX15') begin insert into oppx015 (px01501,px01502,px01503,px01516,px01521) values ('T08PX15','T08PX15','" + Cust + "',1,'" + Today + "') insert into oppx016 (px01601,px01602,px01611) values ('T08PX16','T08PX15',60) end");
+            Sql("if not exists (select 1 from oppt017 where pt01701='T08PT17') insert into oppt017 (pt01701,pt01703,pt01704,pt01705,pt01706,pt01710,pt01712) values ('T08PT17',15,0,15,'" + Acct + "','" + Today + "','T08PT17')");
             Sql("if not exists (select 1 from oppx019 where px01901='T08PX19') insert into oppx019 (px01901,px01902,px01903,px01904,px01905,px01910,px01911,px01913,px01914,px01919,px01924) values ('T08PX19','T08PX19','" + Cust + "',0,'" + Acct + "',0,20,0,20,1,'" + Today + "')");
         }
 
@@ -265,6 +267,7 @@ namespace Octopus.Tests
         [InlineData(typeof(frmpj006BookDetail), "T08PC15", typeof(Octopus.StockMgr.frmpc015Edit))]
         [InlineData(typeof(frmpj006rBookDetail), "T08PX15", typeof(Octopus.SaleMgr.frmpx015Edit))]
         [InlineData(typeof(frmpj008BookDetail), "T08PC19", typeof(Octopus.StockMgr.frmpc019Edit))]
+        [InlineData(typeof(frmpj008BookDetail), "T08PT17", typeof(Octopus.TorviRo.frmpt017Edit))]
         [InlineData(typeof(frmpc019BookDetail), "T08PC19", typeof(Octopus.StockMgr.frmpc019Edit))]
         [InlineData(typeof(frmpx019BookDetail), "T08PX19", typeof(Octopus.SaleMgr.frmpx019Edit))]
         public void Detail_ledger_drills_into_the_bill_behind_a_row(Type detail, string bill, Type edit)
@@ -322,8 +325,14 @@ namespace Octopus.Tests
         {
             using (frmpj008Book q = Open(new frmpj008Book()))
             {
+                // The code reads ApplicationBase + name, which under the test host has no trailing '/'.
+                string bin = AppDomain.CurrentDomain.SetupInformation.ApplicationBase, dir = bin + "ReportEditFile", rf = dir + "/" + q.PReportField + "_report.frx";
+                bool made = !Directory.Exists(dir);
+                Directory.CreateDirectory(dir);
+                File.Copy(Path.Combine(bin, "fsReport", "MyReport.frx"), rf, true);
                 Form preview = null;
-                Dialogs(() => Call(q, "SBReportView_Click", null, EventArgs.Empty), d => preview = d);
+                try { Dialogs(() => Call(q, "SBReportView_Click", null, EventArgs.Empty), d => preview = d); }
+                finally { File.Delete(rf); if (made) Directory.Delete(dir, true); }
                 Assert.IsType<frmPrientViewForm>(preview);
                 Form gate = null;
                 Dialogs(() => Call(q, "btnExportExcel_Click", null, EventArgs.Empty), d => gate = d);

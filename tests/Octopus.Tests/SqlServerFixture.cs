@@ -7,6 +7,9 @@ using System.Net.Sockets;
 using System.Threading;
 using Xunit;
 
+// The screens share static state and the files beside the program: the tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Octopus.Tests
 {
     [CollectionDefinition("sql")]
