@@ -149,6 +149,37 @@ namespace DevComponents.DotNetBar.Controls
             base.OnLeave(e);
         }
 
+        // Mono swaps a chained source's list (the lines of the next header) and keeps its position, which past the
+        // new list's end fails the grid's next edit end. As in .NET, an edit of the old list's row is dropped and the
+        // position comes back in range before the rows reload.
+        CurrencyManager bound;
+
+        void Rebound()
+        {
+            if (bound != null) bound.MetaDataChanged -= ListSwapped;
+            bound = DataSource != null && BindingContext != null ? (CurrencyManager)BindingContext[DataSource, DataMember ?? ""] : null;
+            if (bound != null) bound.MetaDataChanged += ListSwapped;
+        }
+
+        void ListSwapped(object sender, EventArgs e)
+        {
+            if (bound.Position < bound.Count) return;
+            if (CurrentCell != null && CurrentCell.RowIndex != NewRowIndex) CancelEdit();
+            bound.Refresh();
+        }
+
+        protected override void OnDataSourceChanged(EventArgs e)
+        {
+            Rebound();
+            base.OnDataSourceChanged(e);
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            Rebound();
+            base.OnBindingContextChanged(e);
+        }
+
         // Mono adds the new row's item through the binding, whose moves put the current cell in the first column and
         // come back here for the added item as for another new row, committing the first before the form's handlers
         // could fill it. As in .NET, the clicked cell stays current and a row holding an item is no new row to add.

@@ -364,6 +364,13 @@ namespace Octopus.Common.BaseForm
                 // Moves the header source onto the new row by key, which also makes the chained
                 // detail grid show its empty detail set.
                 PMasterBS.Position = PMasterBS.Find(PMasterKeyFields, PMasterid);
+                // With no header row at load Mono finds no relation to bind the lines to, so
+                // FFillControlData left them unbound; they are bound again now that a header exists.
+                if (!MyGrid.Columns.Contains(PDetailKeyFields))
+                {
+                    MyGrid.DataSource = null;
+                    FFillControlData();
+                }
                 FSetControlEnabled(1, 1);
                 // Sets PMasterStatus to 1, which FSaveData later reads to pick the insert path.
                 FSetOptCtrlStatus(1);
