@@ -45,12 +45,6 @@ namespace Octopus.Tests
             Sql("if not exists (select 1 from oppa068 where pa06801='" + TypeOut + "') insert into oppa068 (pa06801,pa06802,pa06803,pa06804,pa06805) values ('" + TypeOut + "','" + TypeOut + "',N'还出',1,1)");
             Sql("if not exists (select 1 from oppa069 where pa06901='T07BOM') insert into oppa069 (pa06901,pa06902,pa06903,pa06904) values ('T07BOM','" + G1 + "','" + G2 + "',2)");
             Sql("if not exists (select 1 from oppk005 where pk00501='T07OPEN') exec oppk005_insert 'T07OPEN','" + D1 + "','" + G2 + "','',1000,3,3000");
-            // Mono's DataGridView takes no columns from a detail BindingSource whose master list is empty, so every list keeps one bill.
-            foreach (string[] b in new[] { new[] { "pk011", "11", "06" }, new[] { "pk015", "12", "07" }, new[] { "pk019", "12", "07" }, new[] { "pk023", "12", "07" },
-                new[] { "pk027", "12", "07" }, new[] { "pk031", "12", "07" }, new[] { "pk035", "12", "07" }, new[] { "pk039", "11", "06" } })
-                for (int type = 0; type < (b[0] == "pk027" ? 2 : 1); type++)
-                    Sql("if not exists (select 1 from op" + b[0] + " where " + b[0] + "01='T07S" + b[0] + type + "') insert into op" + b[0] + " (" + b[0] + "01," + b[0] + "02," + b[0] + b[1] + "," + b[0] + b[2]
-                        + (b[0] == "pk027" ? ",pk02717" : "") + ") values ('T07S" + b[0] + type + "','T07S" + type + "','2000-01-01',0" + (b[0] == "pk027" ? "," + type : "") + ")");
         }
 
         static DataTable Sql(string sql)

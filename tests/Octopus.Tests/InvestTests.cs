@@ -40,9 +40,6 @@ namespace Octopus.Tests
             Sql("if not exists (select 1 from oppa056 where pa05601='" + Acct2 + "') insert into oppa056 (pa05601,pa05602,pa05603,pa05606) values ('" + Acct2 + "','T08B',N'银行账户',0)");
             Sql("if not exists (select 1 from oppa059 where pa05901='T08E') insert into oppa059 (pa05901,pa05902,pa05905,pa05906) values ('T08E',N'办公费','T08E',1)");
             Sql("if not exists (select 1 from oppa059 where pa05901='T08I') insert into oppa059 (pa05901,pa05902,pa05905,pa05906) values ('T08I',N'利息收入','T08I',0)");
-            // A bill in each list: under Mono a bill's edit form cannot bind its lines while its list is empty.
-            Sql("if not exists (select 1 from oppj011 where pj01101='T08FK') insert into oppj011 (pj01101,pj01102,pj01112,pj01117) values ('T08FK','T08FK',0,'2001-01-01')");
-            Sql("if not exists (select 1 from oppj015 where pj01501='T08SR') insert into oppj015 (pj01501,pj01502,pj01508,pj01513) values ('T08SR','T08SR',0,'2001-01-01')");
             Sql("if not exists (select 1 from oppa057 where pa05701='" + Sup + "') insert into oppa057 (pa05701,pa05702,pa05703,pa05729) values ('" + Sup + "','T08S',N'资金供应商',0)");
             Sql("if not exists (select 1 from oppa062 where pa06201='" + Cust + "') insert into oppa062 (pa06201,pa06202,pa06203,pa06231) values ('" + Cust + "','T08C',N'资金客户',0)");
         }
