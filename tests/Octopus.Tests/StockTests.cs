@@ -158,10 +158,8 @@ namespace Octopus.Tests
                 Assert.True(f.FUpdateMasterDetailDS(f.PMasterTableName + "_update"));
                 Assert.Equal(5, Convert.ToInt32(Scalar("select " + numCol + " from " + f.PDetailTableName + " where " + f.PDetailFKey + "='" + id + "'")));
 
-                // The list's own FDelData removes the grid row, which under Mono leaves the bound row in place; this is its save step.
-                f.PMasterds.Tables[f.PMasterTableName].Rows.Find(id).Delete();
-                f.PMasterStatus = 3;
-                Assert.True(f.FUpdateMasterDetailDS(f.PMasterTableName + "_delete"));
+                f.PMasterBS.Position = f.PMasterBS.Find(f.PMasterKeyFields, id);
+                Answering(() => Assert.True(f.FDelData()));
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from " + f.PDetailTableName + " where " + f.PDetailFKey + "='" + id + "'")));
                 Assert.Null(f.PMasterds.Tables[f.PMasterTableName].Rows.Find(id));
             }
