@@ -108,8 +108,6 @@ namespace Octopus.Tests
         {
             f.PFormRight = "11111";
             f.Show();
-            // Mono's DataGridView keeps the current cell it put in edit mode, marks that row modified and fails in CancelEdit when the list resets.
-            if (f is frmpkListForm) { ((frmpkListForm)(object)f).MyGrid.CurrentCell = null; f.PMasterds.AcceptChanges(); }
             return f;
         }
 

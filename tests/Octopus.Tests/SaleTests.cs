@@ -123,7 +123,6 @@ namespace Octopus.Tests
         {
             string id = Guid.NewGuid().ToString(), m = f.PMasterKeyFields.Substring(0, 5);
             DataTable mt = f.PMasterds.Tables[f.PMasterTableName];
-            f.PMasterds.AcceptChanges(); // Mono's grid binding leaves the loaded current row Modified with no change (reported to 006/010)
             DataRow r = mt.NewRow();
             r[f.PMasterKeyFields] = id;
             r[m + "03"] = Cust;

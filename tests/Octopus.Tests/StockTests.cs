@@ -85,9 +85,6 @@ namespace Octopus.Tests
         {
             if (f is frmClientBaseForm) ((frmClientBaseForm)(object)f).PFormRight = "11111";
             f.Show();
-            // Mono's DataGridView commits the read-only current cell that EditOnEnter put in edit mode, which marks
-            // the first row modified; under .NET the rows stay unchanged after loading.
-            if (f is frmpcListForm) ((frmpcListForm)(object)f).PMasterds.AcceptChanges();
             return f;
         }
 
