@@ -74,6 +74,9 @@ namespace Octopus.Tests
                 {
                     d.On<frmFreeMasterForm>(e =>
                     {
+                        // Cancelling the first bill empties the list again before the next one is added.
+                        Call(e, "SBCanel_Click", null, EventArgs.Empty);
+                        Call(e, "SBAdd_Click", null, EventArgs.Empty);
                         first = Enter(e, header, pick, amount, "SBSaveAdd_Click");
                         second = Enter(e, header, pick, amount, "SBSave_Click");
                         Assert.Equal(0, e.PMasterStatus);

@@ -364,11 +364,12 @@ namespace Octopus.Common.BaseForm
                 // Moves the header source onto the new row by key, which also makes the chained
                 // detail grid show its empty detail set.
                 PMasterBS.Position = PMasterBS.Find(PMasterKeyFields, PMasterid);
-                // With no header row at load Mono finds no relation to bind the lines to, so
-                // FFillControlData left them unbound; they are bound again now that a header exists.
-                if (!MyGrid.Columns.Contains(PDetailKeyFields))
+                // Mono gives no current-item change for the first header row of an empty list, and
+                // at load FFillControlData found no relation to bind; the lines are bound again now.
+                if (!(PDetailBS.List is DataView))
                 {
-                    MyGrid.DataSource = null;
+                    PDetailBS.DataSource = null;
+                    if (!MyGrid.Columns.Contains(PDetailKeyFields)) MyGrid.DataSource = null;
                     FFillControlData();
                 }
                 FSetControlEnabled(1, 1);
