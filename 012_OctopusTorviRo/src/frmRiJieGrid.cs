@@ -18,8 +18,8 @@ namespace Octopus.TorviRo
     {
         private System.ComponentModel.IContainer components;
         private myPanelTop myPanelTop1;
-        private myReflectionLabel myReflectionLabel1;
-        private BindingSource MyBDSource;
+        protected myReflectionLabel myReflectionLabel1;
+        protected BindingSource MyBDSource;
         public myDataGridViewWithNoBackColor MyGrid;
         private myPanelBottom myPanelBottom1;
         private myButton_c btnLogin;
