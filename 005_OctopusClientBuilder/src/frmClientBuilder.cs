@@ -357,8 +357,7 @@ namespace Octopus.ClientBuilder
             // unknown types get 40 bytes.
             Byte[] serverBytes = null;
 
-            // Because there is a single Receive call, a reply longer than this buffer, or one that
-            // arrives in several pieces, is cut at what the first call returns.
+            // A reply longer than this buffer is cut at the buffer's end.
             switch (recType)
             {
                 case "null":
@@ -386,6 +385,14 @@ namespace Octopus.ClientBuilder
                 // Receive blocks until data arrives or the 15-second ReceiveTimeout expires. A
                 // timeout or reset lands in the catch, which closes and nulls the socket.
                 lent = m_SocketClient.Client.Receive(serverBytes, 0, serverBytes.Length, SocketFlags.None);
+                // A DataSet reply (the 2 MiB buffers) can arrive in several pieces: the rest is read
+                // here, so that it is not taken for the replies that follow on the same socket.
+                while (serverBytes.Length > 40 && lent > 2 && lent < serverBytes.Length && FByteToDataset(serverBytes) == null)
+                {
+                    int more = m_SocketClient.Client.Receive(serverBytes, lent, serverBytes.Length - lent, SocketFlags.None);
+                    if (more == 0) break;
+                    lent += more;
+                }
             }
             catch (System.Exception error)
             {

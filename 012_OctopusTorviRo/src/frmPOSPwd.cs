@@ -354,6 +354,7 @@ namespace Octopus.TorviRo
             }
             else
             {
+                PUserPwd = txtcheckpwd.Text.Trim();
                 this.FMyMessageBox("新口令已生效!", 1);
                 this.DialogResult = DialogResult.OK;
             }

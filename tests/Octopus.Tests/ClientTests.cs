@@ -335,9 +335,9 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void ChangePassword_ChecksTheOldOne_AndStoresTheNew()
+        public void ChangePassword_ChecksTheOldOne_AndStoresTheNew_ThatTheLockThenTakes()
         {
-            string refused = null;
+            string refused = null, unlockedWith = null;
             using (Dialogs d = new Dialogs())
             {
                 Start(d, As("0001", "888888"));
@@ -352,11 +352,22 @@ namespace Octopus.Tests
                 });
                 Click(shell, "btnsetpwd_Click");
                 Assert.Equal(new[] { "新口令已生效!" }, d.Messages);
+                d.On<frmPOSLock>(f =>
+                {
+                    foreach (string p in new[] { "888888", "c10pwd" })
+                    {
+                        Ctl(f, "edPwd").Text = p;
+                        Call(f, "frmPOSLock_KeyUp", f, new KeyEventArgs(Keys.Return));
+                        if (unlockedWith == null && f.DialogResult == DialogResult.Yes) unlockedWith = p;
+                    }
+                });
+                Click(shell, "btnLockClient_Click");
             }
             object stored = Book().QueryDataset("select ey00305 from sdey003 where ey00301='0001'").Tables[0].Rows[0][0];
             Book().QueryNonQuery("update sdey003 set ey00305='888888' where ey00301='0001'");
             Assert.Equal("旧口令不正确!", refused);
             Assert.Equal("c10pwd", stored);
+            Assert.Equal("c10pwd", unlockedWith);
         }
 
         [Fact]
@@ -400,9 +411,11 @@ namespace Octopus.Tests
             Assert.Equal("16899", Get(shell, "m_ServerPort"));
         }
 
+        // The switch back to admin gives the menu of admin's first login, from the server's module data.
         [Fact]
-        public void LogoutThenLogin_AndSwitchUser()
+        public void LogoutThenLogin_AndSwitchUser_AndBackToAdmin()
         {
+            frmServerBuilder.PmodelData = Book().QueryDataset("exec getmodule 'admin'");
             using (Dialogs d = new Dialogs())
             {
                 Start(d, As("0001", "888888"));
@@ -416,13 +429,22 @@ namespace Octopus.Tests
                 Click(shell, "btnmylogin_Click");
                 Pump(() => answered && Login == 1);
                 Assert.Equal("admin", frmBaseForm.PUserCode);
-                answered = false;
-                Action<frmClientLogin> user = As("0001", "888888");
-                d.On<frmClientLogin>(f => { user(f); answered = true; });
-                Click(shell, "btnimchangeuser_Click");
-                Pump(() => answered && Login == 1);
-                Assert.Equal("0001", frmBaseForm.PUserCode);
-                Assert.Equal(new[] { "您是否确定注销系统?", "您是否确定切换到其他用户?" }, d.Messages);
+                string[] menu = TopMenu;
+                int desk = Desk.Length;
+                string version = ((ToolStripItem)Get(shell, "StatusVersion")).Text;
+                foreach (string[] login in new[] { new[] { "0001", "888888" }, new[] { "admin", "admin" } })
+                {
+                    answered = false;
+                    Action<frmClientLogin> user = As(login[0], login[1]);
+                    d.On<frmClientLogin>(f => { user(f); answered = true; });
+                    Click(shell, "btnimchangeuser_Click");
+                    Pump(() => answered && Login == 1);
+                    Assert.Equal(login[0], frmBaseForm.PUserCode);
+                }
+                Assert.Equal(menu, TopMenu);
+                Assert.Equal(desk, Desk.Length);
+                Assert.Equal(version, ((ToolStripItem)Get(shell, "StatusVersion")).Text);
+                Assert.Equal(new[] { "您是否确定注销系统?", "您是否确定切换到其他用户?", "您是否确定切换到其他用户?" }, d.Messages);
             }
         }
 
