@@ -201,7 +201,7 @@ namespace Octopus.ServerBuilder
             {
                 try
                 {
-                    RegistryKey regk = Registry.LocalMachine.OpenSubKey("SOFTWARE", true).OpenSubKey("Microsoft\\Microsoft SQL Server\\DORNERIO\\MSSQLServer\\CurrentVersion", true);
+                    RegistryKey regk = Registry.LocalMachine.OpenSubKey("SOFTWARE", true).OpenSubKey("Microsoft\\Microsoft SQL Server\\IM2\\MSSQLServer\\CurrentVersion", true);
 
                     int _int = 0;
                     //未检测到实例名称

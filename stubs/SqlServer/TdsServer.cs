@@ -1,4 +1,4 @@
-// SQL Server stand-in's TDS front end: the listener, one thread per connection, the requests (pre-login, login, SQL batch, RPC, transactions, attention) and the reply tokens.
+// SQL Server stand-in's TDS front end: the listener, the instance lookup (UDP), one thread per connection, the requests (pre-login, login with the sa password, SQL batch, RPC, transactions, attention) and the reply tokens.
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -8,18 +8,38 @@ namespace SqlServerStandIn
 {
     sealed class TdsServer
     {
-        readonly IEngine engine;
-        public TdsServer(IEngine engine) { this.engine = engine; }
+        readonly IEngine engine; readonly string password;
+        public TdsServer(IEngine engine, string password) { this.engine = engine; this.password = password; }
 
-        public void Run(int port)
+        public void Run(int port, int browser)
         {
-            var listener = new TcpListener(IPAddress.Loopback, port);
+            // All addresses of this machine, as an installed instance with its network protocols on: under Mono HOST\IM2 is HOST's interface address.
+            var listener = new TcpListener(IPAddress.Any, port);
             listener.Start();
-            Console.WriteLine($"SQL Server stand-in listening on 127.0.0.1:{port}");
+            Console.WriteLine($"SQL Server stand-in listening on port {port} of this machine");
+            if (browser > 0) new Thread(() => Browser(browser, port)) { IsBackground = true }.Start();
             while (true)
             {
                 var c = listener.AcceptTcpClient();
-                new Thread(() => new TdsConnection(engine, c).Serve()) { IsBackground = true }.Start();
+                new Thread(() => new TdsConnection(engine, c, password).Serve()) { IsBackground = true }.Start();
+            }
+        }
+
+        // The SQL Server Browser's instance lookup that SqlClient sends for HOST\IM2 (0x04, the instance name): answered with the TCP port.
+        // While another program holds the UDP port, the lookup waits for it.
+        static void Browser(int udp, int port)
+        {
+            UdpClient u;
+            for (bool told = false; ; told = true, Thread.Sleep(1000))
+                try { u = new UdpClient(new IPEndPoint(IPAddress.Any, udp)); break; }
+                catch (SocketException) { if (!told) Console.WriteLine($"UDP port {udp} is in use: instance lookups wait for it"); }
+            Console.WriteLine($"instance IM2 answering lookups on UDP port {udp}");
+            for (var from = new IPEndPoint(IPAddress.Any, 0); ;)
+            {
+                var q = u.Receive(ref from);
+                if (q.Length < 2 || q[0] != 4 || !Encoding.ASCII.GetString(q, 1, q.Length - 1).TrimEnd('\0').Equals("IM2", StringComparison.OrdinalIgnoreCase)) continue;
+                var a = Encoding.ASCII.GetBytes($"ServerName;{Dns.GetHostName()};InstanceName;IM2;IsClustered;No;Version;9.00.1399.06;tcp;{port};;");
+                u.Send([5, (byte)a.Length, (byte)(a.Length >> 8), .. a], from);
             }
         }
     }
@@ -27,12 +47,12 @@ namespace SqlServerStandIn
     sealed class TdsConnection
     {
         static int spids = 50;
-        readonly IEngine engine; readonly TcpClient client; readonly TdsIo io;
+        readonly IEngine engine; readonly TcpClient client; readonly TdsIo io; readonly string password;
         public readonly Session Session = new() { Spid = Interlocked.Increment(ref spids) };
         public string Database; public bool Browse; public long TranId;
         string loginDb;
 
-        public TdsConnection(IEngine engine, TcpClient client) { this.engine = engine; this.client = client; io = new TdsIo(client.GetStream()); }
+        public TdsConnection(IEngine engine, TcpClient client, string password) { this.engine = engine; this.client = client; this.password = password; io = new TdsIo(client.GetStream()); }
 
         public void Serve()
         {
@@ -89,7 +109,11 @@ namespace SqlServerStandIn
             }
             int packet = Math.Clamp(BitConverter.ToInt32(d, 8), 512, 32767);
             var sink = new TdsSink(this, false);
-            try { engine.Login(Session, F(40), F(44, true), F(68), sink); }
+            try
+            {
+                if (F(44, true) != password) throw new SqlServerError("Password did not match that for the login provided.");
+                engine.Login(Session, F(40), F(44, true), F(68), sink);
+            }
             catch (Exception e) { sink.Error(new SqlServerError("Login failed. " + e.Message, 18456, 14)); }
             if (Session.EngineState == null || sink.Failed) { sink.EndCall(false); io.Send(4, sink.B.ToArray()); return false; }
             loginDb = Session.Database;

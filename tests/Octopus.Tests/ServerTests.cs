@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -152,6 +153,53 @@ namespace Octopus.Tests
                 }
             }
             con.QueryNonQuery("delete from sdey001 where ey00101 in ('S91','S92')");
+        }
+
+        // The start finds the installed instance IM2 (the registry key the stand-in's setup leaves) and SData.DAT without
+        // its system database: the wizard checks sa's password on master, restores IM2SYSDB from sysdb.bak, makes the
+        // first book from prjdb.bak and writes SData.DAT, which the start then reads. The instance is a second stand-in
+        // over an empty data folder, reached as HOST\IM2 through its lookup on UDP 1434.
+        [Fact]
+        public void FirstStart_OnTheInstalledInstance_WizardCreatesTheSystemDatabaseAndABook()
+        {
+            string baks = Base + "IM2ServerDB";
+            bool madeBaks = !Directory.Exists(baks);
+            Directory.CreateDirectory(baks);
+            foreach (string f in new[] { "sysdb.bak", "prjdb.bak" }) File.Copy(Path.Combine(fx.Backups, f), baks + "/" + f, true);
+            Process instance = fx.Serve(Path.Combine(Path.GetDirectoryName(fx.Backups), "im2"), 1434, out int _);
+            try
+            {
+                WithSettings(() =>
+                {
+                    new rwXML().SetXmlFileValue(Base + "SData.DAT", "DbName", "");
+                    using (Dialogs d = new Dialogs())
+                    using (frmServerBuilder form = new frmServerBuilder())
+                    {
+                        d.On<frmWizard01>(w =>
+                        {
+                            Assert.False(Ctl(w, "Notify01").Visible);
+                            Ctl(w, "txtPassword").Text = "wrong";
+                            Click(w, "SBYes_Click");
+                            Ctl(w, "txtPassword").Text = "sa";
+                            Click(w, "SBYes_Click");
+                        });
+                        Assert.True((bool)Call(form, "F_InitStudioStr"));
+                        Assert.Equal(new[] { "数据库口令不正确,请重新输入!", "帐套创建完成,服务将启动!" }, d.Messages);
+                    }
+                    string host = Dns.GetHostName() + "\\IM2";
+                    Assert.Equal(host, new rwXML().GetXmlFileValue(Base + "SData.DAT", "ServerIP"));
+                    DataRow book = new ConSQL(frmServerBuilder.PconStudioStr).QueryDataset("select * from sdey001").Tables[0].Rows.Cast<DataRow>().Single();
+                    Assert.Equal(host + "|IM2PRJDB" + book["ey00101"], book["ey00104"] + "|" + book["ey00106"]);
+                    string bookDb = frmServerBuilder.PconStudioStr.Replace("IM2SYSDB", (string)book["ey00106"]);
+                    Assert.Equal(book["ey00101"], new ConSQL(bookDb).QueryDataset("select ps02301 from sdps023").Tables[0].Rows[0][0]);
+                });
+            }
+            finally
+            {
+                instance.Kill();
+                instance.WaitForExit(5000);
+                if (madeBaks) Directory.Delete(baks, true);
+            }
         }
 
         [Fact]

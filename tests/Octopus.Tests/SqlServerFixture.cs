@@ -18,8 +18,10 @@ namespace Octopus.Tests
     public class SqlServerFixture : IDisposable
     {
         Process server;
+        string dll;
         readonly string data = Path.Combine(Path.GetTempPath(), "sqlstandin-" + Guid.NewGuid().ToString("N"));
         public int Port { get; }
+        public string Backups { get { return Path.Combine(data, "bak"); } }
 
         public string ConnectionString(string database)
         {
@@ -36,21 +38,29 @@ namespace Octopus.Tests
         {
             var root = Path.GetDirectoryName(new Uri(typeof(SqlServerFixture).Assembly.CodeBase).LocalPath);
             while (!File.Exists(Path.Combine(root, "stubs", "SqlServer", "SqlServer.csproj"))) root = Path.GetDirectoryName(root);
-            var dll = Path.Combine(root, "stubs", "SqlServer", "bin", "SqlServer.dll");
+            dll = Path.Combine(root, "stubs", "SqlServer", "bin", "SqlServer.dll");
             if (!File.Exists(dll)) Run("build \"" + Path.Combine(root, "stubs", "SqlServer", "SqlServer.csproj") + "\" -nologo -v q");
-            Run("\"" + dll + "\" --setup --data \"" + data + "\" --bak \"" + Path.Combine(data, "bak") + "\"");
+            Run("\"" + dll + "\" --setup --data \"" + data + "\" --bak \"" + Backups + "\"");
+            server = Serve(data, 0, out int port);
+            return port;
+        }
+
+        // Starts a stand-in over the data folder on a free port; with a lookup port it also answers the instance lookup
+        // for HOST\IM2 there, once no other program holds that port.
+        public Process Serve(string dir, int browser, out int port)
+        {
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            port = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            server = Process.Start(Info("\"" + dll + "\" --port " + port + " --data \"" + data + "\""));
-            server.BeginOutputReadLine();
-            server.BeginErrorReadLine();
-            for (var until = DateTime.Now.AddSeconds(30); ; Thread.Sleep(100))
-            {
-                try { using (new TcpClient("127.0.0.1", port)) return port; }
-                catch (SocketException) { if (server.HasExited || DateTime.Now > until) throw new InvalidOperationException("SQL Server stand-in did not start"); }
-            }
+            Process p = Process.Start(Info("\"" + dll + "\" --port " + port + " --browser " + browser + " --data \"" + dir + "\""));
+            ManualResetEventSlim ready = new ManualResetEventSlim();
+            p.OutputDataReceived += (s, e) => { if (e.Data != null && e.Data.Contains(browser > 0 ? "answering lookups" : "listening on")) ready.Set(); };
+            p.BeginOutputReadLine();
+            p.BeginErrorReadLine();
+            if (ready.Wait(TimeSpan.FromSeconds(browser > 0 ? 120 : 30))) return p;
+            try { p.Kill(); } catch (InvalidOperationException) { }
+            throw new InvalidOperationException(browser > 0 ? "UDP port " + browser + " stayed in use: no instance lookup" : "SQL Server stand-in did not start");
         }
 
         static ProcessStartInfo Info(string args)
