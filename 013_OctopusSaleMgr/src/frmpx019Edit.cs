@@ -497,7 +497,7 @@ namespace Octopus.SaleMgr
                 // still fails.
                 if (string.IsNullOrEmpty(edpx01903.MyBar_ID.Trim()))
                 {
-                    FMyMessageBox("请选择供应商!", GV.PI_Message);
+                    FMyMessageBox("请选择客户!", GV.PI_Message);
                     edpx01903.Focus();
                     throw new Exception();
                 }

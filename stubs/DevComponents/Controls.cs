@@ -180,6 +180,32 @@ namespace DevComponents.DotNetBar.Controls
             base.OnBindingContextChanged(e);
         }
 
+        // Mono generates no column for a byte[] field (an ICollection to it); .NET gives it an image column in its place.
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            int at = 0;
+            foreach (System.ComponentModel.PropertyDescriptor p in BindingContext[DataSource, DataMember ?? ""].GetItemProperties())
+            {
+                int i = Columns.Count - 1;
+                while (i >= 0 && Columns[i].DataPropertyName != p.Name) i--;
+                if (i >= 0) at = i + 1;
+                else if (AutoGenerateColumns && p.PropertyType == typeof(byte[])) Columns.Insert(at++, new DataGridViewImageColumn { Name = p.Name, DataPropertyName = p.Name });
+            }
+            base.OnDataBindingComplete(e);
+        }
+
+        // Mono lays the Fill columns out again on resize, layout and added rows or columns, .NET also when a column is
+        // shown, hidden or weighted anew, as the lists do after binding: such a change lays them out before painting.
+        int fillLayout;
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            int key = 0;
+            foreach (DataGridViewColumn c in Columns) key = unchecked(key * 31 + (c.Visible ? 1 + (int)(c.FillWeight * 100) : 0));
+            if (key != fillLayout) { fillLayout = key; PerformLayout(); }
+            base.OnPaint(e);
+        }
+
         // Mono adds the new row's item through the binding, whose moves put the current cell in the first column and
         // come back here for the added item as for another new row, committing the first before the form's handlers
         // could fill it. As in .NET, the clicked cell stays current and a row holding an item is no new row to add.

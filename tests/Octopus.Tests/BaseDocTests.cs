@@ -164,6 +164,18 @@ namespace Octopus.Tests
             }
         }
 
+        [Fact]
+        public void Goods_list_hides_its_spare_columns_and_fits_its_captions()
+        {
+            using (frmpa058WithTree f = Open(new frmpa058WithTree { Tag = "1600513", PFormID = "1600513" }))
+            {
+                f.MyGrid.Refresh();
+                DataGridViewColumn name = f.MyGrid.Columns["pa05803"];
+                Assert.False(f.MyGrid.Columns["pa05837"].Visible);
+                Assert.True(name.Width >= TextRenderer.MeasureText(name.HeaderText, f.MyGrid.Font).Width, name.HeaderText + " " + name.Width);
+            }
+        }
+
         const string Admin = "00000000-0000-0000-0000-000000000001";
 
         /// <summary>Selects the grid row whose column col holds value and double-clicks it, as a user picks a row.</summary>

@@ -266,16 +266,33 @@ namespace Octopus.Tests
         }
 
         [Fact]
-        public void Receipt_settles_an_approved_sales_bill_and_lowers_the_receivable()
+        public void Receipt_picks_its_customer_and_settles_an_approved_sales_bill_lowering_the_receivable()
         {
             using (frmSaleListForm b = Open(new frmpx015()))
             using (frmSaleListForm p = Open(new frmpx019()))
             {
+                Sql("if not exists (select 1 from oppa050 where pa05001='T13R') insert into oppa050 (pa05001,pa05002,pa05003,pa05004,pa05005) values ('T13R',N'销售地区','','T13R','T13R')");
                 string bill = Enter(b, 2);
                 Check(b, bill, true);
                 decimal owed = Receivable();
                 using (frmFreeMasterForm e = EditForm(p, NewBill(p, new object[] { "px01904", 0, "px01905", Acct, "px01911", 20m })))
                 {
+                    // The customer is picked in its list, which opens on the first region (not the customer's), its captions shown; 地区列表 lists all.
+                    myTextBoxXWithButton cust = Field<myTextBoxXWithButton>(e, "edpx01903");
+                    cust.MyBar_ID = "";
+                    int width = 0, caption = 0;
+                    Dialogs(() => Call(e, "edpx01903Button_Click", null, EventArgs.Empty), s =>
+                    {
+                        frmpa062WithTree c = (frmpa062WithTree)s;
+                        c.MyGrid.Refresh();
+                        width = c.MyGrid.Columns["pa06203"].Width;
+                        caption = TextRenderer.MeasureText("客户名称", c.MyGrid.Font).Width;
+                        c.MyTree.SelectedNode = c.Pnode;
+                        foreach (DataGridViewRow r in c.MyGrid.Rows) if (Cust.Equals(r.Cells["pa06201"].Value)) c.MyGrid.CurrentCell = r.Cells["pa06203"];
+                        Call(c, "MyGrid_CellDoubleClick", c.MyGrid, new DataGridViewCellEventArgs(c.MyGrid.CurrentCell.ColumnIndex, c.MyGrid.CurrentCell.RowIndex));
+                    });
+                    Assert.True(width >= caption, width + " < " + caption);
+                    Assert.Equal(Cust, cust.MyBar_ID);
                     Dialogs(() => Call(e, "SBGen1_Click", null, EventArgs.Empty), s =>
                     {
                         foreach (DataGridViewRow r in ((frmGridSel)s).MyGrid1.Rows) r.Cells["选择"].Value = Convert.ToString(r.Cells["ID"].Value) == bill;
