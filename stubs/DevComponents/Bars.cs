@@ -59,6 +59,8 @@ namespace DevComponents.DotNetBar
                 strip = menu ? new MenuStrip() : new ToolStrip();
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 strip.Dock = DockStyle.Fill;
+                strip.Font = Font;
+                strip.Layout += WidenFarGap;
                 if (BackColor.A == 255) strip.BackColor = BackColor;
                 Controls.Add(strip);
                 strip.SendToBack();
@@ -67,6 +69,23 @@ namespace DevComponents.DotNetBar
             ItemViews.DisposeAll(strip.Items);
             ItemViews.AddAll(strip.Items, Items, menu);
             strip.ResumeLayout();
+        }
+
+        void WidenFarGap(object sender, LayoutEventArgs e)
+        {
+            ToolStripItem gap = strip.Items[ItemViews.FarGap];
+            if (gap == null) return;
+            int room = strip.DisplayRectangle.Width - gap.Margin.Horizontal;
+            foreach (ToolStripItem v in strip.Items)
+                if (v != gap && v.Available) room -= v.GetPreferredSize(Size.Empty).Width + v.Margin.Horizontal;
+            if (gap.Width != Math.Max(0, room)) gap.Width = Math.Max(0, room);
+        }
+
+        // The items show in the bar's font (a ToolStrip keeps its own).
+        protected override void OnFontChanged(EventArgs e)
+        {
+            base.OnFontChanged(e);
+            if (strip != null) strip.Font = Font;
         }
 
         protected override void OnControlAdded(ControlEventArgs e)

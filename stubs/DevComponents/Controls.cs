@@ -115,6 +115,16 @@ namespace DevComponents.DotNetBar.Controls
     {
         public Color DisabledBackColor { get; set; }
         public bool FocusHighlightEnabled { get; set; }
+
+        // Owner-drawn, the control draws its items itself: each item's text on the item's background, then the form's DrawItem.
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0 && e.Index < Items.Count)
+                TextRenderer.DrawText(e.Graphics, GetItemText(Items[e.Index]), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+            e.DrawFocusRectangle();
+            base.OnDrawItem(e);
+        }
     }
 
     public class CheckBoxX : CheckBox { }

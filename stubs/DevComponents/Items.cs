@@ -148,7 +148,10 @@ namespace DevComponents.DotNetBar
     // Builds ToolStrip views of items for bars, menus and context menus and keeps them in step with the items.
     internal static class ItemViews
     {
-        // Far-aligned toolbar items go to the right in the callers' order (a ToolStrip lays right-aligned items out from the right edge).
+        // Far-aligned toolbar items follow the others in the callers' order, after a gap (FarGap) that the bar widens to
+        // the room they leave, so that they end at the bar's far end.
+        public const string FarGap = "FarGap";
+
         public static void AddAll(ToolStripItemCollection target, SubItemsCollection items, bool menu)
         {
             List<ToolStripItem> left = new List<ToolStripItem>(), right = new List<ToolStripItem>();
@@ -157,10 +160,10 @@ namespace DevComponents.DotNetBar
                 if (i is DockContainerItem) continue;
                 ButtonItem b = i as ButtonItem;
                 List<ToolStripItem> side = !menu && b != null && b.ItemAlignment == eItemAlignment.Far ? right : left;
-                if (b != null && b.BeginGroup && left.Count + right.Count > 0) side.Add(new ToolStripSeparator { Alignment = side == right ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left });
+                if (b != null && b.BeginGroup && left.Count + right.Count > 0) side.Add(new ToolStripSeparator());
                 side.Add(Create(i, menu));
             }
-            right.Reverse();
+            if (right.Count > 0) left.Add(new ToolStripLabel { Name = FarGap, AutoSize = false, Width = 0, Overflow = ToolStripItemOverflow.Never });
             foreach (ToolStripItem v in left.Concat(right)) target.Add(v);
         }
 
@@ -197,7 +200,6 @@ namespace DevComponents.DotNetBar
             v.Click += delegate { item.RaiseClick(); };
             v.Disposed += delegate { item.Views.Remove(v); };
             ButtonItem bi = item as ButtonItem;
-            if (bi != null && bi.ItemAlignment == eItemAlignment.Far && !menu) v.Alignment = ToolStripItemAlignment.Right;
             if (bi != null && bi.ButtonStyle == eButtonStyle.ImageAndText) v.DisplayStyle = ToolStripItemDisplayStyle.ImageAndText;
             item.Views.Add(v);
             Sync(item, v);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -151,6 +152,34 @@ namespace Octopus.Tests
             Assert.Contains("客户端帐套", books);
             Assert.DoesNotContain("停用客户帐套", books);
             Assert.Equal(0, Login);
+        }
+
+        // Dark pixels a control paints inside its border, left of a drop-down arrow.
+        static int Ink(Control c)
+        {
+            using (Bitmap b = new Bitmap(c.Width, c.Height))
+            {
+                using (Graphics g = Graphics.FromImage(b)) g.Clear(Color.White);
+                c.DrawToBitmap(b, new Rectangle(Point.Empty, c.Size));
+                int n = 0;
+                for (int x = 3; x < b.Width - 20; x++)
+                    for (int y = 3; y < b.Height - 3; y++)
+                        if (b.GetPixel(x, y).GetBrightness() < 0.5f) n++;
+                return n;
+            }
+        }
+
+        [Fact]
+        public void Start_ShowsTheBookAndTheButtonCaptionsOfTheLoginDialog()
+        {
+            int[] ink = null;
+            using (Dialogs d = new Dialogs())
+                Start(d, f =>
+                {
+                    ink = new[] { "cbxAccount", "btnLogin", "btnExit" }.Select(n => Ink(Ctl(f, n))).ToArray();
+                    f.Close();
+                });
+            Assert.All(ink, n => Assert.True(n > 20));
         }
 
         [Fact]

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Octopus.BaseDoc;
@@ -213,6 +214,17 @@ namespace Octopus.Tests
                 using (frmFreeMasterForm e = EditForm(f, id)) Dialogs(() => Call(e, "FDelData"));
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from " + f.PMasterTableName + " where " + m + "01='" + id + "'")));
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from " + f.PDetailTableName + " where " + f.PDetailFKey + "='" + id + "'")));
+            }
+        }
+
+        [Fact]
+        public void List_shows_add_and_edit_on_its_toolbar()
+        {
+            using (frmSaleListForm f = Open(new frmpx011()))
+            {
+                ToolStrip bar = (ToolStrip)Field<Control>(f, "MyTopTool").Controls[0];
+                foreach (string text in new[] { "新增", "修改" })
+                    Assert.Equal(ToolStripItemPlacement.Main, bar.Items.Cast<ToolStripItem>().Single(i => i.Text == text).Placement);
             }
         }
 
