@@ -87,7 +87,7 @@ CREATE TABLE oppa058 (
   pa05806 varchar(36) DEFAULT '', pa05807 varchar(36) DEFAULT '', pa05808 nvarchar(100), pa05809 int, pa05810 decimal(18,4),
   pa05811 varchar(36) DEFAULT '', pa05812 int, pa05813 int, pa05814 int, pa05815 int, pa05816 decimal(18,4), pa05817 decimal(18,4), pa05818 int,
   pa05819 int, pa05820 int, pa05821 image, pa05822 nvarchar(255), pa05823 int, pa05824 varchar(36) DEFAULT '', pa05825 nvarchar(100),
-  pa05826 nvarchar(100), pa05827 decimal(18,4), pa05828 decimal(18,4), pa05829 decimal(18,4), pa05830 decimal(18,4), pa05831 decimal(18,4),
+  pa05826 nvarchar(100), pa05827 decimal(18,4) DEFAULT 0, pa05828 decimal(18,4) DEFAULT 0, pa05829 decimal(18,4) DEFAULT 0, pa05830 decimal(18,4), pa05831 decimal(18,4),
   pa05832 decimal(18,4), pa05833 decimal(18,4), pa05834 decimal(18,4), pa05835 decimal(18,4), pa05836 decimal(18,4), pa05837 varchar(36) DEFAULT ''
 )
 GO
@@ -630,7 +630,7 @@ BEGIN
     RETURN
   END
 END
-INSERT INTO oppa058 (pa05801,pa05802,pa05803,pa05804,pa05805,pa05806,pa05807,pa05808,pa05809,pa05810,pa05811,pa05812,pa05813,pa05814,pa05815,pa05816,pa05817,pa05818,pa05819,pa05820,pa05821,pa05822,pa05823,pa05824,pa05825,pa05826,pa05827,pa05828,pa05829,pa05830,pa05831,pa05832,pa05833,pa05834,pa05835,pa05836,pa05837) VALUES (@pa05801,@pa05802,@pa05803,@pa05804,@pa05805,isnull(@pa05806,''),isnull(@pa05807,''),@pa05808,@pa05809,@pa05810,isnull(@pa05811,''),@pa05812,@pa05813,@pa05814,@pa05815,@pa05816,@pa05817,@pa05818,@pa05819,@pa05820,@pa05821,@pa05822,@pa05823,isnull(@pa05824,''),@pa05825,@pa05826,@pa05827,@pa05828,@pa05829,@pa05830,@pa05831,@pa05832,@pa05833,@pa05834,@pa05835,@pa05836,isnull(@pa05837,''))
+INSERT INTO oppa058 (pa05801,pa05802,pa05803,pa05804,pa05805,pa05806,pa05807,pa05808,pa05809,pa05810,pa05811,pa05812,pa05813,pa05814,pa05815,pa05816,pa05817,pa05818,pa05819,pa05820,pa05821,pa05822,pa05823,pa05824,pa05825,pa05826,pa05827,pa05828,pa05829,pa05830,pa05831,pa05832,pa05833,pa05834,pa05835,pa05836,pa05837) VALUES (@pa05801,@pa05802,@pa05803,@pa05804,@pa05805,isnull(@pa05806,''),isnull(@pa05807,''),@pa05808,@pa05809,@pa05810,isnull(@pa05811,''),@pa05812,@pa05813,@pa05814,@pa05815,@pa05816,@pa05817,@pa05818,@pa05819,@pa05820,@pa05821,@pa05822,@pa05823,isnull(@pa05824,''),@pa05825,@pa05826,isnull(@pa05827,0),isnull(@pa05828,0),isnull(@pa05829,0),@pa05830,@pa05831,@pa05832,@pa05833,@pa05834,@pa05835,@pa05836,isnull(@pa05837,''))
 SELECT @pa05802 AS pa05802
 GO
 CREATE PROCEDURE oppa058_update

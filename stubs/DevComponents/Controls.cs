@@ -1,5 +1,6 @@
 // Stand-in for the DevComponents control library, written from its callers: simple controls on WinForms bases.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -129,16 +130,31 @@ namespace DevComponents.DotNetBar.Controls
 
         protected override DataGridViewRowCollection CreateRowsInstance() { return new BoundRows(this); }
 
-        // .NET writes an edited cell back only when it changed; Mono always does, which marks the bound row Modified.
+        // .NET writes an edited cell back only when it changed, and an emptied one as the data source's null (DBNull);
+        // Mono always writes, which marks the bound row Modified, and fails to parse an empty number, keeping the old one.
         void EndUnchangedEdit()
         {
             DataGridViewCell c = CurrentCell;
-            if (c != null && c.IsInEditMode && c.RowIndex != NewRowIndex && Equals(c.EditedFormattedValue, c.FormattedValue)) CancelEdit();
+            if (c == null || !c.IsInEditMode || c.RowIndex == NewRowIndex) return;
+            if (Equals(c.EditedFormattedValue, c.FormattedValue)) CancelEdit();
+            else if (Equals(c.EditedFormattedValue, c.InheritedStyle.NullValue))
+            {
+                c.Value = c.InheritedStyle.DataSourceNullValue;
+                CancelEdit();
+            }
+        }
+
+        // Mono keeps as current a cell whose row a reset of the list took away (a new filter or a reload) and raises its
+        // leave with no column on the next move; .NET sets the current cell anew then, so nothing leaves that cell.
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex >= 0 && e.RowIndex < RowCount) base.OnCellLeave(e);
         }
 
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             EndUnchangedEdit();
+            if (rowIndex != CurrentCellAddress.Y) Touched();
             if (addingColumn >= 0 && rowIndex >= 0) columnIndex = addingColumn;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
@@ -149,6 +165,13 @@ namespace DevComponents.DotNetBar.Controls
             base.OnLeave(e);
         }
 
+        // Mono ends the edit on a click before it moves the current cell.
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            EndUnchangedEdit();
+            base.OnMouseDown(e);
+        }
+
         // Mono swaps a chained source's list (the lines of the next header) and keeps its position, which past the
         // new list's end fails the grid's next edit end. As in .NET, an edit of the old list's row is dropped and the
         // position comes back in range before the rows reload.
@@ -156,6 +179,7 @@ namespace DevComponents.DotNetBar.Controls
 
         void Rebound()
         {
+            Touched();
             if (bound != null) bound.MetaDataChanged -= ListSwapped;
             bound = DataSource != null && BindingContext != null ? (CurrencyManager)BindingContext[DataSource, DataMember ?? ""] : null;
             if (bound != null) bound.MetaDataChanged += ListSwapped;
@@ -189,6 +213,37 @@ namespace DevComponents.DotNetBar.Controls
             addingColumn = CurrentCellAddress.X;
             try { base.OnUserAddedRow(e); }
             finally { addingColumn = -1; }
+            if (bound == null || !(bound.Current is IEditableObject)) return;
+            untouched = bound.Current;
+            bound.ListChanged += DropUntouched;
+        }
+
+        // Mono keeps the new row's added item when other items are added to its list (a form adding picked lines to
+        // the table) and commits it, empty, on the next move. As in .NET, an untouched new row is dropped then; the grid
+        // row that showed it goes with it, and turning the new row off and on puts a fresh one at the end.
+        object untouched;
+
+        void Touched()
+        {
+            if (untouched == null) return;
+            untouched = null;
+            bound.ListChanged -= DropUntouched;
+        }
+
+        void DropUntouched(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType != ListChangedType.ItemAdded || bound.List[e.NewIndex] == untouched) return;
+            IEditableObject item = (IEditableObject)untouched;
+            Touched();
+            item.CancelEdit();
+            AllowUserToAddRows = false;
+            AllowUserToAddRows = true;
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == NewRowIndex) Touched();
+            base.OnCellValueChanged(e);
         }
 
         // As in .NET, removing a row of a bound grid (Remove, RemoveAt) removes its item through the binding.

@@ -46,6 +46,15 @@ namespace Octopus.Tests
             return id;
         }
 
+        /// <summary>Clicks a cell of the grid with the mouse.</summary>
+        static void Click(DataGridView g, string col, int row)
+        {
+            System.Drawing.Rectangle c = g.GetCellDisplayRectangle(g.Columns[col].Index, row, false);
+            MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, c.X + 2, c.Y + 2, 0);
+            Call(g, "OnMouseDown", m);
+            Call(g, "OnMouseUp", m);
+        }
+
         static object Scalar(string sql)
         {
             return new frmBaseForm().FRunTextDS(sql).Tables[0].Rows[0][0];
@@ -104,6 +113,49 @@ namespace Octopus.Tests
             {
                 Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from " + master + "='" + id + "'")));
                 Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from " + fkey + "='" + id + "'")));
+            }
+        }
+
+        // A sales and a purchase order: two goods picked from the new row (one saved without prices), a line's
+        // quantity typed after clicking it, the other line deleted and the bill saved.
+        [Theory]
+        [InlineData(typeof(frmpx011), "edpx01103=T13C", "px01204")]
+        [InlineData(typeof(frmpc011), "edpc01103=T16S", "pc01204")]
+        public void Orders_take_picked_lines_edited_and_deleted_in_the_grid(Type list, string header, string qty)
+        {
+            new StockTests(fx).Dispose();
+            new SaleTests(fx);
+            Scalar("update oppa058 set pa05827=10, pa05828=10 where pa05801='T13G'; if not exists (select 1 from oppa058 where pa05801='T23G') insert into oppa058 (pa05801,pa05802,pa05803,pa05819,pa05820) values ('T23G','T23G',N'无价货品',1,0); select 1");
+            string lines = null;
+            using (frmCustomListForm f = (frmCustomListForm)Activator.CreateInstance(list))
+            {
+                f.PFormRight = "11111";
+                f.Show();
+                using (Dialogs d = new Dialogs())
+                {
+                    d.On<frmFreeMasterForm>(e =>
+                    {
+                        foreach (string p in header.Split(' ')) Pick(e, p.Split('=')[0], p.Split('=')[1]);
+                        DataGridView g = e.MyGrid;
+                        g.CurrentCell = g.Rows[g.RowCount - 1].Cells["pa05803"];
+                        Call(e, "FGridDoubleCellClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, g.CurrentCell.RowIndex));
+                        Click(g, qty, 0);
+                        g.EditingControl.Text = "3";
+                        Click(g, qty, 1);
+                        Call(e, "btnDelDetail_Click", null, EventArgs.Empty);
+                        lines = e.PDetailTableName + " where " + e.PDetailFKey + "='" + e.PMasterid + "'";
+                        Call(e, "SBSave_Click", null, EventArgs.Empty);
+                        Assert.Equal(0, e.PMasterStatus);
+                        e.Close();
+                    });
+                    d.On<frmGoodsSelect>(s =>
+                    {
+                        foreach (DataRow r in s.PMasterds.Tables[s.PMasterTableName].Select("pa05801 in ('T13G','T23G')")) s.m_RunDT.ImportRow(r);
+                        s.DialogResult = DialogResult.Yes;
+                    });
+                    Call(f, "FAddData");
+                }
+                Assert.Equal("1 3", Scalar("select cast(count(*) as varchar) + ' ' + cast(sum(" + qty + ") as varchar) from " + lines).ToString());
             }
         }
     }

@@ -194,6 +194,50 @@ namespace Octopus.Tests
             }
         }
 
+        /// <summary>Clicks a cell of the grid with the mouse and, when text is given, types it into the cell.</summary>
+        static void Type(DataGridView g, string col, string goods, string text)
+        {
+            int row = g.Rows.Cast<DataGridViewRow>().First(r => Equals(r.Cells["pk00503"].Value, goods)).Index;
+            System.Drawing.Rectangle c = g.GetCellDisplayRectangle(g.Columns[col].Index, row, false);
+            MouseEventArgs m = new MouseEventArgs(MouseButtons.Left, 1, c.X + 2, c.Y + 2, 0);
+            Call(g, "OnMouseDown", m);
+            Call(g, "OnMouseUp", m);
+            if (text != null) g.EditingControl.Text = text;
+        }
+
+        [Fact]
+        public void Opening_stock_takes_quantities_typed_cell_to_cell_and_refuses_a_cleared_one()
+        {
+            Sql("delete from oppk005 where pk00502='" + D2 + "'");
+            using (frmpk005New f = Open(new frmpk005New()))
+            using (Dialogs d = new Dialogs())
+            {
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName(D2);
+                d.On<Octopus.BaseDoc.frmGoodsSelect>(s =>
+                {
+                    foreach (DataRow g in s.PMasterds.Tables[s.PMasterTableName].Select("pa05801 in ('" + G1 + "','" + G2 + "')")) s.m_RunDT.ImportRow(g);
+                    s.DialogResult = DialogResult.Yes;
+                });
+                Call(f, "FGenData");
+                Type(f.MyGrid, "pk00505", G1, "5");
+                Type(f.MyGrid, "pk00505", G2, "7");
+                Type(f.MyGrid, "pk00506", G1, null);
+                Call(f, "SBSave_Click", null, EventArgs.Empty);
+                Call(f, "SBEdit_Click", null, EventArgs.Empty);
+                Type(f.MyGrid, "pk00505", G2, "7");
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName(D1);
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName(D2);
+                Type(f.MyGrid, "pk00505", G1, "");
+                Type(f.MyGrid, "pk00505", G2, null);
+                Call(f, "SBSave_Click", null, EventArgs.Empty);
+                Assert.Equal(new[] { "请填写货品数量!" }, d.Messages);
+                Call(f, "SBCanel_Click", null, EventArgs.Empty);
+            }
+            Assert.Equal(5, Convert.ToInt32(Scalar("select pk00505 from oppk005 where pk00502='" + D2 + "' and pk00503='" + G1 + "'")));
+            Assert.Equal(7, Convert.ToInt32(Scalar("select pk00505 from oppk005 where pk00502='" + D2 + "' and pk00503='" + G2 + "'")));
+            Sql("delete from oppk005 where pk00502='" + D2 + "'");
+        }
+
         [Fact]
         public void Warehouse_right_is_given_to_a_picked_employee()
         {
