@@ -60,6 +60,7 @@ namespace DevComponents.DotNetBar
                 strip.GripStyle = ToolStripGripStyle.Hidden;
                 strip.Dock = DockStyle.Fill;
                 strip.Font = Font;
+                strip.Layout += ClearHostedControls;
                 strip.Layout += WidenFarGap;
                 if (BackColor.A == 255) strip.BackColor = BackColor;
                 Controls.Add(strip);
@@ -69,6 +70,15 @@ namespace DevComponents.DotNetBar
             ItemViews.DisposeAll(strip.Items);
             ItemViews.AddAll(strip.Items, Items, menu);
             strip.ResumeLayout();
+        }
+
+        // The items begin after the controls the forms place on the bar (the tree lists' 包含下级 check box and buttons),
+        // not under them.
+        void ClearHostedControls(object sender, LayoutEventArgs e)
+        {
+            int near = 0;
+            foreach (Control c in Controls) if (c != strip && c.Visible) near = Math.Max(near, c.Right);
+            if (strip.Padding.Left != near) strip.Padding = new Padding(near, strip.Padding.Top, strip.Padding.Right, strip.Padding.Bottom);
         }
 
         void WidenFarGap(object sender, LayoutEventArgs e)
@@ -93,6 +103,7 @@ namespace DevComponents.DotNetBar
             base.OnControlAdded(e);
             if (e.Control is PanelDockContainer) e.Control.Dock = DockStyle.Fill;
             else if (strip != null && e.Control != strip) strip.SendToBack();
+            if (e.Control != strip) e.Control.VisibleChanged += delegate { if (strip != null) strip.PerformLayout(); };
         }
     }
 

@@ -2,6 +2,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Octopus.BaseDoc;
@@ -173,6 +174,19 @@ namespace Octopus.Tests
                 DataGridViewColumn name = f.MyGrid.Columns["pa05803"];
                 Assert.False(f.MyGrid.Columns["pa05837"].Visible);
                 Assert.True(name.Width >= TextRenderer.MeasureText(name.HeaderText, f.MyGrid.Font).Width, name.HeaderText + " " + name.Width);
+            }
+        }
+
+        [Fact]
+        public void Goods_list_shows_its_toolbar_items_beside_the_controls_on_its_bar()
+        {
+            using (frmpa058WithTree f = Open(new frmpa058WithTree { Tag = "1600513", PFormID = "1600513" }))
+            {
+                ToolStrip bar = f.MyTopTool.Controls.OfType<ToolStrip>().Single();
+                Assert.Equal(ToolStripItemPlacement.Main, bar.Items.Cast<ToolStripItem>().Single(i => i.Text == "修改").Placement);
+                foreach (ToolStripItem i in bar.Items)
+                    foreach (Control c in f.MyTopTool.Controls)
+                        if (i.Placement == ToolStripItemPlacement.Main && c != bar && c.Visible) Assert.False(c.Bounds.IntersectsWith(i.Bounds), i.Text + " under " + c.Text);
             }
         }
 
