@@ -155,10 +155,14 @@ namespace DevComponents.DotNetBar.Controls
         }
 
         // Mono keeps as current a cell whose row a reset of the list took away (a new filter or a reload) and raises its
-        // leave with no column on the next move; .NET sets the current cell anew then, so nothing leaves that cell.
+        // leave with no column on the next move; clearing the rows for a reset (a save accepting the changes), it moves
+        // the current cell off them and raises its leave. .NET sets the current cell anew then, so nothing leaves that
+        // cell and no leave handler writes into the rows just accepted.
+        bool clearing;
+
         protected override void OnCellLeave(DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex >= 0 && e.RowIndex < RowCount) base.OnCellLeave(e);
+            if (!clearing && e.ColumnIndex >= 0 && e.RowIndex < RowCount) base.OnCellLeave(e);
         }
 
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
@@ -292,6 +296,14 @@ namespace DevComponents.DotNetBar.Controls
                 DataGridView g = DataGridView;
                 if (g.DataSource == null || row.IsNewRow) base.Remove(row);
                 else ((CurrencyManager)g.BindingContext[g.DataSource, g.DataMember]).RemoveAt(row.Index);
+            }
+
+            public override void Clear()
+            {
+                DataGridViewX g = (DataGridViewX)DataGridView;
+                g.clearing = true;
+                try { base.Clear(); }
+                finally { g.clearing = false; }
             }
         }
     }

@@ -117,7 +117,7 @@ namespace Octopus.Tests
         }
 
         // A sales and a purchase order: two goods picked from the new row (one saved without prices), a line's
-        // quantity typed after clicking it, the other line deleted and the bill saved.
+        // quantity typed after clicking it, the other line deleted and the bill saved, then approved and unapproved in the list.
         [Theory]
         [InlineData(typeof(frmpx011), "edpx01103=T13C", "px01204")]
         [InlineData(typeof(frmpc011), "edpc01103=T16S", "pc01204")]
@@ -126,7 +126,7 @@ namespace Octopus.Tests
             new StockTests(fx).Dispose();
             new SaleTests(fx);
             Scalar("update oppa058 set pa05827=10, pa05828=10 where pa05801='T13G'; if not exists (select 1 from oppa058 where pa05801='T23G') insert into oppa058 (pa05801,pa05802,pa05803,pa05819,pa05820) values ('T23G','T23G',N'无价货品',1,0); select 1");
-            string lines = null;
+            string lines = null, head = null, check = null;
             using (frmCustomListForm f = (frmCustomListForm)Activator.CreateInstance(list))
             {
                 f.PFormRight = "11111";
@@ -144,6 +144,8 @@ namespace Octopus.Tests
                         Click(g, qty, 1);
                         Call(e, "btnDelDetail_Click", null, EventArgs.Empty);
                         lines = e.PDetailTableName + " where " + e.PDetailFKey + "='" + e.PMasterid + "'";
+                        head = e.PMasterTableName + " where " + e.PMasterKeyFields + "='" + e.PMasterid + "'";
+                        check = e.PMasterCheckField;
                         Call(e, "SBSave_Click", null, EventArgs.Empty);
                         Assert.Equal(0, e.PMasterStatus);
                         e.Close();
@@ -154,6 +156,10 @@ namespace Octopus.Tests
                         s.DialogResult = DialogResult.Yes;
                     });
                     Call(f, "FAddData");
+                    Call(f, "SBCheckOne_Click", null, EventArgs.Empty);
+                    Assert.Equal(1, Convert.ToInt32(Scalar("select " + check + " from " + head)));
+                    Call(f, "SBUnCheckOne_Click", null, EventArgs.Empty);
+                    Assert.Equal(2, Convert.ToInt32(Scalar("select " + check + " from " + head)));
                 }
                 Assert.Equal("1 3", Scalar("select cast(count(*) as varchar) + ' ' + cast(sum(" + qty + ") as varchar) from " + lines).ToString());
             }
