@@ -222,7 +222,7 @@ namespace DevComponents.DotNetBar.Controls
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
             int at = 0;
-            foreach (System.ComponentModel.PropertyDescriptor p in BindingContext[DataSource, DataMember ?? ""].GetItemProperties())
+            foreach (PropertyDescriptor p in BindingContext[DataSource, DataMember ?? ""].GetItemProperties())
             {
                 int i = Columns.Count - 1;
                 while (i >= 0 && Columns[i].DataPropertyName != p.Name) i--;

@@ -165,8 +165,9 @@ namespace Octopus.Tests
             }
         }
 
+        // The goods list: spare columns hidden, captions fitting their columns, toolbar items beside the controls on its bar.
         [Fact]
-        public void Goods_list_hides_its_spare_columns_and_fits_its_captions()
+        public void Goods_list_fits_its_captions_and_shows_its_toolbar_beside_the_controls_on_its_bar()
         {
             using (frmpa058WithTree f = Open(new frmpa058WithTree { Tag = "1600513", PFormID = "1600513" }))
             {
@@ -174,14 +175,6 @@ namespace Octopus.Tests
                 DataGridViewColumn name = f.MyGrid.Columns["pa05803"];
                 Assert.False(f.MyGrid.Columns["pa05837"].Visible);
                 Assert.True(name.Width >= TextRenderer.MeasureText(name.HeaderText, f.MyGrid.Font).Width, name.HeaderText + " " + name.Width);
-            }
-        }
-
-        [Fact]
-        public void Goods_list_shows_its_toolbar_items_beside_the_controls_on_its_bar()
-        {
-            using (frmpa058WithTree f = Open(new frmpa058WithTree { Tag = "1600513", PFormID = "1600513" }))
-            {
                 ToolStrip bar = f.MyTopTool.Controls.OfType<ToolStrip>().Single();
                 Assert.Equal(ToolStripItemPlacement.Main, bar.Items.Cast<ToolStripItem>().Single(i => i.Text == "修改").Placement);
                 foreach (ToolStripItem i in bar.Items)
