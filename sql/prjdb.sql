@@ -972,6 +972,20 @@ CREATE PROCEDURE sdps022_delete @ps02201 varchar(36)
 AS
 DELETE FROM sdps022 WHERE ps02201=@ps02201
 GO
+-- The number a bill gets by its coding rule @ps02202 (系统编码规则, as 003 frmps022.FFillExample shows it): the bill code
+-- ps02204, the part of the bill date chosen in ps02207 (0 年, 1 年月, 2 月年, 3 年月日, 4 月日年) and a serial of ps02205 + 2
+-- digits, one above the highest serial that the numbers in @field of @table carry after that code and date part.
+CREATE PROCEDURE sdps022_code @ps02202 varchar(36), @date varchar(10), @table sysname, @field sysname, @no nvarchar(100) OUTPUT
+AS
+DECLARE @d char(8), @k int, @len int, @n bigint, @pat nvarchar(200), @sql nvarchar(4000)
+SELECT @no = '', @k = 3, @len = 4, @d = convert(char(8), isnull(cast(nullif(@date,'') AS datetime), getdate()), 112)
+SELECT @no = isnull(ps02204,''), @k = isnull(ps02207,3), @len = isnull(ps02205,2) + 2 FROM sdps022 WHERE ps02202 = @ps02202
+SET @no = @no + CASE @k WHEN 0 THEN left(@d,4) WHEN 1 THEN left(@d,6) WHEN 2 THEN substring(@d,5,2) + left(@d,4) WHEN 4 THEN right(@d,4) + left(@d,4) ELSE @d END
+SET @pat = @no + replicate('[0-9]', @len)
+SET @sql = N'SELECT @n = max(cast(right(' + @field + N',@len) AS bigint)) FROM ' + @table + N' WHERE ' + @field + N' LIKE @pat'
+EXEC sp_executesql @sql, N'@len int, @pat nvarchar(200), @n bigint OUTPUT', @len, @pat, @n OUTPUT
+SET @no = @no + right(replicate('0', @len) + cast(isnull(@n,0) + 1 AS varchar(20)), @len)
+GO
 CREATE PROCEDURE sdps023_select @where nvarchar(4000) = N'1=1'
 AS
 DECLARE @sql nvarchar(4000)
@@ -1518,17 +1532,17 @@ INSERT INTO sdps021 (ps02101,ps02102,ps02103,ps02104,ps02105,ps02106,ps02107,ps0
 ('SC01',N'采购单据','','SC01',0,'','01',1), ('SC02',N'销售单据','','SC02',0,'','02',1), ('SC03',N'库存单据','','SC03',0,'','03',1),
 ('SC04',N'资金单据','','SC04',0,'','04',1), ('SC05',N'零售单据','','SC05',0,'','05',1)
 INSERT INTO sdps022 (ps02201,ps02202,ps02203,ps02204,ps02205,ps02206,ps02207,ps02208,ps02209) VALUES
-('AutoCodeCD','AutoCodeCD',N'采购订单','CD',3,'SC01',2,1,1), ('AutoCodeCF','AutoCodeCF',N'采购付款单','CF',3,'SC01',2,1,1),
-('AutoCodeCS','AutoCodeCS',N'采购收货单','CS',3,'SC01',2,1,1), ('AutoCodeCT','AutoCodeCT',N'采购退货单','CT',3,'SC01',2,1,1),
-('AutoCodeFF','AutoCodeFF',N'采购费用分摊','FF',3,'SC01',2,1,1), ('AutoCodeGR','AutoCodeGR',N'估价入库单','GR',3,'SC01',2,1,1),
-('AutoCodeXC','AutoCodeXC',N'现款采购单','XC',3,'SC01',2,1,1), ('AutoCodeDJ','AutoCodeDJ',N'代销结算单','DJ',3,'SC02',2,1,1),
-('AutoCodeWD','AutoCodeWD',N'委托代销单','WD',3,'SC02',2,1,1), ('AutoCodeXD','AutoCodeXD',N'销售订单','XD',3,'SC02',2,1,1),
-('AutoCodeXK','AutoCodeXK',N'销售开单','XK',3,'SC02',2,1,1), ('AutoCodeXT','AutoCodeXT',N'销售退货单','XT',3,'SC02',2,1,1),
-('AutoCodeXX','AutoCodeXX',N'现款销售单','XX',3,'SC02',2,1,1), ('AutoCodeCJ','AutoCodeCJ',N'产品进仓单','CJ',3,'SC03',2,1,1),
-('AutoCodeCP','AutoCodeCP',N'库存盘点单','CP',3,'SC03',2,1,1), ('AutoCodeDB','AutoCodeDB',N'仓库调拨单','DB',3,'SC03',2,1,1),
-('AutoCodeKB','AutoCodeKB',N'其他库存变动单','KB',3,'SC03',2,1,1), ('AutoCodeLL','AutoCodeLL',N'领料单','LL',3,'SC03',2,1,1),
-('AutoCodeTJ','AutoCodeTJ',N'存货调价单','TJ',3,'SC03',2,1,1), ('AutoCodeTL','AutoCodeTL',N'退料单','TL',3,'SC03',2,1,1),
-('AutoCodeFK','AutoCodeFK',N'费用开支单','FK',3,'SC04',2,1,1), ('AutoCodeMV','AutoCodeMV',N'银行存取款','MV',3,'SC04',2,1,1),
-('AutoCodeSR','AutoCodeSR',N'其他收入单','SR',3,'SC04',2,1,1), ('AutoCodeCN','AutoCodeCN',N'会员卡号','CN',3,'SC05',2,1,1)
+('AutoCodeCD','AutoCodeCD',N'采购订单','CD',2,'SC01',3,1,1), ('AutoCodeCF','AutoCodeCF',N'采购付款单','CF',2,'SC01',3,1,1),
+('AutoCodeCS','AutoCodeCS',N'采购收货单','CS',2,'SC01',3,1,1), ('AutoCodeCT','AutoCodeCT',N'采购退货单','CT',2,'SC01',3,1,1),
+('AutoCodeFF','AutoCodeFF',N'采购费用分摊','FF',2,'SC01',3,1,1), ('AutoCodeGR','AutoCodeGR',N'估价入库单','GR',2,'SC01',3,1,1),
+('AutoCodeXC','AutoCodeXC',N'现款采购单','XC',2,'SC01',3,1,1), ('AutoCodeDJ','AutoCodeDJ',N'代销结算单','DJ',2,'SC02',3,1,1),
+('AutoCodeWD','AutoCodeWD',N'委托代销单','WD',2,'SC02',3,1,1), ('AutoCodeXD','AutoCodeXD',N'销售订单','XD',2,'SC02',3,1,1),
+('AutoCodeXK','AutoCodeXK',N'销售开单','XK',2,'SC02',3,1,1), ('AutoCodeXT','AutoCodeXT',N'销售退货单','XT',2,'SC02',3,1,1),
+('AutoCodeXX','AutoCodeXX',N'现款销售单','XX',2,'SC02',3,1,1), ('AutoCodeCJ','AutoCodeCJ',N'产品进仓单','CJ',2,'SC03',3,1,1),
+('AutoCodeCP','AutoCodeCP',N'库存盘点单','CP',2,'SC03',3,1,1), ('AutoCodeDB','AutoCodeDB',N'仓库调拨单','DB',2,'SC03',3,1,1),
+('AutoCodeKB','AutoCodeKB',N'其他库存变动单','KB',2,'SC03',3,1,1), ('AutoCodeLL','AutoCodeLL',N'领料单','LL',2,'SC03',3,1,1),
+('AutoCodeTJ','AutoCodeTJ',N'存货调价单','TJ',2,'SC03',3,1,1), ('AutoCodeTL','AutoCodeTL',N'退料单','TL',2,'SC03',3,1,1),
+('AutoCodeFK','AutoCodeFK',N'费用开支单','FK',2,'SC04',3,1,1), ('AutoCodeMV','AutoCodeMV',N'银行存取款','MV',2,'SC04',3,1,1),
+('AutoCodeSR','AutoCodeSR',N'其他收入单','SR',2,'SC04',3,1,1), ('AutoCodeCN','AutoCodeCN',N'会员卡号','CN',2,'SC05',3,1,1), ('AutoCodeZZ','AutoCodeZZ',N'货品组装拆卸单','ZZ',2,'SC03',3,1,1)
 insert into sdps023 values('001',N'示例公司','',0,1,1,1,0,'','','','','','','2024-01-01','2024-01-01','2024-01-01','2024-01-01','2024-01-01',0,0,0,'','','',1,'','',1,'','','','','','','','','','','')
 GO

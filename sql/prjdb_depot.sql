@@ -153,13 +153,8 @@ CREATE PROCEDURE oppk011_insert
   @pk01115 nvarchar(200),
   @pk01116 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pk01102,'')=''
-BEGIN
-  SET @p='DB'+replace(@pk01111,'-','')
-  SELECT @n=isnull(max(right(pk01102,4)),'0') FROM oppk011 WHERE pk01102 like @p+'%'
-  SET @pk01102=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeDB',@pk01111,'oppk011','pk01102',@pk01102 OUTPUT
 INSERT INTO oppk011 (pk01101,pk01102,pk01103,pk01104,pk01105,pk01106,pk01107,pk01108,pk01109,pk01110,pk01111,pk01112,pk01113,pk01114,pk01115,pk01116) VALUES (@pk01101,@pk01102,@pk01103,@pk01104,@pk01105,@pk01106,@pk01107,@pk01108,@pk01109,@pk01110,@pk01111,@pk01112,@pk01113,@pk01114,@pk01115,@pk01116)
 GO
 
@@ -333,13 +328,8 @@ CREATE PROCEDURE oppk015_insert
   @pk01517 nvarchar(200),
   @pk01518 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pk01502,'')=''
-BEGIN
-  SET @p='PD'+replace(@pk01512,'-','')
-  SELECT @n=isnull(max(right(pk01502,4)),'0') FROM oppk015 WHERE pk01502 like @p+'%'
-  SET @pk01502=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeCP',@pk01512,'oppk015','pk01502',@pk01502 OUTPUT
 INSERT INTO oppk015 (pk01501,pk01502,pk01503,pk01504,pk01505,pk01506,pk01507,pk01508,pk01509,pk01510,pk01511,pk01512,pk01513,pk01514,pk01515,pk01516,pk01517,pk01518) VALUES (@pk01501,@pk01502,@pk01503,@pk01504,@pk01505,@pk01506,@pk01507,@pk01508,@pk01509,@pk01510,@pk01511,@pk01512,@pk01513,@pk01514,@pk01515,@pk01516,@pk01517,@pk01518)
 GO
 
@@ -515,13 +505,8 @@ CREATE PROCEDURE oppk019_insert
   @pk01917 nvarchar(200),
   @pk01918 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pk01902,'')=''
-BEGIN
-  SET @p='LL'+replace(@pk01912,'-','')
-  SELECT @n=isnull(max(right(pk01902,4)),'0') FROM oppk019 WHERE pk01902 like @p+'%'
-  SET @pk01902=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeLL',@pk01912,'oppk019','pk01902',@pk01902 OUTPUT
 INSERT INTO oppk019 (pk01901,pk01902,pk01903,pk01904,pk01905,pk01906,pk01907,pk01908,pk01909,pk01910,pk01911,pk01912,pk01913,pk01914,pk01915,pk01916,pk01917,pk01918) VALUES (@pk01901,@pk01902,@pk01903,@pk01904,@pk01905,@pk01906,@pk01907,@pk01908,@pk01909,@pk01910,@pk01911,@pk01912,@pk01913,@pk01914,@pk01915,@pk01916,@pk01917,@pk01918)
 GO
 
@@ -689,13 +674,8 @@ CREATE PROCEDURE oppk023_insert
   @pk02317 nvarchar(200),
   @pk02318 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pk02302,'')=''
-BEGIN
-  SET @p='TL'+replace(@pk02312,'-','')
-  SELECT @n=isnull(max(right(pk02302,4)),'0') FROM oppk023 WHERE pk02302 like @p+'%'
-  SET @pk02302=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeTL',@pk02312,'oppk023','pk02302',@pk02302 OUTPUT
 INSERT INTO oppk023 (pk02301,pk02302,pk02303,pk02304,pk02305,pk02306,pk02307,pk02308,pk02309,pk02310,pk02311,pk02312,pk02313,pk02314,pk02315,pk02316,pk02317,pk02318) VALUES (@pk02301,@pk02302,@pk02303,@pk02304,@pk02305,@pk02306,@pk02307,@pk02308,@pk02309,@pk02310,@pk02311,@pk02312,@pk02313,@pk02314,@pk02315,@pk02316,@pk02317,@pk02318)
 GO
 
@@ -871,13 +851,8 @@ CREATE PROCEDURE oppk027_insert
   @pk02718 nvarchar(200),
   @pk02719 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pk02702,'')=''
-BEGIN
-  SET @p=case @pk02717 when 1 then 'CC' else 'JC' end+replace(@pk02712,'-','')
-  SELECT @n=isnull(max(right(pk02702,4)),'0') FROM oppk027 WHERE pk02702 like @p+'%'
-  SET @pk02702=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeCJ',@pk02712,'oppk027','pk02702',@pk02702 OUTPUT
 INSERT INTO oppk027 (pk02701,pk02702,pk02703,pk02704,pk02705,pk02706,pk02707,pk02708,pk02709,pk02710,pk02711,pk02712,pk02713,pk02714,pk02715,pk02716,pk02717,pk02718,pk02719) VALUES (@pk02701,@pk02702,@pk02703,@pk02704,@pk02705,@pk02706,@pk02707,@pk02708,@pk02709,@pk02710,@pk02711,@pk02712,@pk02713,@pk02714,@pk02715,@pk02716,@pk02717,@pk02718,@pk02719)
 GO
 
@@ -1045,13 +1020,8 @@ CREATE PROCEDURE oppk031_insert
   @pk03118 nvarchar(200),
   @pk03119 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pk03102,'')=''
-BEGIN
-  SET @p=case @pk03117 when 1 then 'CX' else 'ZZ' end+replace(@pk03112,'-','')
-  SELECT @n=isnull(max(right(pk03102,4)),'0') FROM oppk031 WHERE pk03102 like @p+'%'
-  SET @pk03102=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeZZ',@pk03112,'oppk031','pk03102',@pk03102 OUTPUT
 INSERT INTO oppk031 (pk03101,pk03102,pk03103,pk03104,pk03105,pk03106,pk03107,pk03108,pk03109,pk03110,pk03111,pk03112,pk03113,pk03114,pk03115,pk03116,pk03117,pk03118,pk03119) VALUES (@pk03101,@pk03102,@pk03103,@pk03104,@pk03105,@pk03106,@pk03107,@pk03108,@pk03109,@pk03110,@pk03111,@pk03112,@pk03113,@pk03114,@pk03115,@pk03116,@pk03117,@pk03118,@pk03119)
 GO
 
@@ -1212,13 +1182,8 @@ CREATE PROCEDURE oppk035_insert
   @pk03517 nvarchar(200),
   @pk03518 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pk03502,'')=''
-BEGIN
-  SET @p='TJ'+replace(@pk03512,'-','')
-  SELECT @n=isnull(max(right(pk03502,4)),'0') FROM oppk035 WHERE pk03502 like @p+'%'
-  SET @pk03502=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeTJ',@pk03512,'oppk035','pk03502',@pk03502 OUTPUT
 INSERT INTO oppk035 (pk03501,pk03502,pk03503,pk03504,pk03505,pk03506,pk03507,pk03508,pk03509,pk03510,pk03511,pk03512,pk03513,pk03514,pk03515,pk03516,pk03517,pk03518) VALUES (@pk03501,@pk03502,@pk03503,@pk03504,@pk03505,@pk03506,@pk03507,@pk03508,@pk03509,@pk03510,@pk03511,@pk03512,@pk03513,@pk03514,@pk03515,@pk03516,@pk03517,@pk03518)
 GO
 
@@ -1388,13 +1353,8 @@ CREATE PROCEDURE oppk039_insert
   @pk03915 nvarchar(200),
   @pk03916 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pk03902,'')=''
-BEGIN
-  SET @p='QT'+replace(@pk03911,'-','')
-  SELECT @n=isnull(max(right(pk03902,4)),'0') FROM oppk039 WHERE pk03902 like @p+'%'
-  SET @pk03902=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeKB',@pk03911,'oppk039','pk03902',@pk03902 OUTPUT
 INSERT INTO oppk039 (pk03901,pk03902,pk03903,pk03904,pk03905,pk03906,pk03907,pk03908,pk03909,pk03910,pk03911,pk03912,pk03913,pk03914,pk03915,pk03916) VALUES (@pk03901,@pk03902,@pk03903,@pk03904,@pk03905,@pk03906,@pk03907,@pk03908,@pk03909,@pk03910,@pk03911,@pk03912,@pk03913,@pk03914,@pk03915,@pk03916)
 GO
 

@@ -70,13 +70,8 @@ CREATE PROCEDURE oppj011_insert
   @pj01120 nvarchar(500), @pj01121 int, @pj01122 varchar(36), @pj01123 decimal(18,6), @pj01124 nvarchar(200),
   @pj01125 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pj01102,'')=''
-BEGIN
-  SET @p='FK'+replace(@pj01117,'-','')
-  SELECT @n=isnull(max(right(pj01102,4)),'0') FROM oppj011 WHERE pj01102 like @p+'%'
-  SET @pj01102=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeFK',@pj01117,'oppj011','pj01102',@pj01102 OUTPUT
 INSERT INTO oppj011 (pj01101,pj01102,pj01103,pj01104,pj01105,pj01106,pj01107,pj01108,pj01109,pj01110,pj01111,pj01112,pj01113,pj01114,pj01115,pj01116,pj01117,pj01118,pj01119,pj01120,pj01121,pj01122,pj01123,pj01124,pj01125) VALUES (@pj01101,@pj01102,@pj01103,@pj01104,@pj01105,@pj01106,@pj01107,@pj01108,@pj01109,@pj01110,@pj01111,@pj01112,@pj01113,@pj01114,@pj01115,@pj01116,@pj01117,@pj01118,@pj01119,@pj01120,@pj01121,@pj01122,@pj01123,@pj01124,@pj01125)
 GO
 CREATE PROCEDURE oppj011_update
@@ -117,13 +112,8 @@ CREATE PROCEDURE oppj015_insert
   @pj01515 varchar(30), @pj01516 nvarchar(500), @pj01517 int, @pj01518 varchar(36), @pj01519 decimal(18,6),
   @pj01520 nvarchar(200), @pj01521 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pj01502,'')=''
-BEGIN
-  SET @p='SR'+replace(@pj01513,'-','')
-  SELECT @n=isnull(max(right(pj01502,4)),'0') FROM oppj015 WHERE pj01502 like @p+'%'
-  SET @pj01502=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeSR',@pj01513,'oppj015','pj01502',@pj01502 OUTPUT
 INSERT INTO oppj015 (pj01501,pj01502,pj01503,pj01504,pj01505,pj01506,pj01507,pj01508,pj01509,pj01510,pj01511,pj01512,pj01513,pj01514,pj01515,pj01516,pj01517,pj01518,pj01519,pj01520,pj01521) VALUES (@pj01501,@pj01502,@pj01503,@pj01504,@pj01505,@pj01506,@pj01507,@pj01508,@pj01509,@pj01510,@pj01511,@pj01512,@pj01513,@pj01514,@pj01515,@pj01516,@pj01517,@pj01518,@pj01519,@pj01520,@pj01521)
 GO
 CREATE PROCEDURE oppj015_update
@@ -163,13 +153,8 @@ CREATE PROCEDURE oppj019_insert
   @pj01915 varchar(30), @pj01916 varchar(30), @pj01917 nvarchar(500), @pj01918 int, @pj01919 varchar(36),
   @pj01920 decimal(18,6), @pj01921 nvarchar(200), @pj01922 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pj01902,'')=''
-BEGIN
-  SET @p='MV'+replace(@pj01914,'-','')
-  SELECT @n=isnull(max(right(pj01902,4)),'0') FROM oppj019 WHERE pj01902 like @p+'%'
-  SET @pj01902=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeMV',@pj01914,'oppj019','pj01902',@pj01902 OUTPUT
 INSERT INTO oppj019 (pj01901,pj01902,pj01903,pj01904,pj01905,pj01906,pj01907,pj01908,pj01909,pj01910,pj01911,pj01912,pj01913,pj01914,pj01915,pj01916,pj01917,pj01918,pj01919,pj01920,pj01921,pj01922) VALUES (@pj01901,@pj01902,@pj01903,@pj01904,@pj01905,@pj01906,@pj01907,@pj01908,@pj01909,@pj01910,@pj01911,@pj01912,@pj01913,@pj01914,@pj01915,@pj01916,@pj01917,@pj01918,@pj01919,@pj01920,@pj01921,@pj01922)
 GO
 CREATE PROCEDURE oppj019_update

@@ -362,7 +362,7 @@ EXEC(@sql)
 GO
 CREATE PROCEDURE oppt015_insert
   @pt01501 varchar(36),
-  @pt01502 nvarchar(100),
+  @pt01502 nvarchar(100) OUTPUT,
   @pt01503 varchar(36),
   @pt01504 nvarchar(100),
   @pt01505 nvarchar(100),
@@ -388,6 +388,8 @@ CREATE PROCEDURE oppt015_insert
   @pt01525 decimal(18,4),
   @pt01526 int
 AS
+IF isnull(@pt01502,'') = ''
+  EXEC sdps022_code 'AutoCodeCN', @pt01516, 'oppt015', 'pt01502', @pt01502 OUTPUT
 INSERT INTO oppt015 (pt01501,pt01502,pt01503,pt01504,pt01505,pt01506,pt01507,pt01508,pt01509,pt01510,pt01511,pt01512,pt01513,pt01514,pt01515,pt01516,pt01517,pt01518,pt01519,pt01520,pt01521,pt01522,pt01523,pt01524,pt01525,pt01526) VALUES (@pt01501,@pt01502,isnull(@pt01503,''),@pt01504,@pt01505,@pt01506,@pt01507,@pt01508,@pt01509,@pt01510,@pt01511,@pt01512,@pt01513,isnull(@pt01514,''),isnull(@pt01515,''),@pt01516,@pt01517,@pt01518,@pt01519,@pt01520,@pt01521,@pt01522,@pt01523,@pt01524,@pt01525,@pt01526)
 GO
 CREATE PROCEDURE oppt015_update

@@ -394,7 +394,7 @@ CREATE PROCEDURE oppx007_insert
   @px00723 nvarchar(500)
 AS
 IF isnull(@px00702,'') = ''
-  SELECT @px00702 = 'WD' + replace(@px00712,'-','') + right('000' + cast(count(*) + 1 AS varchar(10)), 4) FROM oppx007 WHERE px00702 LIKE 'WD' + replace(@px00712,'-','') + '%'
+  EXEC sdps022_code 'AutoCodeWD', @px00712, 'oppx007', 'px00702', @px00702 OUTPUT
 INSERT INTO oppx007 (px00701, px00702, px00703, px00704, px00705, px00706, px00707, px00708, px00709, px00710, px00711, px00712, px00713, px00714, px00715, px00716, px00717, px00718, px00719, px00720, px00721, px00722, px00723)
 VALUES (@px00701, @px00702, @px00703, @px00704, @px00705, @px00706, @px00707, @px00708, @px00709, @px00710, @px00711, @px00712, @px00713, @px00714, @px00715, @px00716, @px00717, @px00718, @px00719, @px00720, @px00721, @px00722, @px00723)
 GO
@@ -540,7 +540,7 @@ CREATE PROCEDURE oppx009_insert
   @px00928 nvarchar(100)
 AS
 IF isnull(@px00902,'') = ''
-  SELECT @px00902 = 'DJ' + replace(@px00921,'-','') + right('000' + cast(count(*) + 1 AS varchar(10)), 4) FROM oppx009 WHERE px00902 LIKE 'DJ' + replace(@px00921,'-','') + '%'
+  EXEC sdps022_code 'AutoCodeDJ', @px00921, 'oppx009', 'px00902', @px00902 OUTPUT
 INSERT INTO oppx009 (px00901, px00902, px00903, px00904, px00905, px00906, px00907, px00908, px00909, px00910, px00911, px00912, px00913, px00914, px00915, px00916, px00917, px00918, px00919, px00920, px00921, px00922, px00923, px00924, px00925, px00926, px00927, px00928)
 VALUES (@px00901, @px00902, @px00903, @px00904, @px00905, @px00906, @px00907, @px00908, @px00909, @px00910, @px00911, @px00912, @px00913, @px00914, @px00915, @px00916, @px00917, @px00918, @px00919, @px00920, @px00921, @px00922, @px00923, @px00924, @px00925, @px00926, @px00927, @px00928)
 GO
@@ -675,7 +675,7 @@ CREATE PROCEDURE oppx011_insert
   @px01122 nvarchar(500)
 AS
 IF isnull(@px01102,'') = ''
-  SELECT @px01102 = 'XD' + replace(@px01117,'-','') + right('000' + cast(count(*) + 1 AS varchar(10)), 4) FROM oppx011 WHERE px01102 LIKE 'XD' + replace(@px01117,'-','') + '%'
+  EXEC sdps022_code 'AutoCodeXD', @px01117, 'oppx011', 'px01102', @px01102 OUTPUT
 INSERT INTO oppx011 (px01101, px01102, px01103, px01104, px01105, px01106, px01107, px01108, px01109, px01110, px01111, px01112, px01113, px01114, px01115, px01116, px01117, px01118, px01119, px01120, px01121, px01122)
 VALUES (@px01101, @px01102, @px01103, @px01104, @px01105, @px01106, @px01107, @px01108, @px01109, @px01110, @px01111, @px01112, @px01113, @px01114, @px01115, @px01116, @px01117, @px01118, @px01119, @px01120, @px01121, @px01122)
 GO
@@ -784,7 +784,7 @@ CREATE PROCEDURE oppx015_insert
   @px01528 nvarchar(500)
 AS
 IF isnull(@px01502,'') = ''
-  SELECT @px01502 = 'XK' + replace(@px01521,'-','') + right('000' + cast(count(*) + 1 AS varchar(10)), 4) FROM oppx015 WHERE px01502 LIKE 'XK' + replace(@px01521,'-','') + '%'
+  EXEC sdps022_code 'AutoCodeXK', @px01521, 'oppx015', 'px01502', @px01502 OUTPUT
 INSERT INTO oppx015 (px01501, px01502, px01503, px01504, px01505, px01506, px01507, px01508, px01509, px01510, px01511, px01512, px01513, px01514, px01515, px01516, px01517, px01518, px01519, px01520, px01521, px01522, px01523, px01524, px01525, px01526, px01527, px01528)
 VALUES (@px01501, @px01502, @px01503, @px01504, @px01505, @px01506, @px01507, @px01508, @px01509, @px01510, @px01511, @px01512, @px01513, @px01514, @px01515, @px01516, @px01517, @px01518, @px01519, @px01520, @px01521, @px01522, @px01523, @px01524, @px01525, @px01526, @px01527, @px01528)
 GO
@@ -925,7 +925,7 @@ CREATE PROCEDURE oppx019_insert
   @px01930 nvarchar(100)
 AS
 IF isnull(@px01902,'') = ''
-  SELECT @px01902 = 'CF' + replace(@px01924,'-','') + right('000' + cast(count(*) + 1 AS varchar(10)), 4) FROM oppx019 WHERE px01902 LIKE 'CF' + replace(@px01924,'-','') + '%'
+  EXEC sdps022_code 'AutoCodeCF', @px01924, 'oppx019', 'px01902', @px01902 OUTPUT
 INSERT INTO oppx019 (px01901, px01902, px01903, px01904, px01905, px01906, px01907, px01908, px01909, px01910, px01911, px01912, px01913, px01914, px01915, px01916, px01917, px01918, px01919, px01920, px01921, px01922, px01923, px01924, px01925, px01926, px01927, px01928, px01929, px01930)
 VALUES (@px01901, @px01902, @px01903, @px01904, @px01905, @px01906, @px01907, @px01908, @px01909, @px01910, @px01911, @px01912, @px01913, @px01914, @px01915, @px01916, @px01917, @px01918, @px01919, @px01920, @px01921, @px01922, @px01923, @px01924, @px01925, @px01926, @px01927, @px01928, @px01929, @px01930)
 GO
@@ -1038,7 +1038,7 @@ CREATE PROCEDURE oppx023_insert
   @px02328 nvarchar(500)
 AS
 IF isnull(@px02302,'') = ''
-  SELECT @px02302 = 'XX' + replace(@px02321,'-','') + right('000' + cast(count(*) + 1 AS varchar(10)), 4) FROM oppx023 WHERE px02302 LIKE 'XX' + replace(@px02321,'-','') + '%'
+  EXEC sdps022_code 'AutoCodeXX', @px02321, 'oppx023', 'px02302', @px02302 OUTPUT
 INSERT INTO oppx023 (px02301, px02302, px02303, px02304, px02305, px02306, px02307, px02308, px02309, px02310, px02311, px02312, px02313, px02314, px02315, px02316, px02317, px02318, px02319, px02320, px02321, px02322, px02323, px02324, px02325, px02326, px02327, px02328)
 VALUES (@px02301, @px02302, @px02303, @px02304, @px02305, @px02306, @px02307, @px02308, @px02309, @px02310, @px02311, @px02312, @px02313, @px02314, @px02315, @px02316, @px02317, @px02318, @px02319, @px02320, @px02321, @px02322, @px02323, @px02324, @px02325, @px02326, @px02327, @px02328)
 GO
@@ -1178,7 +1178,7 @@ CREATE PROCEDURE oppx027_insert
   @px02729 nvarchar(500)
 AS
 IF isnull(@px02702,'') = ''
-  SELECT @px02702 = 'XT' + replace(@px02721,'-','') + right('000' + cast(count(*) + 1 AS varchar(10)), 4) FROM oppx027 WHERE px02702 LIKE 'XT' + replace(@px02721,'-','') + '%'
+  EXEC sdps022_code 'AutoCodeXT', @px02721, 'oppx027', 'px02702', @px02702 OUTPUT
 INSERT INTO oppx027 (px02701, px02702, px02703, px02704, px02705, px02706, px02707, px02708, px02709, px02710, px02711, px02712, px02713, px02714, px02715, px02716, px02717, px02718, px02719, px02720, px02721, px02722, px02723, px02724, px02725, px02726, px02727, px02728, px02729)
 VALUES (@px02701, @px02702, @px02703, @px02704, @px02705, @px02706, @px02707, @px02708, @px02709, @px02710, @px02711, @px02712, @px02713, @px02714, @px02715, @px02716, @px02717, @px02718, @px02719, @px02720, @px02721, @px02722, @px02723, @px02724, @px02725, @px02726, @px02727, @px02728, @px02729)
 GO

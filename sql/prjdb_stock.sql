@@ -453,13 +453,8 @@ CREATE PROCEDURE oppc007_insert
   @pc00724 nvarchar(200),
   @pc00725 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pc00702,'')=''
-BEGIN
-  SET @p='GR'+replace(@pc00712,'-','')
-  SELECT @n=isnull(max(right(pc00702,4)),'0') FROM oppc007 WHERE pc00702 like @p+'%'
-  SET @pc00702=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeGR',@pc00712,'oppc007','pc00702',@pc00702 OUTPUT
 INSERT INTO oppc007 (pc00701,pc00702,pc00703,pc00704,pc00705,pc00706,pc00707,pc00708,pc00709,pc00710,pc00711,pc00712,pc00713,pc00714,pc00715,pc00716,pc00717,pc00718,pc00719,pc00720,pc00721,pc00722,pc00723,pc00724,pc00725) VALUES (@pc00701,@pc00702,@pc00703,@pc00704,@pc00705,@pc00706,@pc00707,@pc00708,@pc00709,@pc00710,@pc00711,@pc00712,@pc00713,@pc00714,@pc00715,@pc00716,@pc00717,@pc00718,@pc00719,@pc00720,@pc00721,@pc00722,@pc00723,@pc00724,@pc00725)
 GO
 
@@ -613,13 +608,8 @@ CREATE PROCEDURE oppc011_insert
   @pc01121 nvarchar(200),
   @pc01122 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pc01102,'')=''
-BEGIN
-  SET @p='CD'+replace(@pc01117,'-','')
-  SELECT @n=isnull(max(right(pc01102,4)),'0') FROM oppc011 WHERE pc01102 like @p+'%'
-  SET @pc01102=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeCD',@pc01117,'oppc011','pc01102',@pc01102 OUTPUT
 INSERT INTO oppc011 (pc01101,pc01102,pc01103,pc01104,pc01105,pc01106,pc01107,pc01108,pc01109,pc01110,pc01111,pc01112,pc01113,pc01114,pc01115,pc01116,pc01117,pc01118,pc01119,pc01120,pc01121,pc01122) VALUES (@pc01101,@pc01102,@pc01103,@pc01104,@pc01105,@pc01106,@pc01107,@pc01108,@pc01109,@pc01110,@pc01111,@pc01112,@pc01113,@pc01114,@pc01115,@pc01116,@pc01117,@pc01118,@pc01119,@pc01120,@pc01121,@pc01122)
 GO
 
@@ -767,13 +757,8 @@ CREATE PROCEDURE oppc019_insert
   @pc01929 decimal(18,6),
   @pc01930 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pc01902,'')=''
-BEGIN
-  SET @p='CF'+replace(@pc01924,'-','')
-  SELECT @n=isnull(max(right(pc01902,4)),'0') FROM oppc019 WHERE pc01902 like @p+'%'
-  SET @pc01902=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeCF',@pc01924,'oppc019','pc01902',@pc01902 OUTPUT
 INSERT INTO oppc019 (pc01901,pc01902,pc01903,pc01904,pc01905,pc01906,pc01907,pc01908,pc01909,pc01910,pc01911,pc01912,pc01913,pc01914,pc01915,pc01916,pc01917,pc01918,pc01919,pc01920,pc01921,pc01922,pc01923,pc01924,pc01925,pc01926,pc01927,pc01928,pc01929,pc01930) VALUES (@pc01901,@pc01902,@pc01903,@pc01904,@pc01905,@pc01906,@pc01907,@pc01908,@pc01909,@pc01910,@pc01911,@pc01912,@pc01913,@pc01914,@pc01915,@pc01916,@pc01917,@pc01918,@pc01919,@pc01920,@pc01921,@pc01922,@pc01923,@pc01924,@pc01925,@pc01926,@pc01927,@pc01928,@pc01929,@pc01930)
 GO
 
@@ -923,13 +908,8 @@ CREATE PROCEDURE oppc031_insert
   @pc03129 nvarchar(200),
   @pc03130 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pc03102,'')=''
-BEGIN
-  SET @p='FF'+replace(@pc03121,'-','')
-  SELECT @n=isnull(max(right(pc03102,4)),'0') FROM oppc031 WHERE pc03102 like @p+'%'
-  SET @pc03102=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeFF',@pc03121,'oppc031','pc03102',@pc03102 OUTPUT
 INSERT INTO oppc031 (pc03101,pc03102,pc03103,pc03104,pc03105,pc03106,pc03107,pc03108,pc03109,pc03110,pc03111,pc03112,pc03113,pc03114,pc03115,pc03116,pc03117,pc03118,pc03119,pc03120,pc03121,pc03122,pc03123,pc03124,pc03125,pc03126,pc03127,pc03128,pc03129,pc03130) VALUES (@pc03101,@pc03102,@pc03103,@pc03104,@pc03105,@pc03106,@pc03107,@pc03108,@pc03109,@pc03110,@pc03111,@pc03112,@pc03113,@pc03114,@pc03115,@pc03116,@pc03117,@pc03118,@pc03119,@pc03120,@pc03121,@pc03122,@pc03123,@pc03124,@pc03125,@pc03126,@pc03127,@pc03128,@pc03129,@pc03130)
 GO
 
@@ -1085,13 +1065,8 @@ CREATE PROCEDURE oppc015_insert
   @pc01527 nvarchar(200),
   @pc01528 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pc01502,'')=''
-BEGIN
-  SET @p='CS'+replace(@pc01521,'-','')
-  SELECT @n=isnull(max(right(pc01502,4)),'0') FROM oppc015 WHERE pc01502 like @p+'%'
-  SET @pc01502=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeCS',@pc01521,'oppc015','pc01502',@pc01502 OUTPUT
 INSERT INTO oppc015 (pc01501,pc01502,pc01503,pc01504,pc01505,pc01506,pc01507,pc01508,pc01509,pc01510,pc01511,pc01512,pc01513,pc01514,pc01515,pc01516,pc01517,pc01518,pc01519,pc01520,pc01521,pc01522,pc01523,pc01524,pc01525,pc01526,pc01527,pc01528) VALUES (@pc01501,@pc01502,@pc01503,@pc01504,@pc01505,@pc01506,@pc01507,@pc01508,@pc01509,@pc01510,@pc01511,@pc01512,@pc01513,@pc01514,@pc01515,@pc01516,@pc01517,@pc01518,@pc01519,@pc01520,@pc01521,@pc01522,@pc01523,@pc01524,@pc01525,@pc01526,@pc01527,@pc01528)
 GO
 
@@ -1269,13 +1244,8 @@ CREATE PROCEDURE oppc023_insert
   @pc02327 nvarchar(200),
   @pc02328 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pc02302,'')=''
-BEGIN
-  SET @p='XC'+replace(@pc02321,'-','')
-  SELECT @n=isnull(max(right(pc02302,4)),'0') FROM oppc023 WHERE pc02302 like @p+'%'
-  SET @pc02302=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeXC',@pc02321,'oppc023','pc02302',@pc02302 OUTPUT
 INSERT INTO oppc023 (pc02301,pc02302,pc02303,pc02304,pc02305,pc02306,pc02307,pc02308,pc02309,pc02310,pc02311,pc02312,pc02313,pc02314,pc02315,pc02316,pc02317,pc02318,pc02319,pc02320,pc02321,pc02322,pc02323,pc02324,pc02325,pc02326,pc02327,pc02328) VALUES (@pc02301,@pc02302,@pc02303,@pc02304,@pc02305,@pc02306,@pc02307,@pc02308,@pc02309,@pc02310,@pc02311,@pc02312,@pc02313,@pc02314,@pc02315,@pc02316,@pc02317,@pc02318,@pc02319,@pc02320,@pc02321,@pc02322,@pc02323,@pc02324,@pc02325,@pc02326,@pc02327,@pc02328)
 GO
 
@@ -1455,13 +1425,8 @@ CREATE PROCEDURE oppc027_insert
   @pc02728 nvarchar(200),
   @pc02729 nvarchar(200)
 AS
-DECLARE @p nvarchar(20), @n nvarchar(50)
 IF isnull(@pc02702,'')=''
-BEGIN
-  SET @p='CT'+replace(@pc02721,'-','')
-  SELECT @n=isnull(max(right(pc02702,4)),'0') FROM oppc027 WHERE pc02702 like @p+'%'
-  SET @pc02702=@p+right('0000'+cast(cast(@n as int)+1 as varchar(10)),4)
-END
+  EXEC sdps022_code 'AutoCodeCT',@pc02721,'oppc027','pc02702',@pc02702 OUTPUT
 INSERT INTO oppc027 (pc02701,pc02702,pc02703,pc02704,pc02705,pc02706,pc02707,pc02708,pc02709,pc02710,pc02711,pc02712,pc02713,pc02714,pc02715,pc02716,pc02717,pc02718,pc02719,pc02720,pc02721,pc02722,pc02723,pc02724,pc02725,pc02726,pc02727,pc02728,pc02729) VALUES (@pc02701,@pc02702,@pc02703,@pc02704,@pc02705,@pc02706,@pc02707,@pc02708,@pc02709,@pc02710,@pc02711,@pc02712,@pc02713,@pc02714,@pc02715,@pc02716,@pc02717,@pc02718,@pc02719,@pc02720,@pc02721,@pc02722,@pc02723,@pc02724,@pc02725,@pc02726,@pc02727,@pc02728,@pc02729)
 GO
 

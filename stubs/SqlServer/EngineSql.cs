@@ -181,7 +181,7 @@ namespace SqlServerStandIn
                 }
                 case IsNullX x: return "(" + X(x.E) + (x.Not ? " IS NOT NULL)" : " IS NULL)");
                 case LikeX l:
-                    if (l.Pat is Lit { V: string p } && p.Contains('[') && l.Esc == null)
+                    if (l.Esc == null && (l.Pat is not Lit || l.Pat is Lit { V: string p } && p.Contains('[')))
                         return (l.Not ? "NOT " : "") + "tsql_like(" + X(l.E) + ", " + X(l.Pat) + ")";
                     return "(" + X(l.E) + (l.Not ? " NOT" : "") + " LIKE " + X(l.Pat) + (l.Esc != null ? " ESCAPE " + X(l.Esc) : "") + ")";
                 case ExistsX x: return "EXISTS (" + Query(x.Q) + ")";

@@ -727,6 +727,40 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void MemberCard_TakesTheNumberOfItsCodingRule_AndTheTillFindsIt()
+        {
+            string name = "M" + Guid.NewGuid().ToString("N").Substring(0, 6);
+            using (frmpt015 f = new frmpt015())
+            {
+                f.PFormRight = "11111";
+                f.Show();
+                using (Dialogs d = new Dialogs())
+                {
+                    d.On<frmpt015Edit>(e =>
+                    {
+                        ((Control)Get(e, "edpt01504")).Text = name;
+                        e.GetType().GetMethod("FSaveData", Any).Invoke(e, new object[] { false });
+                        e.Close();
+                    });
+                    f.GetType().GetMethod("FShowEditForm", Any).Invoke(f, new object[] { 1 });
+                }
+            }
+            DataRow c = Sql("select pt01501,pt01502 from oppt015 where pt01504='" + name + "'").Rows[0];
+            Assert.Matches("^CN" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$", Convert.ToString(c["pt01502"]));
+            frmPOSBuilder till = Till();
+            try
+            {
+                using (Dialogs d = new Dialogs())
+                {
+                    d.On(Input(Convert.ToString(c["pt01502"])));
+                    Key(till, Keys.V);
+                }
+                Assert.Equal(c["pt01501"], ((myTextBoxXOfCharUnEnabledWithButton)Get(till, "edCardNo")).MyBar_Value);
+            }
+            finally { Done(till); }
+        }
+
+        [Fact]
         public void BillScreens_ListTheTillsBills_AndOpenOne()
         {
             frmPOSBuilder till = Till();

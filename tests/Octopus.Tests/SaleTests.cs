@@ -218,6 +218,29 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Order_takes_the_code_and_date_part_of_its_coding_rule()
+        {
+            using (frmps022 r = Open(new frmps022()))
+            {
+                r.MyTree.SelectedNode = r.MyTree.FindNodeByName("AutoCodeXD");
+                Call(r, "SBEdit_Click", null, EventArgs.Empty);
+                Field<Control>(r, "edps02204").Text = "SO";
+                Field<ComboBox>(r, "edps02207").SelectedIndex = 1;
+                Dialogs(() => Call(r, "SBSave_Click", null, EventArgs.Empty));
+            }
+            try
+            {
+                using (frmSaleListForm o = Open(new frmpx011()))
+                {
+                    string[] no = new[] { Enter(o, 1), Enter(o, 1) }.Select(id => Convert.ToString(Scalar("select px01102 from oppx011 where px01101='" + id + "'"))).ToArray();
+                    Assert.Matches("^SO" + DateTime.Now.ToString("yyyyMM") + @"\d{4}$", no[0]);
+                    Assert.Equal(int.Parse(no[0].Substring(8)) + 1, int.Parse(no[1].Substring(8)));
+                }
+            }
+            finally { Sql("update sdps022 set ps02204='XD',ps02207=3 where ps02202='AutoCodeXD'"); }
+        }
+
+        [Fact]
         public void List_shows_add_and_edit_on_its_toolbar()
         {
             using (frmSaleListForm f = Open(new frmpx011()))
