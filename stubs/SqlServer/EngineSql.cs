@@ -224,7 +224,13 @@ namespace SqlServerStandIn
                 }
                 case "^": return "((" + X(b.L) + " | " + X(b.R) + ") - (" + X(b.L) + " & " + X(b.R) + "))";
                 case "||": return "(" + X(b.L) + " || " + X(b.R) + ")";
-                case "/": case "%": return "(" + X(b.L) + " " + b.Op + " tsql_nz(" + X(b.R) + "))";
+                case "/":
+                {
+                    // SQLite keeps a whole-valued decimal as an integer: with a decimal, money or float side the division is a real one, as in T-SQL
+                    bool real = new[] { TypeOf(b.L), TypeOf(b.R) }.Any(t => t is { IsNumeric: true } && Array.IndexOf(NumRank, t.Name) > 4);
+                    return "(" + (real ? "CAST(" + X(b.L) + " AS REAL)" : X(b.L)) + " / tsql_nz(" + X(b.R) + "))";
+                }
+                case "%": return "(" + X(b.L) + " % tsql_nz(" + X(b.R) + "))";
                 default: return "(" + X(b.L) + " " + b.Op + " " + X(b.R) + ")";
             }
         }

@@ -24,6 +24,19 @@ namespace Octopus.Tests
             Assert.Throws<SqlException>(() => con.ExecNonQuery("no_such_procedure"));
         }
 
+        [Fact]
+        public void Division_keeps_the_fraction_of_decimals_and_stays_integer_for_ints()
+        {
+            var con = new ConSQL(fx.ConnectionString("IM2PRJDB"));
+            var ds = con.QueryDataset("create table #t (a decimal(18,4), b decimal(18,4), i int, j int) insert into #t values (230,150,230,150) "
+                + "select a/b, i/j, a/j, i/b from #t select sum(a)/sum(b) from #t");
+            Assert.Equal(1.5333m, Math.Round((decimal)ds.Tables[0].Rows[0][0], 4));
+            Assert.Equal(1, ds.Tables[0].Rows[0][1]);
+            Assert.Equal(1.5333m, Math.Round((decimal)ds.Tables[0].Rows[0][2], 4));
+            Assert.Equal(1.5333m, Math.Round((decimal)ds.Tables[0].Rows[0][3], 4));
+            Assert.Equal(1.5333m, Math.Round((decimal)ds.Tables[1].Rows[0][0], 4));
+        }
+
         static frmBaseForm Form(SqlServerFixture fx, string sql)
         {
             frmBaseForm.PConn = null;
