@@ -187,7 +187,7 @@ namespace Octopus.BaseDoc
             frmpa062EditWithTree BillCT23 = new frmpa062EditWithTree();
             BillCT23.PTreeID = PTreeID; //左边切分窗口
             BillCT23.PTreeName = PTreeName;//左边切分窗口
-            BillCT23.PFid="pa06204";//用于往来类别
+            BillCT23.PFid="pa06206";//用于往来类别
             return BillCT23;
         }
 

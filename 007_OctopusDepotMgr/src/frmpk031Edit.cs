@@ -127,10 +127,10 @@ namespace Octopus.DepotMgr
             using (frmGoodsSelect _select = new frmGoodsSelect(" pa05819=1 and pa05818=1 ", false, false))
             {
                 _select.ShowDialog();
-                if (_select.DialogResult == DialogResult.Yes && _select.m_RunDT.Rows.Count > 0)
+                if (_select.DialogResult == DialogResult.Yes)
                 {
-                    this.edpk03104.Text = Convert.ToString(_select.m_RunDT.Rows[0]["pa05803"]);
-                    this.edpk03104.MyBar_ID = Convert.ToString(_select.m_RunDT.Rows[0]["pa05801"]);
+                    this.edpk03104.Text = _select.PSelectName;
+                    this.edpk03104.MyBar_ID = _select.PSelectCode;
                 }
                 this.edpk03104.Focus();
             }

@@ -231,6 +231,21 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Customer_is_added_under_the_chosen_region_beside_its_customers()
+        {
+            Sql("delete from oppa050 where pa05001='T31R' delete from oppa062 where pa06202 like 'T31C%' insert into oppa050 (pa05001,pa05002,pa05003,pa05004,pa05005) values ('T31R',N'华东','','T31R','T31') "
+                + "insert into oppa062 (pa06201,pa06202,pa06203,pa06206,pa06227) values ('T31C0','T31C0',N'老客户','T31R',1)");
+            using (frmpa062WithTree f = Open(new frmpa062WithTree()))
+            {
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName("T31R");
+                Answering(() => Call(f, "FAddData"), e => { Set(e, "edpa06202", "T31C1", "edpa06203", "CusA"); Call(e, "FSaveData", false); return DialogResult.OK; });
+                DataTable rows = Sql("select pa06202,pa06203,pa06206 from oppa062 where pa06202 like 'T31C%' order by pa06202");
+                Assert.Equal(new[] { "T31C0老客户T31R", "T31C1CusAT31R" }, rows.Rows.Cast<DataRow>().Select(r => string.Concat(r.ItemArray)));
+                Assert.Equal(2, f.PMasterBS.Count);
+            }
+        }
+
+        [Fact]
         public void Edit_form_refuses_an_empty_name_and_a_duplicate_code()
         {
             using (frmpa064 f = Open(new frmpa064()))

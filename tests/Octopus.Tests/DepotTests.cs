@@ -322,7 +322,19 @@ namespace Octopus.Tests
             using (frmpkListForm f = Open(new frmpk031()))
             {
                 int goods = Stock(D1, G1), parts = Stock(D1, G2);
-                string id = Enter(f, "edpk03103=" + D1 + ";edpk03104=" + G1 + ";edpk03105=3", "", e => Call(e, "SBGen1_Click", null, EventArgs.Empty));
+                string id = Enter(f, "edpk03103=" + D1 + ";edpk03105=3", "", e =>
+                {
+                    using (Dialogs d = new Dialogs())
+                    {
+                        d.On<Octopus.BaseDoc.frmGoodsSelect>(s =>
+                        {
+                            foreach (DataGridViewRow r in s.MyGrid1.Rows) if (Convert.ToString(r.Cells["pa05801"].Value) == G1) s.MyGrid1.CurrentCell = r.Cells["pa05803"];
+                            Call(s, "SBOK_Click", null, EventArgs.Empty);
+                        });
+                        Call(e, "edpk03104Button_Click", null, EventArgs.Empty);
+                    }
+                    Call(e, "SBGen1_Click", null, EventArgs.Empty);
+                });
                 Assert.Equal(6, Convert.ToInt32(Scalar("select pk03204 from oppk032 where pk03202='" + id + "' and pk03203='" + G2 + "'")));
                 Check(f, id, true);
                 Assert.Equal(goods + 3, Stock(D1, G1));
