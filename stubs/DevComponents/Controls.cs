@@ -1,5 +1,6 @@
 // Stand-in for the DevComponents control library, written from its callers: simple controls on WinForms bases.
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -242,6 +243,80 @@ namespace DevComponents.DotNetBar.Controls
             foreach (DataGridViewColumn c in Columns) key = unchecked(key * 31 + (c.Visible ? 1 + (int)(c.FillWeight * 100) : 0));
             if (key != fillLayout) { fillLayout = key; PerformLayout(); }
             base.OnPaint(e);
+            Unscroll();
+        }
+
+        // Mono keeps the columns it scrolled off to the left (bringing a current cell into view) when they come to fit
+        // the grid, narrowed or hidden, and hides its scroll bar, so they can no longer be reached. .NET shows the grid
+        // from its first column whenever it needs no horizontal scrolling.
+        void Unscroll()
+        {
+            HScrollBar bar = null;
+            foreach (Control c in Controls) if (c is HScrollBar) bar = (HScrollBar)c;
+            if (bar == null || bar.Visible) return;
+            bool off = false;
+            foreach (DataGridViewColumn c in Columns) off |= c.Visible && c.Width > 0 && GetColumnDisplayRectangle(c.Index, false).Width == 0;
+            System.Reflection.MethodInfo scrolled = typeof(DataGridView).GetMethod("OnHScrollBarScroll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            if (!off || scrolled == null) return;
+            bar.Value = 0;
+            scrolled.Invoke(this, new object[] { bar, new ScrollEventArgs(ScrollEventType.First, 0) });
+        }
+
+        // Mono's combo cell hands on the shown text as its value and shows the value as it is; .NET's, bound to a
+        // DataSource, keeps the ValueMember of the item picked by its DisplayMember, shows that item's DisplayMember
+        // and opens its editor on it.
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            DataGridViewComboBoxColumn c = e.Column as DataGridViewComboBoxColumn;
+            if (c != null && c.CellTemplate.GetType() == typeof(DataGridViewComboBoxCell))
+            {
+                DataGridViewComboBoxCell t = (DataGridViewComboBoxCell)c.CellTemplate;
+                ComboCell n = new ComboCell { DisplayStyle = t.DisplayStyle, FlatStyle = t.FlatStyle, Sorted = t.Sorted, MaxDropDownItems = t.MaxDropDownItems };
+                if (t.DataSource == null) foreach (object i in t.Items) n.Items.Add(i);
+                n.DataSource = t.DataSource; n.DisplayMember = t.DisplayMember; n.ValueMember = t.ValueMember;
+                c.CellTemplate = n;
+            }
+            base.OnColumnAdded(e);
+        }
+
+        class ComboCell : DataGridViewComboBoxCell
+        {
+            bool Find(object v, string from, string to, out object found)
+            {
+                found = v;
+                if (v == null || DataSource == null || string.IsNullOrEmpty(from) || string.IsNullOrEmpty(to)) return false;
+                IList list = ListBindingHelper.GetList(DataSource) as IList;
+                if (list == null) return false;
+                PropertyDescriptorCollection props = ListBindingHelper.GetListItemProperties(list);
+                PropertyDescriptor f = props.Find(from, true), t = props.Find(to, true);
+                if (f == null || t == null) return false;
+                foreach (object item in list)
+                {
+                    if (!Equals(f.GetValue(item), v)) continue;
+                    found = t.GetValue(item);
+                    return true;
+                }
+                return false;
+            }
+
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                object v;
+                return Find(formattedValue, DisplayMember, ValueMember, out v) ? v : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+
+            protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            {
+                Find(value, ValueMember, DisplayMember, out value);
+                return base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
+            }
+
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox box = DataGridView.EditingControl as ComboBox;
+                if (box != null && DataSource != null && !string.IsNullOrEmpty(initialFormattedValue as string)) box.Text = (string)initialFormattedValue;
+            }
         }
 
         // Mono adds the new row's item through the binding, whose moves put the current cell in the first column and

@@ -26,13 +26,14 @@ namespace DevComponents.Editors
     }
 
     // Shared text-box editor of IntegerInput and DoubleInput: the value shows in DisplayFormat, is typed in plain digits and kept in MinValue..MaxValue.
+    // Emptied, the box stays empty (its Value reads 0) until a value is typed or set.
     public abstract class NumericInputBase : Control, ISupportInitialize
     {
         internal readonly TextBox Box = new TextBox { BorderStyle = BorderStyle.FixedSingle };
         readonly NumericUpDown spin = new NumericUpDown { Dock = DockStyle.Right, Width = 18, Minimum = -1, Maximum = 1 };
         internal double Val, Min, Max, Step = 1;
         string format;
-        bool showUpDown, syncing;
+        bool showUpDown, syncing, empty;
         Color disabledBack = Color.Empty;
         eHorizontalAlignment align = eHorizontalAlignment.Right;
 
@@ -80,7 +81,7 @@ namespace DevComponents.Editors
             v = Round(v);
             bool changed = v != Val;
             Val = v;
-            if (show) ShowText();
+            if (show) { empty = false; ShowText(); }
             if (changed && ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
 
@@ -92,14 +93,15 @@ namespace DevComponents.Editors
         {
             double v;
             string t = Box.Text.Trim();
-            if (t.Length == 0) SetValue(0, false);
+            empty = t.Length == 0;
+            if (empty) SetValue(0, false);
             else if (double.TryParse(t, NumberStyles.Any, CultureInfo.CurrentCulture, out v)) SetValue(v, false);
         }
 
         void ShowText()
         {
             syncing = true;
-            Box.Text = Box.Focused || string.IsNullOrEmpty(format) ? Plain(Val) : FormatValue();
+            Box.Text = empty ? "" : Box.Focused || string.IsNullOrEmpty(format) ? Plain(Val) : FormatValue();
             syncing = false;
         }
 

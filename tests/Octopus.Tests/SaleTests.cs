@@ -198,9 +198,21 @@ namespace Octopus.Tests
         {
             using (frmSaleListForm f = Open((frmSaleListForm)Activator.CreateInstance(list)))
             {
-                using (Form e = (Form)Call(f, "FNewEditForm")) Assert.IsType(edit, e);
                 string m = f.PMasterKeyFields.Substring(0, 5);
                 bool line = !col.StartsWith(m);
+                // 新增 opens the bill with its lines' quantity column on screen.
+                Form opened = null;
+                int shown = -1;
+                Dialogs(() => Call(f, "FAddData"), d =>
+                {
+                    opened = d;
+                    DataGridView g = ((frmFreeMasterForm)d).MyGrid;
+                    g.Refresh();
+                    if (line) shown = g.GetColumnDisplayRectangle(g.Columns[col].Index, false).Width;
+                    Call(d, "SBCanel_Click", null, EventArgs.Empty);
+                });
+                Assert.IsType(edit, opened);
+                if (line) Assert.True(shown > 0, col + " is scrolled out of reach");
                 string id = Enter(f, 3, "px01904", 1, "px01910", 3m);
                 Assert.Matches("^[A-Z]{2}" + DateTime.Now.ToString("yyyyMMdd") + @"\d{4}$", Convert.ToString(f.PMasterds.Tables[f.PMasterTableName].Rows.Find(id)[m + "02"]));
 
@@ -379,6 +391,30 @@ namespace Octopus.Tests
                     Assert.True(detail.PMasterds.Tables[0].Rows.Count > 0);
                     detail.Close();
                 }
+            }
+        }
+
+        [Fact]
+        public void Query_condition_picked_in_its_dialog_finds_the_rows()
+        {
+            using (frmSaleListForm f = Open(new frmpx015())) Check(f, Enter(f, 2), true);
+            using (frmpx015QueryGoods q = Open(new frmpx015QueryGoods()))
+            {
+                Dialogs(() => Call(q, "SBQuery_Click", null, EventArgs.Empty), d =>
+                {
+                    DataGridView g = Field<DataGridView>(d, "QueryGrid");
+                    foreach (string[] c in new[] { new[] { "0", "货品编号" }, new[] { "1", "等于" }, new[] { "2", Goods } })
+                    {
+                        g.CurrentCell = g.Rows[0].Cells[int.Parse(c[0])];
+                        g.BeginEdit(true);
+                        g.EditingControl.Text = c[1];
+                        g.EndEdit();
+                    }
+                    Call(d, "btQuery_Click", null, EventArgs.Empty);
+                });
+                string[] codes = q.PMasterds.Tables[0].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["pa05802"])).ToArray();
+                Assert.NotEmpty(codes);
+                Assert.All(codes, c => Assert.Equal(Goods, c));
             }
         }
 

@@ -315,11 +315,19 @@ namespace Octopus.Tests
                         dbs = ((DataView)cb.DataSource).Cast<DataRowView>().Select(r => r["dbname1"].ToString()).ToArray();
                         cb.SelectedValue = "IM2PRJDB";
                         Click(f, "btnTest_Click_1");
+                        Control port = Ctl(f, "txtport");
+                        string was = port.Text;
+                        port.Focus();
+                        port.Text = "";
+                        Ctl(f, "btnSave").Focus();
+                        Click(f, "btnSave_Click");
+                        Assert.Equal(DialogResult.None, f.DialogResult);
+                        port.Text = was;
                         Click(f, "btnSave_Click");
                     });
                     using (frmAgentConfg f = new frmAgentConfg())
                         Assert.Equal(DialogResult.OK, f.ShowDialog());
-                    Assert.Equal(new[] { "连接成功!" }, d.Messages);
+                    Assert.Equal(new[] { "连接成功!", "请输入端口号" }, d.Messages);
                 }
                 Assert.Contains("IM2SYSDB", dbs);
                 Assert.Equal("IM2PRJDB", new rwXML().GetXmlFileValue(Base + "SData.DAT", "DbName"));
