@@ -85,7 +85,7 @@ GO
 CREATE TABLE oppa058 (
   pa05801 varchar(36) NOT NULL PRIMARY KEY, pa05802 nvarchar(100), pa05803 nvarchar(100), pa05804 nvarchar(100), pa05805 nvarchar(100),
   pa05806 varchar(36) DEFAULT '', pa05807 varchar(36) DEFAULT '', pa05808 nvarchar(100), pa05809 int, pa05810 decimal(18,4),
-  pa05811 varchar(36) DEFAULT '', pa05812 int, pa05813 int, pa05814 int, pa05815 int, pa05816 decimal(18,4), pa05817 decimal(18,4), pa05818 int,
+  pa05811 varchar(36) DEFAULT '', pa05812 int, pa05813 int, pa05814 int, pa05815 int, pa05816 int, pa05817 int, pa05818 int,
   pa05819 int, pa05820 int, pa05821 image, pa05822 nvarchar(255), pa05823 int, pa05824 varchar(36) DEFAULT '', pa05825 nvarchar(100),
   pa05826 nvarchar(100), pa05827 decimal(18,4) DEFAULT 0, pa05828 decimal(18,4) DEFAULT 0, pa05829 decimal(18,4) DEFAULT 0, pa05830 decimal(18,4), pa05831 decimal(18,4),
   pa05832 decimal(18,4), pa05833 decimal(18,4), pa05834 decimal(18,4), pa05835 decimal(18,4), pa05836 decimal(18,4), pa05837 varchar(36) DEFAULT ''
@@ -564,7 +564,11 @@ CREATE PROCEDURE oppa056_select @where nvarchar(4000) = N'1=1'
 AS
 DECLARE @sql nvarchar(4000)
 IF ltrim(rtrim(isnull(@where,''))) = '' SET @where = N'1=1'
-SET @sql = N'select * from (select t.*,case t.pa05604 when 0 then N''银行存款类'' when 1 then N''现金类'' when 2 then N''其他'' else '''' end as pa05604name,isnull((select x.pa00302 from oppa003 x where x.pa00301=t.pa05605),'''') as pa05605name,isnull((select x.pa06102 from oppa061 x where x.pa06101=t.pa05607),'''') as pa05607name,isnull(t.pa05606,0) as pa0560601 from oppa056 t) oppa056 where ' + @where + N' order by pa05602,len(pa05602)'
+-- 账号余额 pa0560601: the opening amount plus what the approved bills of the journal (oppj008_Fill) took in and paid out
+CREATE TABLE #t (ID varchar(40), CodeType nvarchar(20), CodeDate varchar(10), CodeNo nvarchar(50), CodeDept varchar(36), SupperID varchar(36),
+  ComeName nvarchar(200), WillMoney decimal(18,6), RateMoney decimal(18,6), InMoney decimal(18,6), OutMoney decimal(18,6))
+EXEC oppj008_Fill
+SET @sql = N'select * from (select t.*,case t.pa05604 when 0 then N''银行存款类'' when 1 then N''现金类'' when 2 then N''其他'' else '''' end as pa05604name,isnull((select x.pa00302 from oppa003 x where x.pa00301=t.pa05605),'''') as pa05605name,isnull((select x.pa06102 from oppa061 x where x.pa06101=t.pa05607),'''') as pa05607name,isnull(t.pa05606,0)+isnull((select sum(b.InMoney-b.OutMoney) from #t b where b.SupperID=t.pa05601),0) as pa0560601 from oppa056 t) oppa056 where ' + @where + N' order by pa05602,len(pa05602)'
 EXEC(@sql)
 GO
 CREATE PROCEDURE oppa056_insert
@@ -615,7 +619,7 @@ GO
 CREATE PROCEDURE oppa058_insert
   @pa05801 varchar(36), @pa05802 nvarchar(100), @pa05803 nvarchar(100), @pa05804 nvarchar(100), @pa05805 nvarchar(100), @pa05806 varchar(36),
   @pa05807 varchar(36), @pa05808 nvarchar(100), @pa05809 int, @pa05810 decimal(18,4), @pa05811 varchar(36), @pa05812 int, @pa05813 int, @pa05814 int,
-  @pa05815 int, @pa05816 decimal(18,4), @pa05817 decimal(18,4), @pa05818 int, @pa05819 int, @pa05820 int, @pa05821 image, @pa05822 nvarchar(255),
+  @pa05815 int, @pa05816 int, @pa05817 int, @pa05818 int, @pa05819 int, @pa05820 int, @pa05821 image, @pa05822 nvarchar(255),
   @pa05823 int, @pa05824 varchar(36), @pa05825 nvarchar(100), @pa05826 nvarchar(100), @pa05827 decimal(18,4), @pa05828 decimal(18,4),
   @pa05829 decimal(18,4), @pa05830 decimal(18,4), @pa05831 decimal(18,4), @pa05832 decimal(18,4), @pa05833 decimal(18,4), @pa05834 decimal(18,4),
   @pa05835 decimal(18,4), @pa05836 decimal(18,4), @pa05837 varchar(36)
@@ -636,7 +640,7 @@ GO
 CREATE PROCEDURE oppa058_update
   @pa05801 varchar(36), @pa05802 nvarchar(100), @pa05803 nvarchar(100), @pa05804 nvarchar(100), @pa05805 nvarchar(100), @pa05806 varchar(36),
   @pa05807 varchar(36), @pa05808 nvarchar(100), @pa05809 int, @pa05810 decimal(18,4), @pa05811 varchar(36), @pa05812 int, @pa05813 int, @pa05814 int,
-  @pa05815 int, @pa05816 decimal(18,4), @pa05817 decimal(18,4), @pa05818 int, @pa05819 int, @pa05820 int, @pa05821 image, @pa05822 nvarchar(255),
+  @pa05815 int, @pa05816 int, @pa05817 int, @pa05818 int, @pa05819 int, @pa05820 int, @pa05821 image, @pa05822 nvarchar(255),
   @pa05823 int, @pa05824 varchar(36), @pa05825 nvarchar(100), @pa05826 nvarchar(100), @pa05827 decimal(18,4), @pa05828 decimal(18,4),
   @pa05829 decimal(18,4), @pa05830 decimal(18,4), @pa05831 decimal(18,4), @pa05832 decimal(18,4), @pa05833 decimal(18,4), @pa05834 decimal(18,4),
   @pa05835 decimal(18,4), @pa05836 decimal(18,4), @pa05837 varchar(36)
@@ -1158,13 +1162,13 @@ DECLARE @sql nvarchar(4000)
 SET @sql = N'select * from (select pa00801,pa00802,pa00803,'''' as pa00809 from oppa008) x where ' + @where + N' order by pa00802,len(pa00802)'
 EXEC(@sql)
 GO
-INSERT INTO oppa003 (pa00301,pa00302,pa00303,pa00304,pa00305,pa00316,pa00318,pa00319) VALUES ('00000001',N'总部','','00000001','01',0,'00000000-0000-0000-0000-000000000001','')
+INSERT INTO oppa003 (pa00301,pa00302,pa00303,pa00304,pa00305,pa00316,pa00318,pa00319) VALUES ('00000001',N'总部','','00000001','01',0,'admin','')
 INSERT INTO oppa004 (pa00401,pa00402,pa00403,pa00404,pa00405,pa00406,pa00410) VALUES ('00000001',N'总经办','','00000001','01','','00000001')
 INSERT INTO oppa006 (pa00601,pa00602,pa00603,pa00604,pa00605,pa00606,pa00607,pa00608,pa00609,pa00611,pa00612,pa00617,pa00621,pa00624) VALUES
-('00000000-0000-0000-0000-000000000001','admin',N'系统管理员','00000001','','',1,0,1,0,6,0,0,1),
+('admin','admin',N'系统管理员','00000001','','',1,0,1,0,6,0,0,1),
 ('00000000-0000-0000-0000-000000000002','0001',N'操作员','00000001','','',1,0,1,0,6,0,0,1)
-INSERT INTO sdey003 (ey00301,ey00302,ey00305) VALUES ('admin','00000000-0000-0000-0000-000000000001','admin'), ('0001','00000000-0000-0000-0000-000000000002','888888')
-INSERT INTO oppa065 (pa06501,pa06502,pa06503,pa06504,pa06505,pa06506,pa06507) VALUES ('00000000-0000-0000-0000-000000000001','01',N'主仓库','','00000001','','00000000-0000-0000-0000-000000000001')
+INSERT INTO sdey003 (ey00301,ey00302,ey00305) VALUES ('admin','admin','admin'), ('0001','00000000-0000-0000-0000-000000000002','888888')
+INSERT INTO oppa065 (pa06501,pa06502,pa06503,pa06504,pa06505,pa06506,pa06507) VALUES ('00000000-0000-0000-0000-000000000001','01',N'主仓库','','00000001','','admin')
 INSERT INTO oppa064 (pa06401,pa06402,pa06403,pa06404) VALUES ('00000000-0000-0000-0000-000000000001','01',N'个','')
 INSERT INTO sdeb003 (eb00301,eb00303,eb00304,eb00305,eb00307,eb00308,eb00309,eb00311,eb00312,eb00313,eb00315,eb00318) VALUES
 ('160','',N'基础设置',1,'',2,1,1,0,0,1,1),

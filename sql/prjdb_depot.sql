@@ -1631,16 +1631,24 @@ GO
 
 CREATE PROCEDURE oppk006_BookGoodsDetail @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from (
-  select ID=GoodsID+''|''+isnull(DepotID,''''),CodeID='''',GoodsID,DepotID,Depot,CodeType=N''期初结存'',CodeDate=''' + @BegDate + ''',CreateDate='''',CodeNo='''',CodeDept='''',Supper='''',
+-- 结存 (EndNum, EndMoney) is the running balance of the goods in that warehouse, in the order the rows are listed
+SELECT *,NetNum=EndNum,NetMoney=EndMoney INTO #d FROM (
+  select ID=GoodsID+'|'+isnull(DepotID,''),CodeID='',GoodsID,DepotID,Depot,CodeType=N'期初结存',CodeDate=@BegDate,CreateDate='',CodeNo='',CodeDept='',Supper='',
     pa05802,pa05803,pa05804,pa05807,pa05824,pa05825,BegNum=sum(EndNum),BegMoney=sum(EndMoney),InNum=0,InMoney=0,OutNum=0,OutMoney=0,EndNum=sum(EndNum),EndMoney=sum(EndMoney)
-  from sdvw_pk006BookGoodsDetail where CodeDate<''' + @BegDate + ''' group by GoodsID,DepotID,Depot,pa05802,pa05803,pa05804,pa05807,pa05824,pa05825
+  from sdvw_pk006BookGoodsDetail where CodeDate<@BegDate group by GoodsID,DepotID,Depot,pa05802,pa05803,pa05804,pa05807,pa05824,pa05825
   union all
-  select ID=ID+''|''+isnull(DetailID,'''')+''|''+isnull(DepotID,'''')+''|''+CodeType,CodeID=ID,GoodsID,DepotID,Depot,CodeType,CodeDate,CreateDate,CodeNo,CodeDept,Supper,
+  select ID=ID+'|'+isnull(DetailID,'')+'|'+isnull(DepotID,'')+'|'+CodeType,CodeID=ID,GoodsID,DepotID,Depot,CodeType,CodeDate,CreateDate=isnull(CreateDate,''),CodeNo=isnull(CodeNo,''),CodeDept,Supper,
     pa05802,pa05803,pa05804,pa05807,pa05824,pa05825,BegNum=0,BegMoney=0,InNum=sum(InNum),InMoney=sum(InMoney),OutNum=sum(OutNum),OutMoney=sum(OutMoney),EndNum=sum(EndNum),EndMoney=sum(EndMoney)
-  from sdvw_pk006BookGoodsDetail where CodeDate between ''' + @BegDate + ''' and ''' + @EndDate + '''
+  from sdvw_pk006BookGoodsDetail where CodeDate between @BegDate and @EndDate
   group by ID,DetailID,DepotID,Depot,GoodsID,CodeType,CodeDate,CreateDate,CodeNo,CodeDept,Supper,pa05802,pa05803,pa05804,pa05807,pa05824,pa05825
-  ) t where (' + @Where + ') order by pa05802,len(pa05802),CodeDate,CreateDate,CodeNo')
+  ) t
+UPDATE #d SET
+  EndNum=(select sum(b.NetNum) from #d b where b.GoodsID=#d.GoodsID and isnull(b.DepotID,'')=isnull(#d.DepotID,'') and (b.CodeDate<#d.CodeDate or (b.CodeDate=#d.CodeDate
+    and (b.CreateDate<#d.CreateDate or (b.CreateDate=#d.CreateDate and (b.CodeNo<#d.CodeNo or (b.CodeNo=#d.CodeNo and b.ID<=#d.ID))))))),
+  EndMoney=(select sum(b.NetMoney) from #d b where b.GoodsID=#d.GoodsID and isnull(b.DepotID,'')=isnull(#d.DepotID,'') and (b.CodeDate<#d.CodeDate or (b.CodeDate=#d.CodeDate
+    and (b.CreateDate<#d.CreateDate or (b.CreateDate=#d.CreateDate and (b.CodeNo<#d.CodeNo or (b.CodeNo=#d.CodeNo and b.ID<=#d.ID)))))))
+EXEC('select ID,CodeID,GoodsID,DepotID,Depot,CodeType,CodeDate,CreateDate,CodeNo,CodeDept,Supper,pa05802,pa05803,pa05804,pa05807,pa05824,pa05825,
+  BegNum,BegMoney,InNum,InMoney,OutNum,OutMoney,EndNum,EndMoney from #d where (' + @Where + ') order by pa05802,len(pa05802),CodeDate,CreateDate,CodeNo,ID')
 GO
 
 -- Goods whose stock at @EndDate is under the lower limit pa05817 or over the upper limit pa05816

@@ -371,7 +371,7 @@ GO
 
 -- Ledger of one kind (@Kind: 006 payables, 006r receivables, 008 journal) for a period into the caller's #q: an opening
 -- row per party (CodeDate NULL; the master's opening plus what came before the period) and the rows of the period,
--- each with the party's running balance EndMoney.
+-- each with the party's running balance EndMoney, in the order the reports list them (date, number, ID).
 CREATE PROCEDURE oppj006_Ledger @Kind varchar(4), @BeginDate varchar(20), @EndDate varchar(20)
 AS
 CREATE TABLE #t (ID varchar(40), CodeType nvarchar(20), CodeDate varchar(10), CodeNo nvarchar(50), CodeDept varchar(36), SupperID varchar(36),
@@ -395,7 +395,7 @@ INSERT INTO #q (ID,CodeType,CodeDate,CodeNo,CodeAddr,CodeDept,CodeOrg,SupperID,C
 SELECT a.ID,a.CodeType,a.CodeDate,a.CodeNo,'',isnull((select pa00302 from oppa003 where pa00301=a.CodeDept),''),a.CodeDept,a.SupperID,a.ComeName,
   a.WillMoney,a.RateMoney,a.InMoney,a.OutMoney,
   (select sum(b.BeginMoney+b.InMoney-b.OutMoney) from #t b where b.SupperID=a.SupperID and (isnull(b.CodeDate,'')<isnull(a.CodeDate,'')
-    or (isnull(b.CodeDate,'')=isnull(a.CodeDate,'') and b.CodeNo+b.ID<=a.CodeNo+a.ID)))
+    or (isnull(b.CodeDate,'')=isnull(a.CodeDate,'') and (b.CodeNo<a.CodeNo or (b.CodeNo=a.CodeNo and b.ID<=a.ID)))))
 FROM #t a
 GO
 
@@ -412,7 +412,7 @@ IF @Book=1 SET @sql=N'select ID=SupperID,SupperID,pa05702,SupperName,BeginMoney=
   InMoney=sum(InMoney),OutMoney=sum(OutMoney),RateMoney=sum(RateMoney),WillMoney=sum(WillMoney),EndMoney=sum(case when CodeDate is null then EndMoney else InMoney-OutMoney end)
   from ('+@sql+N') g group by SupperID,pa05702,SupperName'
 ELSE SET @sql=N'select ID,CodeType,CodeDate,CodeNo,CodeAddr,CodeDept,CodeOrg,SupperID,SupperName,WillMoney,RateMoney,InMoney,OutMoney,EndMoney,pa05702 from ('+@sql+N') g'
-EXEC(N'select * from ('+@sql+N') q where ('+@Where+N') order by pa05702'+case when @Book=1 then N'' else N',CodeDate,CodeNo' end)
+EXEC(N'select * from ('+@sql+N') q where ('+@Where+N') order by pa05702'+case when @Book=1 then N'' else N',CodeDate,CodeNo,ID' end)
 GO
 
 CREATE PROCEDURE oppj006Book_Query @BeginDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -433,7 +433,7 @@ IF @Book=1 SET @sql=N'select ID=SupperID,SupperID,pa06202,SupperName,BeginMoney=
   InMoney=sum(InMoney),OutMoney=sum(OutMoney),RateMoney=sum(RateMoney),WillMoney=sum(WillMoney),EndMoney=sum(case when CodeDate is null then EndMoney else InMoney-OutMoney end)
   from ('+@sql+N') g group by SupperID,pa06202,SupperName'
 ELSE SET @sql=N'select ID,CodeType,CodeDate,CodeNo,CodeAddr,CodeDept,CodeOrg,SupperID,SupperName,WillMoney,RateMoney,InMoney,OutMoney,EndMoney,pa06202 from ('+@sql+N') g'
-EXEC(N'select * from ('+@sql+N') q where ('+@Where+N') order by pa06202'+case when @Book=1 then N'' else N',CodeDate,CodeNo' end)
+EXEC(N'select * from ('+@sql+N') q where ('+@Where+N') order by pa06202'+case when @Book=1 then N'' else N',CodeDate,CodeNo,ID' end)
 GO
 
 CREATE PROCEDURE oppj006rBook_Query @BeginDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
@@ -454,7 +454,7 @@ IF @Book=1 SET @sql=N'select ID=SupperID,SupperID,pa05602,SupperName,BeginMoney=
   InMoney=sum(InMoney),OutMoney=sum(OutMoney),EndMoney=sum(case when CodeDate is null then EndMoney else InMoney-OutMoney end)
   from ('+@sql+N') g group by SupperID,pa05602,SupperName'
 ELSE SET @sql=N'select ID,CodeType,CodeDate,CodeNo,CodeDept,CodeOrg,SupperID,SupperName,ComeName,InMoney,OutMoney,EndMoney,pa05602 from ('+@sql+N') g'
-EXEC(N'select * from ('+@sql+N') q where ('+@Where+N') order by pa05602'+case when @Book=1 then N'' else N',CodeDate,CodeNo' end)
+EXEC(N'select * from ('+@sql+N') q where ('+@Where+N') order by pa05602'+case when @Book=1 then N'' else N',CodeDate,CodeNo,ID' end)
 GO
 
 CREATE PROCEDURE oppj008Book_Query @BeginDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'

@@ -629,7 +629,7 @@ CREATE PROCEDURE oppt024_select
   @Where nvarchar(4000)
 AS
 DECLARE @sql nvarchar(max)
-SET @sql = N'SELECT * FROM (SELECT m.*, pt02404name = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02404),''''), pt02405name = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = m.pt02405),''''), allmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -pt02011 ELSE pt02011 END) FROM oppt020 WHERE pt02004 = m.pt02404),0), paymoney = isnull((SELECT sum(x.pt02406) FROM oppt024 x WHERE x.pt02404 = m.pt02404),0), willmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -pt02011 ELSE pt02011 END) FROM oppt020 WHERE pt02004 = m.pt02404),0) - isnull((SELECT sum(x.pt02406) FROM oppt024 x WHERE x.pt02404 = m.pt02404),0) FROM oppt024 m) m WHERE m.pt02403 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.pt02403, m.pt02402'
+SET @sql = N'SELECT * FROM (SELECT m.*, pt02404name = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02404),''''), pt02405name = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = m.pt02405),''''), allmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))) FROM oppt020 WHERE pt02004 = m.pt02404),0), paymoney = isnull((SELECT sum(x.pt02406) FROM oppt024 x WHERE x.pt02404 = m.pt02404),0), willmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))) FROM oppt020 WHERE pt02004 = m.pt02404),0) - isnull((SELECT sum(x.pt02406) FROM oppt024 x WHERE x.pt02404 = m.pt02404),0) FROM oppt024 m) m WHERE m.pt02403 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.pt02403, m.pt02402'
 EXEC sp_executesql @sql, N'@b varchar(10), @e varchar(10)', @BeginDate, @EndDate
 GO
 CREATE PROCEDURE oppt024_insert
@@ -658,7 +658,7 @@ CREATE PROCEDURE oppt025_select
   @Where nvarchar(4000)
 AS
 DECLARE @sql nvarchar(max)
-SET @sql = N'SELECT * FROM (SELECT m.*, pt02504name = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02504),''''), pt02505name = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = m.pt02505),''''), allmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -pt02011 ELSE pt02011 END) FROM oppt020 WHERE pt02004 = m.pt02504),0), paymoney = isnull((SELECT sum(x.pt02506) FROM oppt025 x WHERE x.pt02504 = m.pt02504),0), willmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -pt02011 ELSE pt02011 END) FROM oppt020 WHERE pt02004 = m.pt02504),0) - isnull((SELECT sum(x.pt02506) FROM oppt025 x WHERE x.pt02504 = m.pt02504),0) FROM oppt025 m) m WHERE m.pt02503 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.pt02503, m.pt02502'
+SET @sql = N'SELECT * FROM (SELECT m.*, pt02504name = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02504),''''), pt02505name = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = m.pt02505),''''), allmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))) FROM oppt020 WHERE pt02004 = m.pt02504),0), paymoney = isnull((SELECT sum(x.pt02506) FROM oppt025 x WHERE x.pt02504 = m.pt02504),0), willmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))) FROM oppt020 WHERE pt02004 = m.pt02504),0) - isnull((SELECT sum(x.pt02506) FROM oppt025 x WHERE x.pt02504 = m.pt02504),0) FROM oppt025 m) m WHERE m.pt02503 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.pt02503, m.pt02502'
 EXEC sp_executesql @sql, N'@b varchar(10), @e varchar(10)', @BeginDate, @EndDate
 GO
 CREATE PROCEDURE oppt025_insert
@@ -776,7 +776,7 @@ GO
 CREATE PROCEDURE Oppt020_SumMoney @date varchar(10), @user varchar(36)
 AS
 DECLARE @cash decimal(18,4), @bank decimal(18,4), @card decimal(18,4), @sale decimal(18,4), @in decimal(18,4), @out decimal(18,4)
-SELECT @cash = isnull(sum(CASE pt02024 WHEN 0 THEN -pt02011 ELSE pt02011 END),0), @bank = isnull(sum(pt02013),0), @card = isnull(sum(pt02014),0),
+SELECT @cash = isnull(sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))),0), @bank = isnull(sum(pt02013),0), @card = isnull(sum(pt02014),0),
   @sale = isnull(sum(CASE pt02024 WHEN 0 THEN -pt02020 ELSE pt02020 END),0)
 FROM oppt020 WHERE pt02003 = @date AND pt02004 = @user
 SELECT @in = isnull(sum(pt02406),0) FROM oppt024 WHERE pt02403 = @date AND pt02404 = @user
@@ -791,7 +791,7 @@ SELECT ID = m.pt02001, BillID = m.pt02001, CodeType = CASE m.pt02024 WHEN 0 THEN
   SaleManID = m.pt02015, SaleMan = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02015),''), Card = isnull((SELECT pt01502 FROM oppt015 WHERE pt01501 = m.pt02007),''),
   AllMoney = CASE m.pt02024 WHEN 0 THEN -m.pt02017 ELSE m.pt02017 END, RebateMoney = CASE m.pt02024 WHEN 0 THEN -m.pt02018 ELSE m.pt02018 END,
   FreeMoney = CASE m.pt02024 WHEN 0 THEN -m.pt02019 ELSE m.pt02019 END, Money = CASE m.pt02024 WHEN 0 THEN -m.pt02020 ELSE m.pt02020 END,
-  CashMoney = CASE m.pt02024 WHEN 0 THEN -m.pt02011 ELSE m.pt02011 END, BankMoney = m.pt02013, CardMoney = m.pt02014
+  CashMoney = CASE m.pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(m.pt02020,0) - isnull(m.pt02013,0) - isnull(m.pt02014,0)), BankMoney = m.pt02013, CardMoney = m.pt02014
 FROM oppt020 m
 GO
 CREATE VIEW sdvw_pt021Query AS

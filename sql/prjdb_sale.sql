@@ -1522,12 +1522,12 @@ FROM oppx012 d JOIN oppx011 m ON m.px01101 = d.px01202 LEFT JOIN oppa058 g ON g.
 GO
 CREATE VIEW sdvw_px007Query AS
 SELECT ID = d.px00801, BillID = m.px00701, CodeType = '委托代销单', CodeDate = m.px00712, CodeNo = m.px00702, CodeDept = (SELECT pa00302 FROM oppa003 WHERE pa00301 = m.px00711), ClientID = m.px00703, Client = (SELECT pa06203 FROM oppa062 WHERE pa06201 = m.px00703), DepotID = m.px00704, Depot = (SELECT pa06503 FROM oppa065 WHERE pa06501 = m.px00704), GoodsID = g.pa05801, g.pa05802, g.pa05803, g.pa05804, pa05807 = (SELECT pa05302 FROM oppa053 WHERE pa05301 = g.pa05807), pa05824 = (SELECT pa06403 FROM oppa064 WHERE pa06401 = g.pa05824), g.pa05825,
- InNum = CASE m.px00705 WHEN 1 THEN -d.px00804 ELSE d.px00804 END, InMoney = CASE m.px00705 WHEN 1 THEN -d.px00811 ELSE d.px00811 END,
- OutNum = 0, OutMoney = 0, EndNum = CASE m.px00705 WHEN 1 THEN -d.px00804 ELSE d.px00804 END, EndMoney = CASE m.px00705 WHEN 1 THEN -d.px00811 ELSE d.px00811 END
+ InNum = CASE m.px00705 WHEN 1 THEN -d.px00804 ELSE d.px00804 END, InMoney = CASE m.px00705 WHEN 1 THEN -d.px00809 ELSE d.px00809 END,
+ OutNum = 0, OutMoney = 0, EndNum = CASE m.px00705 WHEN 1 THEN -d.px00804 ELSE d.px00804 END, EndMoney = CASE m.px00705 WHEN 1 THEN -d.px00809 ELSE d.px00809 END
 FROM oppx008 d JOIN oppx007 m ON m.px00701 = d.px00802 LEFT JOIN oppa058 g ON g.pa05801 = d.px00803 WHERE m.px00707 = 1
 UNION ALL
 SELECT ID = d.px01001, BillID = m.px00901, CodeType = '代销结算单', CodeDate = m.px00921, CodeNo = m.px00902, CodeDept = (SELECT pa00302 FROM oppa003 WHERE pa00301 = m.px00920), ClientID = m.px00903, Client = (SELECT pa06203 FROM oppa062 WHERE pa06201 = m.px00903), DepotID = m.px00904, Depot = (SELECT pa06503 FROM oppa065 WHERE pa06501 = m.px00904), GoodsID = g.pa05801, g.pa05802, g.pa05803, g.pa05804, pa05807 = (SELECT pa05302 FROM oppa053 WHERE pa05301 = g.pa05807), pa05824 = (SELECT pa06403 FROM oppa064 WHERE pa06401 = g.pa05824), g.pa05825,
- InNum = 0, InMoney = 0, OutNum = d.px01004, OutMoney = d.px01011, EndNum = -d.px01004, EndMoney = -d.px01011
+ InNum = 0, InMoney = 0, OutNum = d.px01004, OutMoney = d.px01009, EndNum = -d.px01004, EndMoney = -d.px01009
 FROM oppx010 d JOIN oppx009 m ON m.px00901 = d.px01002 LEFT JOIN oppa058 g ON g.pa05801 = d.px01003 WHERE m.px00916 = 1
 GO
 CREATE VIEW sdvw_px015Query AS

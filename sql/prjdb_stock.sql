@@ -1855,7 +1855,8 @@ GO
 
 CREATE PROCEDURE oppc042_DetailQuery @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
-EXEC('select * from sdvw_pc042Query where CodeDate between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ') order by pa00602,CodeDate,CodeNo')
+-- The columns 017 frmpc042QueryManGoodsStockDetail names; the filters (ManID, the goods columns of its query window) still read the whole view
+EXEC('select ID,GoodsID,CodeOrg,pa00602,pa00603,CodeType,CodeDate,CodeNo,CodeDept,Supper,GoodsMoney,TaxMoney,AllMoney from sdvw_pc042Query where CodeDate between ''' + @BegDate + ''' and ''' + @EndDate + ''' and (' + @Where + ') order by pa00602,CodeDate,CodeNo')
 GO
 
 CREATE PROCEDURE oppc042_QueryManGoodsStock @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'

@@ -183,7 +183,37 @@ namespace Octopus.Tests
             }
         }
 
-        const string Admin = "00000000-0000-0000-0000-000000000001";
+        [Fact]
+        public void Goods_record_with_stock_limits_is_edited_and_saved()
+        {
+            // a goods record as its edit form saves one, with stock limits 500 / 20
+            Sql("if not exists (select 1 from oppa058 where pa05801='T11L') insert into oppa058 (pa05801,pa05802,pa05803,pa05809,pa05810,pa05812,pa05813,pa05814,pa05815,pa05816,pa05817,"
+                + "pa05818,pa05819,pa05820,pa05823,pa05830,pa05831,pa05832,pa05833,pa05834,pa05835,pa05836) values ('T11L','T11L',N'限量货品',0,0,0,0,0,0,500,20,1,1,0,0,0,0,0,0,0,0,0)");
+            using (frmpa058WithTree f = Open(new frmpa058WithTree { Tag = "1600513", PFormID = "1600513" }))
+            {
+                f.PMasterBS.Position = f.PMasterBS.Find("pa05801", "T11L");
+                Answering(() => Call(f, "FEditData"), e => { Set(e, "edpa05803", "改名货品"); Call(e, "FSaveData", false); return DialogResult.OK; });
+            }
+            DataRow g = Sql("select pa05803,pa05816,pa05817 from oppa058 where pa05801='T11L'").Rows[0];
+            Assert.Equal(new object[] { "改名货品", 500, 20 }, g.ItemArray);
+        }
+
+        [Theory]
+        [InlineData(typeof(frmpa056), "edpa05606")]
+        [InlineData(typeof(frmpa057WithTree), "edpa05729")]
+        [InlineData(typeof(frmpa062WithTree), "edpa06231")]
+        public void Admin_enters_the_opening_amount_of_an_account_supplier_or_customer(Type screen, string opening)
+        {
+            using (frmClientBaseForm f = Open((frmClientBaseForm)Activator.CreateInstance(screen)))
+            {
+                bool enabled = false;
+                Answering(() => Call(f, "FAddData"), e => { enabled = Field(e, opening).Enabled; return DialogResult.Cancel; });
+                Assert.True(enabled);
+            }
+        }
+
+        // The shipped book's operator (the employee list leaves out admin's own record) and its unit 个
+        const string Operator = "00000000-0000-0000-0000-000000000002", Unit = "00000000-0000-0000-0000-000000000001";
 
         /// <summary>Selects the grid row whose column col holds value and double-clicks it, as a user picks a row.</summary>
         static DialogResult Pick(Form f, string col, string value)
@@ -213,13 +243,13 @@ namespace Octopus.Tests
                         t.SelectedNode = t.FindNodeByName("00000001");
                         return DialogResult.Yes;
                     });
-                    Answering(() => Call(e, "edpa06507Button_Click", null, EventArgs.Empty), p => Pick(p, "pa00601", Admin));
+                    Answering(() => Call(e, "edpa06507Button_Click", null, EventArgs.Empty), p => Pick(p, "pa00601", Operator));
                     Call(e, "FSaveData", false);
                     return DialogResult.OK;
                 });
                 DataRow row = Sql("select * from oppa065 where pa06502='" + code + "'").Rows[0];
                 Assert.Equal("00000001", row["pa06505"]);
-                Assert.Equal(Admin, row["pa06507"]);
+                Assert.Equal(Operator, row["pa06507"]);
 
                 f.PMasterBS.Position = f.PMasterBS.Find("pa06502", code);
                 Answering(() => Call(f, "FEditData"), e => { Set(e, "edpa06503", "改名仓库"); Call(e, "FSaveData", false); return DialogResult.OK; });
@@ -310,9 +340,9 @@ namespace Octopus.Tests
                 Assert.Contains("单位不能为空,请双击选择单位!", Answering(() => Call(f, "SBSave_Click", null, EventArgs.Empty)));
 
                 f.MyGrid.CurrentCell = f.MyGrid.Rows[0].Cells["pa06304name"];
-                Answering(() => Call(f, "FDoubleClick", f.MyGrid, null), p => Pick(p, "pa06401", Admin));
+                Answering(() => Call(f, "FDoubleClick", f.MyGrid, null), p => Pick(p, "pa06401", Unit));
                 Assert.Empty(Answering(() => Call(f, "SBSave_Click", null, EventArgs.Empty)));
-                Assert.Equal(Admin, Scalar("select pa06304 from oppa063 where pa06301='T11P'"));
+                Assert.Equal(Unit, Scalar("select pa06304 from oppa063 where pa06301='T11P'"));
             }
         }
 
@@ -320,12 +350,12 @@ namespace Octopus.Tests
         public void Role_members_are_chosen_from_the_employee_picker()
         {
             Sql("if not exists (select 1 from oppa008 where pa00801='T11M') insert into oppa008 (pa00801,pa00802,pa00803) values ('T11M','T11M',N'测试成员角色')");
-            Sql("delete from oppa009 where pa00902='" + Admin + "'");
+            Sql("delete from oppa009 where pa00902='" + Operator + "'");
             using (frmpa009 f = Open(new frmpa009()))
             {
                 f.MyTree.SelectedNode = f.MyTree.FindNodeByName("T11M");
-                Answering(() => Call(f, "SBGen_Click", null, EventArgs.Empty), p => Pick(p, "pa00601", Admin));
-                Assert.Equal("T11M", Scalar("select pa00901 from oppa009 where pa00902='" + Admin + "'"));
+                Answering(() => Call(f, "SBGen_Click", null, EventArgs.Empty), p => Pick(p, "pa00601", Operator));
+                Assert.Equal("T11M", Scalar("select pa00901 from oppa009 where pa00902='" + Operator + "'"));
             }
         }
 

@@ -414,6 +414,8 @@ namespace Octopus.Tests
             {
                 foreach (DataGridViewRow r in q.MyGrid.Rows)
                     if (Convert.ToString(r.Cells["CodeID"].Value) == id) q.MyGrid.CurrentCell = r.Cells["pa05803"];
+                // 结存 on the latest bill is the stock of the goods in that warehouse
+                Assert.Equal(Stock(D1, G2), Convert.ToInt32(q.MyGrid.CurrentRow.Cells["EndNum"].Value));
                 Form opened = null;
                 Dialogs(() => Call(q, "FLook"), d => opened = d);
                 Assert.IsType<frmpk019Edit>(opened);

@@ -160,6 +160,13 @@ namespace Octopus.Tests
             return t.Rows.Count == 0 ? 0m : Convert.ToDecimal(t.Rows[0]["EndMoney"]);
         }
 
+        /// <summary>The account's 账号余额 in the list of 收付款账户 (the account pickers are the same list).</summary>
+        static decimal Listed(string acct)
+        {
+            using (Octopus.BaseDoc.frmpa056 l = Open(new Octopus.BaseDoc.frmpa056()))
+                return Convert.ToDecimal(l.PMasterds.Tables[l.PMasterTableName].Rows.Find(acct)["pa0560601"]);
+        }
+
         static void Select(frmQueryListForm q, string col, string value)
         {
             foreach (DataGridViewRow r in q.MyGrid.Rows)
@@ -209,6 +216,7 @@ namespace Octopus.Tests
                 Check(f, id, true);
                 Assert.Equal(before + acct, Balance(Acct));
                 Assert.Equal(before2 + acct2, Balance(Acct2));
+                Assert.Equal(Balance(Acct), Listed(Acct));
                 Check(f, id, false);
                 Assert.Equal(before, Balance(Acct));
                 Assert.Equal(before2, Balance(Acct2));
@@ -314,6 +322,21 @@ namespace Octopus.Tests
                 List<decimal> ends = new List<decimal>();
                 foreach (DataRow r in q.PMasterds.Tables[0].Select("", "CodeDate")) ends.Add(Convert.ToDecimal(r["EndMoney"]));
                 Assert.Equal(new[] { 107m, 157m, 127m }, ends);
+            }
+        }
+
+        [Fact]
+        public void Cash_journal_runs_the_balance_in_the_order_it_lists_bills_of_one_day_and_number()
+        {
+            // A purchase payment and a sales receipt that share a number and a date, the payment entered first.
+            Sql("if not exists (select 1 from oppa056 where pa05601='T08J') begin insert into oppa056 (pa05601,pa05602,pa05603,pa05606) values ('T08J','T08J',N'日记账户',1000)"
+                + " insert into oppc019 (pc01901,pc01902,pc01903,pc01904,pc01905,pc01914,pc01919,pc01924) values ('T08J2','CFJ','" + Sup + "',0,'T08J',15.8,1,'2001-02-01')"
+                + " insert into oppx019 (px01901,px01902,px01903,px01904,px01905,px01914,px01919,px01924) values ('T08J1','CFJ','" + Cust + "',0,'T08J',30,1,'2001-02-01') end");
+            using (frmpj008BookDetail q = Open(new frmpj008BookDetail("2001-02-01", "2001-02-28", "SupperID=''T08J''")))
+            {
+                List<decimal> ends = new List<decimal>();
+                foreach (DataRow r in q.PMasterds.Tables[0].Rows) ends.Add(Convert.ToDecimal(r["EndMoney"]));
+                Assert.Equal(new[] { 1000m, 1030m, 1014.2m }, ends);
             }
         }
 

@@ -632,6 +632,7 @@ namespace Octopus.Tests
             {
                 DataRow before = Sql("exec Oppt020_SumMoney '" + DateTime.Now.ToString("yyyy-MM-dd") + "','" + User + "'").Rows[0];
                 Scan(f);
+                ((Control)Get(f, "edInPut")).Text = "15"; // 5.00 given back
                 Pay(f, Keys.F2);
                 string cash = null, due = null;
                 using (Dialogs d = new Dialogs())
@@ -810,6 +811,7 @@ namespace Octopus.Tests
             {
                 Key(till, Keys.Multiply, "2");
                 Scan(till);
+                ((Control)Get(till, "edInPut")).Text = "30"; // 10.00 given back
                 Pay(till, Keys.F2);
             }
             finally { Done(till); }

@@ -323,6 +323,28 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Consignment_settled_in_full_leaves_nothing_unsettled_whatever_the_tax()
+        {
+            string consign, settle;
+            using (frmSaleListForm c = Open(new frmpx007()))
+            using (frmSaleListForm s = Open(new frmpx009()))
+            {
+                // consigned on a VAT invoice (17%), settled without one
+                consign = Enter(c, 4, "px00808", 17, "px00810", 6.8m, "px00811", 46.8m);
+                Check(c, consign, true);
+                string line = Convert.ToString(Scalar("select px00801 from oppx008 where px00802='" + consign + "'"));
+                settle = Enter(s, 4, "px01013", line, "px01015", 2);
+                Check(s, settle, true);
+            }
+            using (frmpx007QueryGoodsDetail q = Open(new frmpx007QueryGoodsDetail()))
+            {
+                DataRow[] rows = q.PMasterds.Tables[0].Select("BillID in ('" + consign + "','" + settle + "')");
+                Assert.Equal(2, rows.Length);
+                Assert.Equal(0m, rows.Sum(r => Convert.ToDecimal(r["EndMoney"])));
+            }
+        }
+
+        [Fact]
         public void Bill_opens_by_its_id_from_the_module_code()
         {
             string id, no;

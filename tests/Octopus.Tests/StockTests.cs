@@ -296,6 +296,13 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Salesman_purchase_detail_shows_only_the_columns_it_names()
+        {
+            using (frmpc042QueryManGoodsStockDetail f = Open(new frmpc042QueryManGoodsStockDetail()))
+                foreach (DataGridViewColumn c in f.MyGrid.Columns) Assert.False(c.Visible && c.HeaderText == c.Name, "raw header " + c.Name);
+        }
+
+        [Fact]
         public void Goods_summary_drills_into_its_detail_and_the_detail_into_the_bill()
         {
             string receipt;
