@@ -573,8 +573,8 @@ namespace Octopus.InvestMgr
                     frm.ShowDialog();
                     if (frm.DialogResult == DialogResult.Yes)
                     {
-                        // Every pick assigns a fresh key from FGetLongGuid, even on a row that
-                        // already had one.
+                        // A line without a key gets a fresh one from FGetLongGuid; a saved line keeps its own.
+                        if (string.IsNullOrEmpty(Convert.ToString(MyGrid.CurrentRow.Cells[PDetailKeyFields].Value)))
                         MyGrid.CurrentRow.Cells[PDetailKeyFields].Value = FGetLongGuid();
                         MyGrid.CurrentRow.Cells["pj01203"].Value = Convert.ToString(frm.MyTree.SelectedNode.Name);
                         // The amount is reset to 0 after each pick, so a new amount has to be

@@ -964,6 +964,7 @@ namespace Octopus.InvestMgr
                     pa.ShowDialog();
                     if (pa.DialogResult == DialogResult.Yes)
                     {
+                        if (string.IsNullOrEmpty(Convert.ToString(this.MyGrid.CurrentRow.Cells[base.PDetailKeyFields].Value)))
                         this.MyGrid.CurrentRow.Cells[base.PDetailKeyFields].Value = base.FGetLongGuid();
                         this.MyGrid.CurrentRow.Cells["pj01603"].Value = Convert.ToString(pa.MyTree.SelectedNode.Name);
                         this.MyGrid.CurrentRow.Cells["pj01604"].Value = 0;

@@ -1281,6 +1281,7 @@ namespace Octopus.SaleMgr
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
                 {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["px00806"].Value = edpx00720.Value;
                     try
                     {

@@ -1355,9 +1355,10 @@ namespace Octopus.SaleMgr
             // recomputed; values outside that range leave the lines unchanged.
             if (this.edpx00909.Value <= 100 && this.edpx00909.Value >= 0)
             {
-                // Unlike the save check, this loop covers every row of the grid.
+                // The loop covers every line of the grid but the new row.
                 for (int i = 0; i < MyGrid.RowCount; i++)
                 {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["px01006"].Value = this.edpx00909.Value;
                     // Each row recomputes in its own try, so one row that fails to convert does
                     // not stop the remaining rows.

@@ -995,6 +995,7 @@ namespace Octopus.SaleMgr
             {
                 for (int p = 0; p < MyGrid.RowCount; p++)
                 {
+                    if (this.MyGrid.Rows[p].IsNewRow) continue;
                     this.MyGrid.Rows[p].Cells["px01206"].Value = this.edpx01109.Value;
                     try
                     {

@@ -1087,6 +1087,7 @@ namespace Octopus.SaleMgr
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
                 {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["px01606"].Value = edpx01509.Value;
                     try
                     {

@@ -1207,6 +1207,7 @@ namespace Octopus.SaleMgr
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
                 {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["px02406"].Value = edpx02309.Value;
                     // Each row's recalculation is guarded separately. A row with empty or
                     // non-numeric cells keeps its new discount but stops updating at the failing

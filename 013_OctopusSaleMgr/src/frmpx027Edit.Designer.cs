@@ -210,6 +210,7 @@ namespace Octopus.SaleMgr
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
                 {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["px02806"].Value = edpx02709.Value;
                     try
                     {

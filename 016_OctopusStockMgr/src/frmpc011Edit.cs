@@ -595,6 +595,7 @@ namespace Octopus.StockMgr
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
                 {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["pc01206"].Value = edpc01109.Value;
                     // Each row has its own try block, so a row with a non-numeric cell keeps its
                     // new discount but its old amounts, and the loop continues.

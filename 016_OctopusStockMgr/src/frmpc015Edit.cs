@@ -1295,7 +1295,7 @@ namespace Octopus.StockMgr
         private void edpc01509_ValueChanged(object sender, EventArgs e)
         {
             // Runs whenever the whole-order discount changes, including when a record is loaded or
-            // cleared. A value from 0 to 100 is copied to every line, including the last row, and
+            // cleared. A value from 0 to 100 is copied to every line but the new row, and
             // the lines are recomputed.
             if (edpc01509.Value <= 100 && edpc01509.Value >= 0)
             {
@@ -1304,6 +1304,7 @@ namespace Octopus.StockMgr
                     // The discount is written before the try, so a line whose recompute fails
                     // still gets the new discount. Changing 100 to 80 on price 50 and quantity 2
                     // with rate 0 gives unit 40, amount 80, total 80.
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["pc01606"].Value = edpc01509.Value;
                     try
                     {

@@ -1592,6 +1592,7 @@ namespace Octopus.StockMgr
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
                 {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["pc02406"].Value = edpc02309.Value;
 
                     try

@@ -1466,6 +1466,7 @@ namespace Octopus.StockMgr
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
                 {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
                     MyGrid.Rows[i].Cells["pc02806"].Value = edpc02709.Value;
                     // A line whose values fail to convert keeps its new discount but its old price
                     // and totals.

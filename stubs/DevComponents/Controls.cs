@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
@@ -168,7 +169,14 @@ namespace DevComponents.DotNetBar.Controls
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             EndUnchangedEdit();
-            if (rowIndex != CurrentCellAddress.Y) Touched();
+            int y = CurrentCellAddress.Y;
+            if (added != null && rowIndex != y && y >= 0 && Rows[y].DataBoundItem == added)
+            {
+                if (IsCurrentCellInEditMode) EndEdit();
+                if (written) bound.EndCurrentEdit();
+                else if (rowIndex > y) return true;
+                else Drop();
+            }
             if (addingColumn >= 0 && rowIndex >= 0) columnIndex = addingColumn;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
@@ -193,7 +201,7 @@ namespace DevComponents.DotNetBar.Controls
 
         void Rebound()
         {
-            Touched();
+            Forget();
             if (bound != null) bound.MetaDataChanged -= ListSwapped;
             bound = DataSource != null && BindingContext != null ? (CurrencyManager)BindingContext[DataSource, DataMember ?? ""] : null;
             if (bound != null) bound.MetaDataChanged += ListSwapped;
@@ -254,35 +262,78 @@ namespace DevComponents.DotNetBar.Controls
             try { base.OnUserAddedRow(e); }
             finally { addingColumn = -1; }
             if (bound == null || !(bound.Current is IEditableObject)) return;
-            untouched = bound.Current;
-            bound.ListChanged += DropUntouched;
+            if (NewRowEditing != null) NewRowEditing.SetValue(this, false);
+            Forget();
+            added = bound.Current;
+            written = false;
+            bound.ListChanged += AddedListChanged;
         }
 
-        // Mono keeps the new row's added item when other items are added to its list (a form adding picked lines to
-        // the table) and commits it, empty, on the next move. As in .NET, an untouched new row is dropped then; the grid
-        // row that showed it goes with it, and turning the new row off and on puts a fresh one at the end.
-        object untouched;
+        // The item added for the new row stays in the list's edit until its row is left, as in .NET: once a cell of it
+        // is written or edited the row is a row of the list with a new row after it, and leaving it keeps the item;
+        // left untouched, or when the form adds other items to the list (picked lines), the item is dropped. Mono
+        // shows the defaults in the new row, not the item's values, and ending an edit there moves to a next new row
+        // that drops the item; it also tells the committed item's add again, adding a row for it a second time.
+        // Mono keeps its own mark of an edit in the new row, which cancels the item on any move of the current cell,
+        // in the row too, and keeps the next new row from coming after it; the grid here takes that part over.
+        object added;
+        bool written;
+        static readonly FieldInfo NewRowEditing = typeof(DataGridView).GetField("new_row_editing", BindingFlags.Instance | BindingFlags.NonPublic);
 
-        void Touched()
+        void Forget()
         {
-            if (untouched == null) return;
-            untouched = null;
-            bound.ListChanged -= DropUntouched;
+            if (added == null) return;
+            added = null;
+            bound.ListChanged -= AddedListChanged;
         }
 
-        void DropUntouched(object sender, ListChangedEventArgs e)
+        void AddedListChanged(object sender, ListChangedEventArgs e)
         {
-            if (e.ListChangedType != ListChangedType.ItemAdded || bound.List[e.NewIndex] == untouched) return;
-            IEditableObject item = (IEditableObject)untouched;
-            Touched();
+            if (!bound.List.Contains(added)) Forget();
+            if (added == null || e.ListChangedType != ListChangedType.ItemAdded) return;
+            if (bound.List[e.NewIndex] != added) { if (!written) Drop(); return; }
+            Forget();
+            int want = bound.Count + (AllowUserToAddRows ? 1 : 0);
+            if (RowCount <= want) return;
+            bool add = AllowUserToAddRows;
+            AllowUserToAddRows = false;
+            while (RowCount > bound.Count) ((BoundRows)Rows).RemoveShown(Rows[RowCount - 1]);
+            AllowUserToAddRows = add;
+        }
+
+        // With the new row off while the item goes, the current cell on its row moves up, not into the new row.
+        void Drop()
+        {
+            IEditableObject item = (IEditableObject)added;
+            bool add = AllowUserToAddRows;
+            Forget();
+            AllowUserToAddRows = false;
             item.CancelEdit();
+            AllowUserToAddRows = add;
+        }
+
+        // Turning the new row off and on puts a fresh one after the rows of the list.
+        void Grow()
+        {
             AllowUserToAddRows = false;
             AllowUserToAddRows = true;
         }
 
+        bool AddedAt(int row)
+        {
+            return added != null && row >= 0 && row == NewRowIndex && Rows[row].DataBoundItem == added;
+        }
+
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            if (AddedAt(e.RowIndex)) Grow();
+            base.OnCellBeginEdit(e);
+        }
+
         protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex == NewRowIndex) Touched();
+            if (added != null && e.RowIndex >= 0 && Rows[e.RowIndex].DataBoundItem == added) written = true;
+            if (AddedAt(e.RowIndex)) Grow();
             base.OnCellValueChanged(e);
         }
 
@@ -297,6 +348,8 @@ namespace DevComponents.DotNetBar.Controls
                 if (g.DataSource == null || row.IsNewRow) base.Remove(row);
                 else ((CurrencyManager)g.BindingContext[g.DataSource, g.DataMember]).RemoveAt(row.Index);
             }
+
+            public void RemoveShown(DataGridViewRow row) { base.Remove(row); }
 
             public override void Clear()
             {

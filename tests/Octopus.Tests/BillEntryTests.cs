@@ -40,7 +40,13 @@ namespace Octopus.Tests
             foreach (string p in header.Split(' ')) Pick(e, p.Split('=')[0], p.Split('=')[1]);
             e.MyGrid.CurrentCell = e.MyGrid.Rows[e.MyGrid.RowCount - 1].Cells[pick];
             Call(e, "FGridDoubleCellClick", e.MyGrid, new DataGridViewCellEventArgs(e.MyGrid.CurrentCell.ColumnIndex, e.MyGrid.CurrentCell.RowIndex));
-            if (amount != null) e.MyGrid.Rows[0].Cells[amount].Value = 10m;
+            if (amount != null)
+            {
+                // The pick leaves the amount cell of the picked line current: the amount is typed there.
+                Assert.Equal(amount, e.MyGrid.CurrentCell.OwningColumn.Name);
+                e.MyGrid.BeginEdit(true);
+                e.MyGrid.EditingControl.Text = "10";
+            }
             string id = e.PMasterid;
             Call(e, save, null, EventArgs.Empty);
             return id;
@@ -66,6 +72,7 @@ namespace Octopus.Tests
         [InlineData(typeof(frmpc023), "edpc02303=T16S edpc02304=T13D edpc02310=T13A", "pa05803", null)]
         [InlineData(typeof(frmpk011), "edpk01103=T13D edpk01104=T16D", "pa05803", null)]
         [InlineData(typeof(frmpj011), "edpj01103=T08A", "pa05902", "pj01204")]
+        [InlineData(typeof(frmpj015), "edpj01503=T08A", "pa05902", "pj01604")]
         public void New_bills_are_entered_through_the_edit_form_from_an_empty_list(Type list, string header, string pick, string amount)
         {
             new StockTests(fx).Dispose();
@@ -102,7 +109,7 @@ namespace Octopus.Tests
                         });
                         d.On<frmpa059>(s =>
                         {
-                            s.MyTree.SelectedNode = s.MyTree.FindNodeByName("T08E");
+                            s.MyTree.SelectedNode = s.MyTree.FindNodeByName(list == typeof(frmpj015) ? "T08I" : "T08E");
                             s.DialogResult = DialogResult.Yes;
                         });
                     }
