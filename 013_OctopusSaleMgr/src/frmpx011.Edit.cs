@@ -984,7 +984,7 @@ namespace Octopus.SaleMgr
         #endregion
 
         /// <summary>
-        /// Pushes the header discount into every grid row, including the last, and reruns the line
+        /// Pushes the header discount into every grid row but the new row, and reruns the line
         /// chain for each. Each row's conversion errors are caught separately, so one bad row does
         /// not stop the others. Values outside 0 to 100 leave the lines untouched. Example:
         /// changing 100 to 80 turns a line with original price 50 into net 40.

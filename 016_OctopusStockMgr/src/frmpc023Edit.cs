@@ -1582,7 +1582,7 @@ namespace Octopus.StockMgr
         /// <summary>
         /// Copies the header discount into every line and recomputes unit price, amount, tax and
         /// total with the chain FVerifyFieldData uses. Values outside 0–100 leave the lines
-        /// untouched. All RowCount rows are walked, including the last. A row whose values fail to
+        /// untouched. All RowCount rows but the new row are walked. A row whose values fail to
         /// convert keeps the new discount but its old amounts. Example: changing 100 to 90 turns a
         /// price of 20 into a unit price of 18.
         /// </summary>

@@ -173,9 +173,8 @@ namespace DevComponents.DotNetBar.Controls
             if (added != null && rowIndex != y && y >= 0 && Rows[y].DataBoundItem == added)
             {
                 if (IsCurrentCellInEditMode) EndEdit();
-                if (written) bound.EndCurrentEdit();
-                else if (rowIndex > y) return true;
-                else Drop();
+                if (!written) { if (rowIndex > y) return true; Drop(); }
+                else if (!Committed(y)) return false;
             }
             if (addingColumn >= 0 && rowIndex >= 0) columnIndex = addingColumn;
             return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
@@ -310,6 +309,19 @@ namespace DevComponents.DotNetBar.Controls
             AllowUserToAddRows = false;
             item.CancelEdit();
             AllowUserToAddRows = add;
+        }
+
+        // As in .NET, an item its list refuses to take (a required value left empty) is told through DataError, and its
+        // row stays current.
+        bool Committed(int row)
+        {
+            try { bound.EndCurrentEdit(); }
+            catch (Exception ex)
+            {
+                OnDataError(true, new DataGridViewDataErrorEventArgs(ex, CurrentCellAddress.X, row, DataGridViewDataErrorContexts.Commit));
+                return false;
+            }
+            return true;
         }
 
         // Turning the new row off and on puts a fresh one after the rows of the list.

@@ -123,8 +123,9 @@ namespace Octopus.Tests
             }
         }
 
-        // A sales and a purchase order: two goods picked from the new row (one saved without prices), a line's
-        // quantity typed after clicking it, the other line deleted and the bill saved, then approved and unapproved in the list.
+        // A sales and a purchase order: two goods picked from the new row (one saved without prices), a whole-order
+        // discount given to the lines, a line's quantity typed after clicking it, the other line deleted and the bill
+        // saved, then approved and unapproved in the list.
         [Theory]
         [InlineData(typeof(frmpx011), "edpx01103=T13C", "px01204")]
         [InlineData(typeof(frmpc011), "edpc01103=T16S", "pc01204")]
@@ -146,6 +147,8 @@ namespace Octopus.Tests
                         DataGridView g = e.MyGrid;
                         g.CurrentCell = g.Rows[g.RowCount - 1].Cells["pa05803"];
                         Call(e, "FGridDoubleCellClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, g.CurrentCell.RowIndex));
+                        // The whole-order discount goes to every line.
+                        ((myTextBoxInteger)e.GetType().GetField(header.Substring(0, 7) + "09", Any).GetValue(e)).Value = 80;
                         Click(g, qty, 0);
                         g.EditingControl.Text = "3";
                         Click(g, qty, 1);
@@ -169,6 +172,8 @@ namespace Octopus.Tests
                     Assert.Equal(2, Convert.ToInt32(Scalar("select " + check + " from " + head)));
                 }
                 Assert.Equal("1 3", Scalar("select cast(count(*) as varchar) + ' ' + cast(sum(" + qty + ") as varchar) from " + lines).ToString());
+                string c = qty.Substring(0, 5);
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from " + lines + " and " + c + "06=80 and " + c + "07=" + c + "05*0.8")));
             }
         }
     }

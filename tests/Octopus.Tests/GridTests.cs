@@ -48,21 +48,28 @@ namespace Octopus.Tests
         public void Clicking_the_new_row_starts_a_record_the_form_fills_and_saves()
         {
             Use<DataTable>("Sql", "if not exists (select 1 from oppa058 where pa05801='T11N') insert into oppa058 (pa05801,pa05802,pa05803,pa05818,pa05819,pa05820) values ('T11N','T11N',N'新行货品',1,1,0)");
+            Use<DataTable>("Sql", "if not exists (select 1 from oppa064 where pa06401='T11B') insert into oppa064 (pa06401,pa06402,pa06403) values ('T11B','T11B',N'箱')");
             using (frmpa063 f = Use<frmpa063>("Open", new frmpa063()))
             {
                 f.MyTree.SelectedNode = f.MyTree.FindNodeByName("T11N");
                 Use<object>("Call", f, "SBAdd_Click", new object[] { null, EventArgs.Empty });
                 DataGridView g = f.MyGrid;
-                var r = g.GetCellDisplayRectangle(g.Columns["pa06304name"].Index, g.NewRowIndex, false);
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
-                Use<object>("Answering", (Action)(() => Use<object>("Call", f, "FDoubleClick", new object[] { g, null })),
-                    (Func<Form, DialogResult>)(p => Use<DialogResult>("Pick", p, "pa06401", Admin)));
+                // Two prices, each started by a click on the new row and given its unit from the picker.
+                foreach (string unit in new[] { Admin, "T11B" })
+                {
+                    var r = g.GetCellDisplayRectangle(g.Columns["pa06304name"].Index, g.NewRowIndex, false);
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + 2, r.Y + 2, 0) });
+                    Use<object>("Answering", (Action)(() => Use<object>("Call", f, "FDoubleClick", new object[] { g, null })),
+                        (Func<Form, DialogResult>)(p => Use<DialogResult>("Pick", p, "pa06401", unit)));
+                }
                 Assert.Empty(Use<List<string>>("Answering", (Action)(() => Use<object>("Call", f, "SBSave_Click", new object[] { null, EventArgs.Empty })), null));
             }
-            DataRow row = Use<DataTable>("Sql", "select * from oppa063 where pa06302='T11N'").Rows[0];
-            Assert.Equal(36, row["pa06301"].ToString().Length);
-            Assert.Equal(Admin, row["pa06304"]);
+            DataTable rows = Use<DataTable>("Sql", "select * from oppa063 where pa06302='T11N' order by pa06304");
+            Assert.Equal(2, rows.Rows.Count);
+            Assert.Equal(36, rows.Rows[0]["pa06301"].ToString().Length);
+            Assert.Equal(Admin, rows.Rows[0]["pa06304"]);
+            Assert.Equal("T11B", rows.Rows[1]["pa06304"]);
         }
     }
 }

@@ -127,6 +127,20 @@ namespace Octopus.Tests
                 l["pa05905"] = l[d + "03"];
                 lines.Rows.Add(l);
             }
+            else
+            {
+                // A saved line's category is picked again in the grid, which leaves its amount to be typed.
+                DataGridView g = ((frmFreeMasterForm)e).MyGrid;
+                g.CurrentCell = g.Rows[0].Cells["pa05902"];
+                using (Octopus.Tests.Dialogs answer = new Octopus.Tests.Dialogs())
+                {
+                    answer.On<Octopus.BaseDoc.frmpa059>(p => { p.MyTree.SelectedNode = p.MyTree.FindNodeByName(Convert.ToString(l[d + "03"])); p.DialogResult = DialogResult.Yes; });
+                    Call(e, "FGridDoubleCellClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, 0));
+                }
+                g.BeginEdit(true);
+                g.EditingControl.Text = amount.ToString();
+                return;
+            }
             l[d + "04"] = amount;
         }
 
@@ -138,7 +152,7 @@ namespace Octopus.Tests
             {
                 frmCustomBillForm e = (frmCustomBillForm)f;
                 Fill(e, amount);
-                Assert.True((bool)Call(e, "FSaveData", false));
+                using (new Octopus.Tests.Dialogs()) Assert.True((bool)Call(e, "FSaveData", false));
                 id = e.PMasterid;
             });
             list.PMasterBS.Position = list.PMasterBS.Find(list.PMasterKeyFields, id);
