@@ -40,7 +40,13 @@ namespace Octopus.Tests
             foreach (string p in header.Split(' ')) Pick(e, p.Split('=')[0], p.Split('=')[1]);
             e.MyGrid.CurrentCell = e.MyGrid.Rows[e.MyGrid.RowCount - 1].Cells[pick];
             Call(e, "FGridDoubleCellClick", e.MyGrid, new DataGridViewCellEventArgs(e.MyGrid.CurrentCell.ColumnIndex, e.MyGrid.CurrentCell.RowIndex));
-            if (amount != null) e.MyGrid.Rows[0].Cells[amount].Value = 10m;
+            if (amount != null)
+            {
+                // The pick leaves the amount cell of the picked line current: the amount is typed there.
+                Assert.Equal(amount, e.MyGrid.CurrentCell.OwningColumn.Name);
+                e.MyGrid.BeginEdit(true);
+                e.MyGrid.EditingControl.Text = "10";
+            }
             string id = e.PMasterid;
             Call(e, save, null, EventArgs.Empty);
             return id;
@@ -66,6 +72,7 @@ namespace Octopus.Tests
         [InlineData(typeof(frmpc023), "edpc02303=T16S edpc02304=T13D edpc02310=T13A", "pa05803", null)]
         [InlineData(typeof(frmpk011), "edpk01103=T13D edpk01104=T16D", "pa05803", null)]
         [InlineData(typeof(frmpj011), "edpj01103=T08A", "pa05902", "pj01204")]
+        [InlineData(typeof(frmpj015), "edpj01503=T08A", "pa05902", "pj01604")]
         public void New_bills_are_entered_through_the_edit_form_from_an_empty_list(Type list, string header, string pick, string amount)
         {
             new StockTests(fx).Dispose();
@@ -102,7 +109,7 @@ namespace Octopus.Tests
                         });
                         d.On<frmpa059>(s =>
                         {
-                            s.MyTree.SelectedNode = s.MyTree.FindNodeByName("T08E");
+                            s.MyTree.SelectedNode = s.MyTree.FindNodeByName(list == typeof(frmpj015) ? "T08I" : "T08E");
                             s.DialogResult = DialogResult.Yes;
                         });
                     }
@@ -116,8 +123,9 @@ namespace Octopus.Tests
             }
         }
 
-        // A sales and a purchase order: two goods picked from the new row (one saved without prices), a line's
-        // quantity typed after clicking it, the other line deleted and the bill saved, then approved and unapproved in the list.
+        // A sales and a purchase order: two goods picked from the new row (one saved without prices), a whole-order
+        // discount given to the lines, a line's quantity typed after clicking it, the other line deleted and the bill
+        // saved, then approved and unapproved in the list.
         [Theory]
         [InlineData(typeof(frmpx011), "edpx01103=T13C", "px01204")]
         [InlineData(typeof(frmpc011), "edpc01103=T16S", "pc01204")]
@@ -139,6 +147,8 @@ namespace Octopus.Tests
                         DataGridView g = e.MyGrid;
                         g.CurrentCell = g.Rows[g.RowCount - 1].Cells["pa05803"];
                         Call(e, "FGridDoubleCellClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, g.CurrentCell.RowIndex));
+                        // The whole-order discount goes to every line.
+                        ((myTextBoxInteger)e.GetType().GetField(header.Substring(0, 7) + "09", Any).GetValue(e)).Value = 80;
                         Click(g, qty, 0);
                         g.EditingControl.Text = "3";
                         Click(g, qty, 1);
@@ -162,6 +172,8 @@ namespace Octopus.Tests
                     Assert.Equal(2, Convert.ToInt32(Scalar("select " + check + " from " + head)));
                 }
                 Assert.Equal("1 3", Scalar("select cast(count(*) as varchar) + ' ' + cast(sum(" + qty + ") as varchar) from " + lines).ToString());
+                string c = qty.Substring(0, 5);
+                Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from " + lines + " and " + c + "06=80 and " + c + "07=" + c + "05*0.8")));
             }
         }
     }
