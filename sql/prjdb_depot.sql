@@ -1592,7 +1592,7 @@ GO
 CREATE PROCEDURE oppk006_BookGoodsDetail @BegDate varchar(20)='1111-01-01', @EndDate varchar(20)='9999-12-31', @Where nvarchar(4000)='1=1'
 AS
 -- 结存 (EndNum, EndMoney) is the running balance of the goods in that warehouse, in the order the rows are listed
-SELECT *,NetNum=EndNum,NetMoney=EndMoney INTO #d FROM (
+SELECT *,NetNum=EndNum,NetMoney=EndMoney,Seq=row_number() over (partition by GoodsID,isnull(DepotID,'') order by CodeDate,CreateDate,CodeNo,ID) INTO #d FROM (
   select ID=GoodsID+'|'+isnull(DepotID,''),CodeID='',GoodsID,DepotID,Depot,CodeType=N'期初结存',CodeDate=@BegDate,CreateDate='',CodeNo='',CodeDept='',Supper='',
     pa05802,pa05803,pa05804,pa05807,pa05824,pa05825,BegNum=sum(EndNum),BegMoney=sum(EndMoney),InNum=0,InMoney=0,OutNum=0,OutMoney=0,EndNum=sum(EndNum),EndMoney=sum(EndMoney)
   from sdvw_pk006BookGoodsDetail where CodeDate<@BegDate group by GoodsID,DepotID,Depot,pa05802,pa05803,pa05804,pa05807,pa05824,pa05825
@@ -1603,10 +1603,8 @@ SELECT *,NetNum=EndNum,NetMoney=EndMoney INTO #d FROM (
   group by ID,DetailID,DepotID,Depot,GoodsID,CodeType,CodeDate,CreateDate,CodeNo,CodeDept,Supper,pa05802,pa05803,pa05804,pa05807,pa05824,pa05825
   ) t
 UPDATE #d SET
-  EndNum=(select sum(b.NetNum) from #d b where b.GoodsID=#d.GoodsID and isnull(b.DepotID,'')=isnull(#d.DepotID,'') and (b.CodeDate<#d.CodeDate or (b.CodeDate=#d.CodeDate
-    and (b.CreateDate<#d.CreateDate or (b.CreateDate=#d.CreateDate and (b.CodeNo<#d.CodeNo or (b.CodeNo=#d.CodeNo and b.ID<=#d.ID))))))),
-  EndMoney=(select sum(b.NetMoney) from #d b where b.GoodsID=#d.GoodsID and isnull(b.DepotID,'')=isnull(#d.DepotID,'') and (b.CodeDate<#d.CodeDate or (b.CodeDate=#d.CodeDate
-    and (b.CreateDate<#d.CreateDate or (b.CreateDate=#d.CreateDate and (b.CodeNo<#d.CodeNo or (b.CodeNo=#d.CodeNo and b.ID<=#d.ID)))))))
+  EndNum=(select sum(b.NetNum) from #d b where b.GoodsID=#d.GoodsID and isnull(b.DepotID,'')=isnull(#d.DepotID,'') and b.Seq<=#d.Seq),
+  EndMoney=(select sum(b.NetMoney) from #d b where b.GoodsID=#d.GoodsID and isnull(b.DepotID,'')=isnull(#d.DepotID,'') and b.Seq<=#d.Seq)
 EXEC('select ID,CodeID,GoodsID,DepotID,Depot,CodeType,CodeDate,CreateDate,CodeNo,CodeDept,Supper,pa05802,pa05803,pa05804,pa05807,pa05824,pa05825,
   BegNum,BegMoney,InNum,InMoney,OutNum,OutMoney,EndNum,EndMoney from #d where (' + @Where + ') order by pa05802,len(pa05802),CodeDate,CreateDate,CodeNo,ID')
 GO

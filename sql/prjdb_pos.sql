@@ -631,7 +631,7 @@ CREATE PROCEDURE oppt024_select
   @Where nvarchar(4000)
 AS
 DECLARE @sql nvarchar(max)
-SET @sql = N'SELECT * FROM (SELECT m.*, pt02404name = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02404),''''), pt02405name = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = m.pt02405),''''), allmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))) FROM oppt020 WHERE pt02004 = m.pt02404),0), paymoney = isnull((SELECT sum(x.pt02406) FROM oppt024 x WHERE x.pt02404 = m.pt02404),0), willmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))) FROM oppt020 WHERE pt02004 = m.pt02404),0) - isnull((SELECT sum(x.pt02406) FROM oppt024 x WHERE x.pt02404 = m.pt02404),0) FROM oppt024 m) m WHERE m.pt02403 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.pt02403, m.pt02402'
+SET @sql = N'SELECT *, willmoney = allmoney - paymoney FROM (SELECT m.*, pt02404name = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02404),''''), pt02405name = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = m.pt02405),''''), allmoney = isnull((SELECT sum(CashMoney) FROM sdvw_pt020Query WHERE ManID = m.pt02404),0), paymoney = isnull((SELECT sum(x.pt02406) FROM oppt024 x WHERE x.pt02404 = m.pt02404),0) FROM oppt024 m) m WHERE m.pt02403 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.pt02403, m.pt02402'
 EXEC sp_executesql @sql, N'@b varchar(10), @e varchar(10)', @BeginDate, @EndDate
 GO
 CREATE PROCEDURE oppt024_insert
@@ -660,7 +660,7 @@ CREATE PROCEDURE oppt025_select
   @Where nvarchar(4000)
 AS
 DECLARE @sql nvarchar(max)
-SET @sql = N'SELECT * FROM (SELECT m.*, pt02504name = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02504),''''), pt02505name = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = m.pt02505),''''), allmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))) FROM oppt020 WHERE pt02004 = m.pt02504),0), paymoney = isnull((SELECT sum(x.pt02506) FROM oppt025 x WHERE x.pt02504 = m.pt02504),0), willmoney = isnull((SELECT sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))) FROM oppt020 WHERE pt02004 = m.pt02504),0) - isnull((SELECT sum(x.pt02506) FROM oppt025 x WHERE x.pt02504 = m.pt02504),0) FROM oppt025 m) m WHERE m.pt02503 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.pt02503, m.pt02502'
+SET @sql = N'SELECT *, willmoney = allmoney - paymoney FROM (SELECT m.*, pt02504name = isnull((SELECT pa00603 FROM oppa006 WHERE pa00601 = m.pt02504),''''), pt02505name = isnull((SELECT pa00302 FROM oppa003 WHERE pa00301 = m.pt02505),''''), allmoney = isnull((SELECT sum(CashMoney) FROM sdvw_pt020Query WHERE ManID = m.pt02504),0), paymoney = isnull((SELECT sum(x.pt02506) FROM oppt025 x WHERE x.pt02504 = m.pt02504),0) FROM oppt025 m) m WHERE m.pt02503 BETWEEN @b AND @e AND (' + @Where + N') ORDER BY m.pt02503, m.pt02502'
 EXEC sp_executesql @sql, N'@b varchar(10), @e varchar(10)', @BeginDate, @EndDate
 GO
 CREATE PROCEDURE oppt025_insert
@@ -778,9 +778,8 @@ GO
 CREATE PROCEDURE Oppt020_SumMoney @date varchar(10), @user varchar(36)
 AS
 DECLARE @cash decimal(18,4), @bank decimal(18,4), @card decimal(18,4), @sale decimal(18,4), @in decimal(18,4), @out decimal(18,4)
-SELECT @cash = isnull(sum(CASE pt02024 WHEN 0 THEN -1 ELSE 1 END * (isnull(pt02020,0) - isnull(pt02013,0) - isnull(pt02014,0))),0), @bank = isnull(sum(pt02013),0), @card = isnull(sum(pt02014),0),
-  @sale = isnull(sum(CASE pt02024 WHEN 0 THEN -pt02020 ELSE pt02020 END),0)
-FROM oppt020 WHERE pt02003 = @date AND pt02004 = @user
+SELECT @cash = isnull(sum(CashMoney),0), @bank = isnull(sum(BankMoney),0), @card = isnull(sum(CardMoney),0), @sale = isnull(sum(Money),0)
+FROM sdvw_pt020Query WHERE CodeDate = @date AND ManID = @user
 SELECT @in = isnull(sum(pt02406),0) FROM oppt024 WHERE pt02403 = @date AND pt02404 = @user
 SELECT @out = isnull(sum(pt02506),0) FROM oppt025 WHERE pt02503 = @date AND pt02504 = @user
 SELECT ID = @user, pt02011 = @cash, pt02013 = @bank, pt02014 = @card, InMoney = @cash + @bank + @card, pt02020 = @sale, pt02406 = @in, pt02506 = @out, SumMoney = @cash + @in - @out

@@ -261,13 +261,15 @@ namespace DevComponents.DotNetBar.Controls
             HScrollBar bar = null;
             foreach (Control c in Controls) if (c is HScrollBar) bar = (HScrollBar)c;
             if (bar == null || bar.Visible) return;
+            if (HScrolled == null) return;
             bool off = false;
             foreach (DataGridViewColumn c in Columns) off |= c.Visible && c.Width > 0 && GetColumnDisplayRectangle(c.Index, false).Width == 0;
-            System.Reflection.MethodInfo scrolled = typeof(DataGridView).GetMethod("OnHScrollBarScroll", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            if (!off || scrolled == null) return;
+            if (!off) return;
             bar.Value = 0;
-            scrolled.Invoke(this, new object[] { bar, new ScrollEventArgs(ScrollEventType.First, 0) });
+            HScrolled.Invoke(this, new object[] { bar, new ScrollEventArgs(ScrollEventType.First, 0) });
         }
+
+        static readonly MethodInfo HScrolled = typeof(DataGridView).GetMethod("OnHScrollBarScroll", BindingFlags.Instance | BindingFlags.NonPublic);
 
         // Mono's combo cell hands on the shown text as its value and shows the value as it is; .NET's, bound to a
         // DataSource, keeps the ValueMember of the item picked by its DisplayMember, shows that item's DisplayMember
