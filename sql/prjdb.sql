@@ -1,4 +1,4 @@
--- Account database (restored as each book from IM2ServerDB\prjdb.bak): system tables, rights, master data of 003, seed rows.
+-- Account database (restored as each book from IM2ServerDB\prjdb.bak): system tables, rights, master data of 003, the stock ledger, seed rows.
 -- Seed logins (sdey003, passwords in clear as the client compares them): admin / admin (all modules), 0001 / 888888 (ordinary user).
 -- Later files prjdb_<part>.sql add the bill tables; current stock is read from their view sdvw_pk006BookGoodsDetail.
 CREATE TABLE oppa003 (
@@ -144,6 +144,32 @@ GO
 CREATE TABLE oppk001 (
   pk00101 varchar(36) NOT NULL PRIMARY KEY, pk00102 varchar(36) DEFAULT '', pk00103 varchar(36) DEFAULT '', pk00104 nvarchar(255), pk00105 int,
   pk00106 int
+)
+GO
+-- Stock ledger oppk006, one row per stock movement, written by every part's approval (007, 013, 016):
+-- 01 key, 02 bill key, 03 bill line key, 04 bill type (单据类型 shown by the reports, e.g. 采购收货单),
+-- 05 bill number, 06 bill date yyyy-MM-dd, 07 warehouse (oppa065), 08 goods (oppa058), 09 lot number (text, '' if none),
+-- 10 quantity in, 11 quantity out, 12 money in, 13 money out, 14 branch (oppa003), 15 supplier or customer, 16 time,
+-- 17 bill maker (oppa006).
+-- Current stock = sum(10-11) per warehouse/goods/lot: view sdvw_pk006BookGoodsDetail (read by 007 frmpk006).
+CREATE TABLE oppk006 (
+  pk00601 varchar(36) NOT NULL PRIMARY KEY,
+  pk00602 varchar(36) NULL,
+  pk00603 varchar(36) NULL,
+  pk00604 nvarchar(20) NULL,
+  pk00605 nvarchar(50) NULL,
+  pk00606 varchar(10) NULL,
+  pk00607 varchar(36) NULL,
+  pk00608 varchar(36) NULL,
+  pk00609 nvarchar(50) NULL,
+  pk00610 int NULL,
+  pk00611 int NULL,
+  pk00612 decimal(18,6) NULL,
+  pk00613 decimal(18,6) NULL,
+  pk00614 varchar(36) NULL,
+  pk00615 varchar(36) NULL,
+  pk00616 varchar(30) NULL,
+  pk00617 varchar(36) NULL
 )
 GO
 CREATE TABLE sdps001 (
@@ -1176,11 +1202,11 @@ DECLARE @sql nvarchar(4000)
 SET @sql = N'select * from (select pa00801,pa00802,pa00803,'''' as pa00809 from oppa008) x where ' + @where + N' order by pa00802,len(pa00802)'
 EXEC(@sql)
 GO
-INSERT INTO oppa003 (pa00301,pa00302,pa00303,pa00304,pa00305,pa00316,pa00318,pa00319) VALUES ('00000001',N'总部','','00000001','01',0,'admin','')
+INSERT INTO oppa003 (pa00301,pa00302,pa00303,pa00304,pa00305,pa00316,pa00318,pa00319) VALUES ('00000001',N'总部','','00000001','01',0,'00000000-0000-0000-0000-000000000001','')
 INSERT INTO oppa004 (pa00401,pa00402,pa00403,pa00404,pa00405,pa00406,pa00410) VALUES ('00000001',N'总经办','','00000001','01','','00000001')
-INSERT INTO oppa006 (pa00601,pa00602,pa00603,pa00604,pa00605,pa00606,pa00607,pa00608,pa00609,pa00611,pa00612,pa00617,pa00621,pa00624) VALUES
-('admin','admin',N'系统管理员','00000001','','',1,0,1,0,6,0,0,1),
-('00000000-0000-0000-0000-000000000002','0001',N'操作员','00000001','','',1,0,1,0,6,0,0,1)
+INSERT INTO oppa006 (pa00601,pa00602,pa00603,pa00604,pa00605,pa00606,pa00607,pa00608,pa00609,pa00610,pa00611,pa00612,pa00613,pa00617,pa00621,pa00624) VALUES
+('admin','admin',N'系统管理员','00000001','','',1,0,1,convert(varchar(10),getdate(),120),0,6,convert(varchar(10),getdate(),120),0,0,1),
+('00000000-0000-0000-0000-000000000002','0001',N'操作员','00000001','','',1,0,1,convert(varchar(10),getdate(),120),0,6,convert(varchar(10),getdate(),120),0,0,1)
 INSERT INTO sdey003 (ey00301,ey00302,ey00305) VALUES ('admin','admin','admin'), ('0001','00000000-0000-0000-0000-000000000002','888888')
 INSERT INTO oppa065 (pa06501,pa06502,pa06503,pa06504,pa06505,pa06506,pa06507) VALUES ('00000000-0000-0000-0000-000000000001','01',N'主仓库','','00000001','','admin')
 INSERT INTO oppa064 (pa06401,pa06402,pa06403,pa06404) VALUES ('00000000-0000-0000-0000-000000000001','01',N'个','')

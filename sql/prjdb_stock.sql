@@ -5,33 +5,6 @@
 -- Approving (check column 1) a bill that moves goods writes its rows into the stock ledger oppk006; unapproving
 -- deletes them. Receipts, returns on account, cost allocations and payments move the supplier's payable
 -- (oppa057.pa05728) and advance (pa05727); payments add to the settled bills' paid amount (pc01525, pc03125).
--- Stock ledger oppk006, one row per stock movement, written by every part's approval (007, 013, 016):
--- 01 key, 02 bill key, 03 bill line key, 04 bill type (单据类型 shown by the reports, e.g. 采购收货单),
--- 05 bill number, 06 bill date yyyy-MM-dd, 07 warehouse (oppa065), 08 goods (oppa058), 09 lot number (text, '' if none),
--- 10 quantity in, 11 quantity out, 12 money in, 13 money out, 14 branch (oppa003), 15 supplier or customer, 16 time,
--- 17 bill maker (oppa006).
--- Current stock = sum(10-11) per warehouse/goods/lot: view sdvw_pk006BookGoodsDetail (read by 007 frmpk006).
-CREATE TABLE oppk006 (
-  pk00601 varchar(36) NOT NULL PRIMARY KEY,
-  pk00602 varchar(36) NULL,
-  pk00603 varchar(36) NULL,
-  pk00604 nvarchar(20) NULL,
-  pk00605 nvarchar(50) NULL,
-  pk00606 varchar(10) NULL,
-  pk00607 varchar(36) NULL,
-  pk00608 varchar(36) NULL,
-  pk00609 nvarchar(50) NULL,
-  pk00610 int NULL,
-  pk00611 int NULL,
-  pk00612 decimal(18,6) NULL,
-  pk00613 decimal(18,6) NULL,
-  pk00614 varchar(36) NULL,
-  pk00615 varchar(36) NULL,
-  pk00616 varchar(30) NULL,
-  pk00617 varchar(36) NULL
-)
-GO
-
 CREATE TABLE oppc007 (
   pc00701 varchar(36) NOT NULL PRIMARY KEY,
   pc00702 nvarchar(50) NULL,

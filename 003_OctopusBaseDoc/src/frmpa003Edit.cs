@@ -1215,7 +1215,7 @@ namespace Octopus.BaseDoc
 
         private void edpa00318Button_Click(object sender, EventArgs e)
         {
-            using (frmpa065 fm = new frmpa065("1600516", FGetFormRight("1600516"), " pa06505=''" + PMasterid + "'' "))
+            using (frmpa065 fm = new frmpa065("1600516", FGetFormRight("1600516"), " pa06505='" + PMasterid + "' "))
             {
                 fm.ShowDialog();
 

@@ -212,8 +212,8 @@ namespace Octopus.Tests
             }
         }
 
-        // The shipped book's operator (the employee list leaves out admin's own record) and its unit 个
-        const string Operator = "00000000-0000-0000-0000-000000000002", Unit = "00000000-0000-0000-0000-000000000001";
+        // The shipped book's operator (the employee list leaves out admin's own record), its unit 个 and its warehouse 主仓库
+        const string Operator = "00000000-0000-0000-0000-000000000002", Unit = "00000000-0000-0000-0000-000000000001", MainDepot = "00000000-0000-0000-0000-000000000001";
 
         /// <summary>Selects the grid row whose column col holds value and double-clicks it, as a user picks a row.</summary>
         static DialogResult Pick(Form f, string col, string value)
@@ -258,6 +258,56 @@ namespace Octopus.Tests
                 Answering(() => Assert.True(f.FDelData()));
                 Assert.Equal(0, Convert.ToInt32(Scalar("select count(*) from oppa065 where pa06502='" + code + "'")));
             }
+        }
+
+        [Fact]
+        public void Branch_default_warehouse_is_picked_among_the_branch_warehouses_and_saved()
+        {
+            Sql("if not exists (select 1 from oppa065 where pa06501='T34W') insert into oppa065 (pa06501,pa06502,pa06503,pa06505) values ('T34W','T34W',N'分仓','00000001')");
+            int others = -1;
+            try
+            {
+                using (frmpa003 f = Open(new frmpa003()))
+                {
+                    f.MyTree.SelectedNode = f.MyTree.FindNodeByName("00000001");
+                    Answering(() => Call(f, "FEditData"), e =>
+                    {
+                        Answering(() => Call(e, "edpa00318Button_Click", null, EventArgs.Empty), p =>
+                        {
+                            others = ((DataGridView)Field(p, "MyGrid")).Rows.Cast<DataGridViewRow>().Count(r => !"00000001".Equals(r.Cells["pa06505"].Value));
+                            return Pick(p, "pa06501", "T34W");
+                        });
+                        Set(e, "edpa00306", "总部");
+                        Call(e, "FSaveData", false);
+                        return DialogResult.OK;
+                    });
+                }
+                Assert.Equal(0, others);
+                Assert.Equal("T34W", Scalar("select pa00318 from oppa003 where pa00301='00000001'"));
+            }
+            finally
+            {
+                Sql("update oppa003 set pa00318='" + MainDepot + "' where pa00301='00000001'");
+            }
+        }
+
+        [Fact]
+        public void Shipped_employee_opens_in_edit_and_saves()
+        {
+            Sql("if not exists (select 1 from oppa008 where pa00801='T34R') insert into oppa008 (pa00801,pa00802,pa00803) values ('T34R','T34R',N'操作员')");
+            using (frmpa006 f = Open(new frmpa006()))
+            {
+                f.MyTree.SelectedNode = f.MyTree.FindNodeByName("00000001");
+                f.PMasterBS.Position = f.PMasterBS.Find("pa00602", "0001");
+                Answering(() => Call(f, "FEditData"), e =>
+                {
+                    Set(e, "edpa00614", "T34", "edpa00605", "操作员");
+                    ((myTextBoxXWithButton)Field(e, "edpa00605")).MyBar_ID = "T34R";
+                    Call(e, "FSaveData", false);
+                    return DialogResult.OK;
+                });
+            }
+            Assert.Equal("T34", Scalar("select pa00614 from oppa006 where pa00602='0001'"));
         }
 
         [Fact]

@@ -440,6 +440,21 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Margin_detail_shows_the_cost_with_its_fraction()
+        {
+            Sql("if not exists (select 1 from oppa058 where pa05801='T34G') insert into oppa058 (pa05801,pa05802,pa05803,pa05809,pa05819,pa05820,pa05829) values ('T34G','T34G',N'毛利货品',0,1,0,0)");
+            Sql("if not exists (select 1 from oppk006 where pk00601='T34IN') insert into oppk006 (pk00601,pk00602,pk00604,pk00606,pk00607,pk00608,pk00609,pk00610,pk00611,pk00612,pk00613) values ('T34IN','T34IN',N'期初','2000-01-01','" + Depot + "','T34G','',4,0,10.04,0)");
+            string id;
+            using (frmSaleListForm f = Open(new frmpx015()))
+            {
+                id = Enter(f, 1, "px01603", "T34G");
+                Check(f, id, true);
+            }
+            using (frmpx043QueryGoodsDetail q = Open(new frmpx043QueryGoodsDetail()))
+                Assert.Equal(2.51m, Convert.ToDecimal(q.PMasterds.Tables[0].Select("BillID='" + id + "'")[0]["CostMoney"]));
+        }
+
+        [Fact]
         public void Query_condition_picked_in_its_dialog_finds_the_rows()
         {
             using (frmSaleListForm f = Open(new frmpx015())) Check(f, Enter(f, 2), true);

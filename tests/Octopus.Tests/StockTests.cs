@@ -182,6 +182,24 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void New_receipt_takes_the_shipped_branch_warehouse()
+        {
+            DataTable user = Sql("exec sdey003_LoginUser 'admin'").Copy();
+            user.TableName = "User";
+            user.PrimaryKey = new[] { user.Columns["ey00301"] };
+            frmBaseForm.PSystemDS.Tables.Add(user);
+            frmBaseForm.PUserCode = "admin";
+            myTextBoxXWithButton depot = null;
+            using (frmpcListForm f = Open(new frmpc015()))
+            using (Dialogs d = new Dialogs())
+            {
+                d.On<frmpc015Edit>(e => { depot = (myTextBoxXWithButton)e.GetType().GetField("edpc01504", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(e); e.Close(); });
+                Call(f, "FAddData");
+            }
+            Assert.Equal("00000000-0000-0000-0000-000000000001 主仓库", depot.MyBar_ID + " " + depot.Text);
+        }
+
+        [Fact]
         public void Provisional_return_moves_stock_out()
         {
             using (frmpcListForm f = Open(new frmpc007()))
