@@ -97,7 +97,20 @@ namespace SqlServerStandIn
                 case "sp_attach_db":
                     eng.Attach((string)Arg(args, 0, "@dbname"), (string)Arg(args, 1, "@filename1"));
                     return 0;
-                case "sp_detach_db": case "sp_reset_connection": case "sp_addlogin": case "sp_adduser": case "sp_grantdbaccess": case "sp_addrolemember":
+                case "sp_reset_connection":   // a pooled connection taken again: the temp tables its last user left go, as in SQL Server
+                {
+                    var temps = new List<string>();
+                    using (var c = st.Conn.CreateCommand())
+                    {
+                        c.CommandText = "SELECT name FROM temp.sqlite_master WHERE type = 'table' AND name LIKE '#%'";
+                        using var r = c.ExecuteReader();
+                        while (r.Read()) temps.Add(r.GetString(0));
+                    }
+                    frame.Temps.AddRange(temps);
+                    DropTemps(frame);
+                    return 0;
+                }
+                case "sp_detach_db": case "sp_addlogin": case "sp_adduser": case "sp_grantdbaccess": case "sp_addrolemember":
                 case "sp_changedbowner": case "sp_dboption": case "sp_configure": case "sp_droplogin": case "sp_dropuser": case "sp_defaultdb":
                 case "sp_addextendedproperty": case "sp_updateextendedproperty": case "sp_dropextendedproperty":
                     return 0;

@@ -132,6 +132,7 @@ namespace SqlServerStandIn
             Session.FmtOnly = Session.NoCount = Browse = false;
             var s = new TdsSink(this, false);
             if (Session.TranCount > 0) engine.RollbackTransaction(Session, s);
+            engine.ExecuteProcedure(Session, "sp_reset_connection", new List<SqlParam>(), s);
             if (!string.Equals(Session.Database, loginDb, StringComparison.OrdinalIgnoreCase)) engine.ExecuteBatch(Session, "USE [" + loginDb + "]", null, s);
             Database = Session.Database; TranId = 0;
         }

@@ -270,13 +270,15 @@ namespace Octopus.Tests
                 using (frmpa003 f = Open(new frmpa003()))
                 {
                     f.MyTree.SelectedNode = f.MyTree.FindNodeByName("00000001");
+                    // The edit form opens the warehouse picker, which the same timer answers.
                     Answering(() => Call(f, "FEditData"), e =>
                     {
-                        Answering(() => Call(e, "edpa00318Button_Click", null, EventArgs.Empty), p =>
+                        if (e is frmpa065)
                         {
-                            others = ((DataGridView)Field(p, "MyGrid")).Rows.Cast<DataGridViewRow>().Count(r => !"00000001".Equals(r.Cells["pa06505"].Value));
-                            return Pick(p, "pa06501", "T34W");
-                        });
+                            others = ((DataGridView)Field(e, "MyGrid")).Rows.Cast<DataGridViewRow>().Count(r => !"00000001".Equals(r.Cells["pa06505"].Value));
+                            return Pick(e, "pa06501", "T34W");
+                        }
+                        Call(e, "edpa00318Button_Click", null, EventArgs.Empty);
                         Set(e, "edpa00306", "总部");
                         Call(e, "FSaveData", false);
                         return DialogResult.OK;
