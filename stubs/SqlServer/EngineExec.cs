@@ -99,14 +99,12 @@ namespace SqlServerStandIn
                     return 0;
                 case "sp_reset_connection":   // a pooled connection taken again: the temp tables its last user left go, as in SQL Server
                 {
-                    var temps = new List<string>();
                     using (var c = st.Conn.CreateCommand())
                     {
                         c.CommandText = "SELECT name FROM temp.sqlite_master WHERE type = 'table' AND name LIKE '#%'";
                         using var r = c.ExecuteReader();
-                        while (r.Read()) temps.Add(r.GetString(0));
+                        while (r.Read()) frame.Temps.Add(r.GetString(0));
                     }
-                    frame.Temps.AddRange(temps);
                     DropTemps(frame);
                     return 0;
                 }
