@@ -742,7 +742,7 @@ FROM (SELECT GoodsID = d.pt02103, Num = sum(CASE m.pt02024 WHEN 0 THEN -d.pt0210
 LEFT JOIN oppa058 g ON g.pa05801 = q.GoodsID
 ORDER BY g.pa05802
 GO
--- Daily closing: a closing bill of the warehouse for the date holding its open sale lines, which leave (returns enter) the stock.
+-- Daily closing: a closing bill of the warehouse for the date holding its open sale lines, which leave (returns enter) the stock at its average cost.
 CREATE PROCEDURE oppt028_RiJie @pt02801 varchar(36), @pt02803 varchar(10), @pt02804 varchar(36), @pt02806 varchar(36), @pt02807 varchar(36)
 AS
 DECLARE @no nvarchar(100)
@@ -754,7 +754,7 @@ WHERE m.pt02008 = @pt02804 AND m.pt02003 <= @pt02803 AND NOT EXISTS (SELECT 1 FR
 INSERT INTO oppk006 (pk00601,pk00602,pk00603,pk00604,pk00605,pk00606,pk00607,pk00608,pk00609,pk00610,pk00611,pk00612,pk00613,pk00614,pk00615,pk00616,pk00617)
 SELECT newid(), @pt02801, d.pt02101, N'POS日结单', @no, @pt02803, @pt02804, d.pt02103, '',
   CASE m.pt02024 WHEN 0 THEN d.pt02104 ELSE 0 END, CASE m.pt02024 WHEN 0 THEN 0 ELSE d.pt02104 END,
-  CASE m.pt02024 WHEN 0 THEN d.pt02110 ELSE 0 END, CASE m.pt02024 WHEN 0 THEN 0 ELSE d.pt02110 END,
+  CASE m.pt02024 WHEN 0 THEN d.pt02104 * isnull((SELECT sum(isnull(pk00612,0) - isnull(pk00613,0)) / nullif(sum(isnull(pk00610,0) - isnull(pk00611,0)),0) FROM oppk006 WHERE pk00607 = @pt02804 AND pk00608 = d.pt02103),0) ELSE 0 END, CASE m.pt02024 WHEN 0 THEN 0 ELSE d.pt02104 * isnull((SELECT sum(isnull(pk00612,0) - isnull(pk00613,0)) / nullif(sum(isnull(pk00610,0) - isnull(pk00611,0)),0) FROM oppk006 WHERE pk00607 = @pt02804 AND pk00608 = d.pt02103),0) END,
   @pt02807, '', convert(varchar(19),getdate(),120), @pt02806
 FROM oppt029 x JOIN oppt021 d ON d.pt02101 = x.pt02901 JOIN oppt020 m ON m.pt02001 = d.pt02102
 WHERE x.pt02902 = @pt02801

@@ -808,9 +808,12 @@ namespace Octopus.Tests
                 Pay(till, Keys.F2);
             }
             finally { Done(till); }
+            Sql("if not exists (select 1 from oppk006 where pk00601='T37IN') insert into oppk006 (pk00601,pk00602,pk00604,pk00606,pk00607,pk00608,pk00609,pk00610,pk00611,pk00612,pk00613) values ('T37IN','T37IN',N'期初','2000-01-01','" + Depot + "','" + Goods + "','',1,0,2.5,0)");
             Func<int> stock = () => Convert.ToInt32(Scalar("select isnull(sum(isnull(pk00610,0)-isnull(pk00611,0)),0) from oppk006 where pk00607='" + Depot + "' and pk00608='" + Goods + "'"));
+            Func<decimal> value = () => Convert.ToDecimal(Scalar("select isnull(sum(isnull(pk00612,0)-isnull(pk00613,0)),0) from oppk006 where pk00607='" + Depot + "' and pk00608='" + Goods + "'"));
             int open = Convert.ToInt32(Scalar("select isnull(sum(case m.pt02024 when 0 then -d.pt02104 else d.pt02104 end),0) from oppt021 d join oppt020 m on m.pt02001=d.pt02102 where m.pt02008='" + Depot + "' and d.pt02103='" + Goods + "' and not exists (select 1 from oppt029 where pt02901=d.pt02101)"));
             int before = stock();
+            decimal worth = value();
             using (frmRiJieForm f = new frmRiJieForm())
             {
                 ((myTextBoxXWithButton)Get(f, "edDepot")).MyBar_ID = Depot;
@@ -823,6 +826,8 @@ namespace Octopus.Tests
                     Assert.True(d.Said("POS日结成功!"));
                 }
                 Assert.Equal(before - open, stock());
+                // The goods leave at the warehouse's average cost, not at their sale amount.
+                Assert.Equal(Math.Round(worth - open * worth / before, 2), Math.Round(value(), 2));
                 using (Dialogs d = new Dialogs())
                 {
                     Click(f, "btnOK_Click");

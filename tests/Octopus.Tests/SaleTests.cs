@@ -455,6 +455,44 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Goods_picker_of_a_new_sales_bill_offers_only_the_warehouse_s_stock_unless_zero_stock_sales_are_allowed()
+        {
+            Sql("if not exists (select 1 from oppa058 where pa05801='T37Z') insert into oppa058 (pa05801,pa05802,pa05803,pa05809,pa05819,pa05820,pa05829) values ('T37Z','T37Z',N'售罄货品',0,1,0,0)");
+            Sql("if not exists (select 1 from oppk006 where pk00601='T37Z') insert into oppk006 (pk00601,pk00602,pk00604,pk00606,pk00607,pk00608,pk00609,pk00610,pk00611,pk00612,pk00613) values ('T37Z','T37Z',N'期初','2000-01-01','" + Depot + "','T37Z','',2,2,4,4)");
+            DataRow zero = frmBaseForm.PSystemDS.Tables["SysPrefer"].Rows.Find("ZeroStock");
+            try
+            {
+                foreach (string allowed in new[] { "0", "1" })
+                {
+                    zero["ps00204"] = allowed;
+                    string[] listed = null;
+                    using (frmSaleListForm f = Open(new frmpx015()))
+                    using (global::Octopus.Tests.Dialogs d = new global::Octopus.Tests.Dialogs())
+                    {
+                        d.On<frmFreeMasterForm>(e =>
+                        {
+                            Pick(e, "edpx01504", Depot);
+                            DataGridView g = e.MyGrid;
+                            g.CurrentCell = g.Rows[g.RowCount - 1].Cells["pa05803"];
+                            Call(e, "FGridDoubleCellClick", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, g.CurrentCell.RowIndex));
+                            Call(e, "SBCanel_Click", null, EventArgs.Empty);
+                            e.Close();
+                        });
+                        d.On<frmGoodsSelect>(s =>
+                        {
+                            listed = s.PMasterds.Tables[s.PMasterTableName].Rows.Cast<DataRow>().Select(r => Convert.ToString(r["pa05801"])).ToArray();
+                            s.Close();
+                        });
+                        Call(f, "FAddData");
+                    }
+                    Assert.Contains(Goods, listed);
+                    Assert.Equal(allowed == "1", listed.Contains("T37Z"));
+                }
+            }
+            finally { zero["ps00204"] = "1"; }
+        }
+
+        [Fact]
         public void Query_condition_picked_in_its_dialog_finds_the_rows()
         {
             using (frmSaleListForm f = Open(new frmpx015())) Check(f, Enter(f, 2), true);
