@@ -752,12 +752,13 @@ INSERT INTO oppt029 (pt02901,pt02902)
 SELECT d.pt02101, @pt02801 FROM oppt021 d JOIN oppt020 m ON m.pt02001 = d.pt02102
 WHERE m.pt02008 = @pt02804 AND m.pt02003 <= @pt02803 AND NOT EXISTS (SELECT 1 FROM oppt029 x WHERE x.pt02901 = d.pt02101)
 INSERT INTO oppk006 (pk00601,pk00602,pk00603,pk00604,pk00605,pk00606,pk00607,pk00608,pk00609,pk00610,pk00611,pk00612,pk00613,pk00614,pk00615,pk00616,pk00617)
-SELECT newid(), @pt02801, d.pt02101, N'POS日结单', @no, @pt02803, @pt02804, d.pt02103, '',
-  CASE m.pt02024 WHEN 0 THEN d.pt02104 ELSE 0 END, CASE m.pt02024 WHEN 0 THEN 0 ELSE d.pt02104 END,
-  CASE m.pt02024 WHEN 0 THEN d.pt02104 * isnull((SELECT sum(isnull(pk00612,0) - isnull(pk00613,0)) / nullif(sum(isnull(pk00610,0) - isnull(pk00611,0)),0) FROM oppk006 WHERE pk00607 = @pt02804 AND pk00608 = d.pt02103),0) ELSE 0 END, CASE m.pt02024 WHEN 0 THEN 0 ELSE d.pt02104 * isnull((SELECT sum(isnull(pk00612,0) - isnull(pk00613,0)) / nullif(sum(isnull(pk00610,0) - isnull(pk00611,0)),0) FROM oppk006 WHERE pk00607 = @pt02804 AND pk00608 = d.pt02103),0) END,
+SELECT newid(), @pt02801, q.pt02101, N'POS日结单', @no, @pt02803, @pt02804, q.pt02103, '',
+  CASE q.pt02024 WHEN 0 THEN q.pt02104 ELSE 0 END, CASE q.pt02024 WHEN 0 THEN 0 ELSE q.pt02104 END,
+  CASE q.pt02024 WHEN 0 THEN q.Cost ELSE 0 END, CASE q.pt02024 WHEN 0 THEN 0 ELSE q.Cost END,
   @pt02807, '', convert(varchar(19),getdate(),120), @pt02806
-FROM oppt029 x JOIN oppt021 d ON d.pt02101 = x.pt02901 JOIN oppt020 m ON m.pt02001 = d.pt02102
-WHERE x.pt02902 = @pt02801
+FROM (SELECT d.pt02101, d.pt02103, d.pt02104, m.pt02024, Cost = d.pt02104 * isnull((SELECT sum(isnull(pk00612,0) - isnull(pk00613,0)) / nullif(sum(isnull(pk00610,0) - isnull(pk00611,0)),0) FROM oppk006 WHERE pk00607 = @pt02804 AND pk00608 = d.pt02103),0)
+      FROM oppt029 x JOIN oppt021 d ON d.pt02101 = x.pt02901 JOIN oppt020 m ON m.pt02001 = d.pt02102
+      WHERE x.pt02902 = @pt02801) q
 GO
 -- The till's offline cache: [0] member cards in use, [1] the branch's cashiers, [2] goods in use by barcode with today's promotion.
 CREATE PROCEDURE DownDataSet @org varchar(36)
