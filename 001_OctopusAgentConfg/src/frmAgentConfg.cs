@@ -23,8 +23,8 @@ namespace Octopus.AgentConfg
         /// </summary>
         string XMLPath = AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "SData.DAT";
         /// <summary>
-        /// These hold the values last read from or saved to the file; the drop-down uses serverip
-        /// from here, not the server box.
+        /// These hold the values last read from or saved to the file; the drop-down uses the server
+        /// box, not serverip.
         /// </summary>
         string serverip;
         string dbname;
@@ -118,12 +118,13 @@ namespace Octopus.AgentConfg
         {
             try
             {
-                // The address comes from the serverip field, that is, from the file or the last
-                // save, while user and password are read from the boxes inside GetDBList.
-                InitComboxDB(GetDBList(serverip, loguser, logpassword));
+                // The address comes from the server box, while user and password are read from
+                // the boxes inside GetDBList.
+                InitComboxDB(GetDBList(txtServerIP.Text.Trim(), loguser, logpassword));
             }
             catch (Exception)
             {
+                InitComboxDB(null);
                 this.FMyMessageBox("获取数据库列表失败!", 0);
             }
            
@@ -185,10 +186,10 @@ namespace Octopus.AgentConfg
             }
             catch (Exception)
             {
-                // Any failure, whether connecting or enumerating, yields null, which InitComboxDB
-                // turns into the empty list.
+                // Any failure, whether connecting or enumerating, is passed on to the caller,
+                // which shows its message and binds the empty list.
                 dt = null;
-                return dt;
+                throw;
             }
             finally
             {
@@ -224,9 +225,9 @@ namespace Octopus.AgentConfg
             //连接字符串
             string stringtest = connectString;
             // Uses SQL Server login and a 15-second timeout; server S, database Sales, user sa
-            // give "data source=S;initial catalog=Sales;User ID=sa;Password=…;Connect
-            // Timeout=15;".
-            connectString = stringtest + "User ID=" + txtUsername.Text.Trim() + ";Password=" + txtPassword.Text.Trim() + ";Connect Timeout=15;";
+            // give "Data Source=S;Initial Catalog=Sales;User ID=sa;Password=…;Connect
+            // Timeout=15".
+            connectString = new SqlConnectionStringBuilder(stringtest) { UserID = txtUsername.Text.Trim(), Password = txtPassword.Text.Trim(), ConnectTimeout = 15 }.ConnectionString;
             SqlConnection myConnect = new SqlConnection(connectString);
 
             try
