@@ -2,8 +2,8 @@
  * Lists the account sets stored in table sdey001 in a grid and runs add, edit, delete, backup,
  * restore and empty actions against the selected row. Nothing loads until the server login dialog
  * returns OK; only then is the ConSQL connection created and the data set queried and bound. The
- * field id carries the ey00101 key of the selected row from FillGrid and grid clicks to the edit,
- * view and delete handlers. Backup, restore and emptying bypass ConSQL and connect directly with
+ * field id holds the ey00101 key of the selected row; the edit, view and delete handlers set it
+ * from the current row first. Backup, restore and emptying bypass ConSQL and connect directly with
  * the server, database, user and ey00108 columns of the current row. After any change, GetDataSet
  * then FillGrid reloads the list, and FormClosed releases the connection and data set.
  */
@@ -29,7 +29,7 @@ namespace Octopus.AgentMgr
         private ConSQL _consql;
         /// <summary>
         /// Key of the selected row as text; set to the first row by FillGrid and updated by
-        /// MyGrid_Click, otherwise it keeps its last value.
+        /// MyGrid_Click and by the edit, view and delete handlers from the current row.
         /// </summary>
         private string id;
 
@@ -211,6 +211,7 @@ namespace Octopus.AgentMgr
             }
             // The edit dialog gets mode 2 and the key in id; the double-click handler also arrives
             // here through the same guards.
+            this.id = this.MyGrid.CurrentRow.Cells["ey00101"].Value.ToString();
             using (frmAgentMgrEdit myfrm = new frmAgentMgrEdit(myds, 2, id))
             {
                 myfrm.ShowDialog();
@@ -241,6 +242,7 @@ namespace Octopus.AgentMgr
             {
                 // Cells[1] is the second bound column, ey00102, so the prompt shows the set's name
                 // while the delete uses the key in id.
+                this.id = this.MyGrid.CurrentRow.Cells["ey00101"].Value.ToString();
                 if (FMyMessageBox("您是否确定删除帐套[" + this.MyGrid.CurrentRow.Cells[1].Value.ToString().Trim() + "]?"))
                 {
                     // Single quotes in the key are doubled to stay inside the SQL literal, e.g.
@@ -266,6 +268,8 @@ namespace Octopus.AgentMgr
         private void SBLook_Click(object sender, EventArgs e)
         {
             // Mode 0 is passed and nothing reloads afterwards, whatever the dialog returns.
+            if (this.MyGrid.CurrentRow != null)
+                this.id = this.MyGrid.CurrentRow.Cells["ey00101"].Value.ToString();
             using(frmAgentMgrEdit myfrm = new frmAgentMgrEdit(myds, 0, id))
             {
                 myfrm.ShowDialog();
@@ -485,8 +489,7 @@ namespace Octopus.AgentMgr
                     {
                         string _conn = " server = " + this.MyGrid.CurrentRow.Cells["ey00104"].Value.ToString().Trim() + ";";
                         _conn += " initial catalog=" + this.MyGrid.CurrentRow.Cells["ey00106"].Value.ToString().Trim() + "; ";
-                        _conn += " uid = " + this.MyGrid.CurrentRow.Cells["ey00107"].Value.ToString().Trim() + "; ";
-                        _conn += " pwd = " + this.MyGrid.CurrentRow.Cells["ey00108"].Value.ToString().Trim();
+                        _conn = new System.Data.SqlClient.SqlConnectionStringBuilder(_conn) { UserID = this.MyGrid.CurrentRow.Cells["ey00107"].Value.ToString().Trim(), Password = this.MyGrid.CurrentRow.Cells["ey00108"].Value.ToString().Trim() }.ConnectionString;
                         _connection = new System.Data.SqlClient.SqlConnection(_conn);
                         _command = new System.Data.SqlClient.SqlCommand();
                         _connection.Open();
