@@ -99,8 +99,8 @@ namespace Octopus.AgentMgr
 
             // Both strings use the same server and login with a 15-second connect timeout. They
             // differ only in the initial catalog.
-            masterStr = "data source=" + m_ip + ";initial catalog=Master;" + "User ID=" + m_user + ";Password=" + m_pwd + ";Connect Timeout=15;";
-            stuStr = "data source=" + m_ip + ";initial catalog=" + m_dbname + ";" + "User ID=" + m_user + ";Password=" + m_pwd + ";Connect Timeout=15;";
+            masterStr = new SqlConnectionStringBuilder { DataSource = m_ip, InitialCatalog = "Master", UserID = m_user, Password = m_pwd, ConnectTimeout = 15 }.ConnectionString;
+            stuStr = new SqlConnectionStringBuilder(masterStr) { InitialCatalog = m_dbname }.ConnectionString;
             _consql = new ConSQL(stuStr);
 
             #endregion
@@ -121,8 +121,8 @@ namespace Octopus.AgentMgr
             m_user = _xml.GetXmlFileValue(XMLPath, "LogUser");
             m_pwd = _xml.GetXmlFileValue(XMLPath, "LogPassword");
 
-            masterStr = "data source=" + m_ip + ";initial catalog=Master;" + "User ID=" + m_user + ";Password=" + m_pwd + ";Connect Timeout=15;";
-            stuStr = "data source=" + m_ip + ";initial catalog=" + m_dbname + ";" + "User ID=" + m_user + ";Password=" + m_pwd + ";Connect Timeout=15;";
+            masterStr = new SqlConnectionStringBuilder { DataSource = m_ip, InitialCatalog = "Master", UserID = m_user, Password = m_pwd, ConnectTimeout = 15 }.ConnectionString;
+            stuStr = new SqlConnectionStringBuilder(masterStr) { InitialCatalog = m_dbname }.ConnectionString;
             _consql = new ConSQL(stuStr);
 
             // editStatus is declared outside this form. btnSave_Click compares it to
@@ -324,8 +324,8 @@ namespace Octopus.AgentMgr
                 return;
             int iCreateState;
             // A database is created only when adding without reusing an existing one. This runs
-            // before any row is written, so a name clash (0) or a failed restore (-1) stops the
-            // save with no central row inserted.
+            // before any row is written, so a name clash (0), a failed restore (-1) or a missing
+            // backup file (-2) stops the save with no central row inserted.
             if (editStatus == (int)EM_AccessEditMode.AddNew && !IsUse.Checked)
             {
                 iCreateState = CreateDBWithBak(this.txtServerIP.Text.Trim(), this.txtDBUserName.Text.Trim(),
@@ -335,7 +335,7 @@ namespace Octopus.AgentMgr
                     FMyMessageBox("数据库名已存在,请重新输入!", (int)EM_MessageType.Warning);
                     return;
                 }
-                else if (iCreateState == -1)
+                else if (iCreateState < 0)
                 {
                     FMyMessageBox("新帐套创建失败!", (int)EM_MessageType.Warning);
                     return;
@@ -378,16 +378,22 @@ namespace Octopus.AgentMgr
                     break;
             }
 
-            // Writes the central row. Any exception here is caught and dropped, and the save still
-            // goes on to the set's own database.
+            // Writes the central row. A failure here (QueryNonQuery gives -1) shows a message and
+            // stops the save before the set's own database is touched.
+            int iSaved = -1;
             try
             {
                 this._consql.conn.Close();
                 this._consql.conn.ConnectionString = stuStr;
-                this._consql.QueryNonQuery(sSQL_Str);
+                iSaved = this._consql.QueryNonQuery(sSQL_Str);
             }
             catch
             { }
+            if (iSaved < 0)
+            {
+                FMyMessageBox("帐套保存失败!", (int)EM_MessageType.Warning);
+                return;
+            }
 
             switch (editStatus)
             {
@@ -417,9 +423,7 @@ namespace Octopus.AgentMgr
 
                     // Connects with the server and login from the settings file, not the text
                     // boxes, and uses the typed database name as the catalog.
-                    this.prjStr = "data source=" + m_ip + ";initial catalog=" + this.txtDBName.Text.Trim()
-                            + ";" + "User ID=" + m_user + ";Password=" + m_pwd
-                            + ";Connect Timeout=15;";
+                    this.prjStr = new SqlConnectionStringBuilder(masterStr) { InitialCatalog = this.txtDBName.Text.Trim() }.ConnectionString;
 
                     this._consql.conn.Close();
                     this._consql.conn.ConnectionString = prjStr;
@@ -431,9 +435,7 @@ namespace Octopus.AgentMgr
                     // In edit mode only the account number in sdps023 is refreshed to match the
                     // central row.
                     sSQL_Str = " update sdps023 set ps02301='" + SqlText(this.txtAgentNo.Text.Trim()) + "' ";
-                    this.prjStr = "data source=" + m_ip + ";initial catalog=" + this.txtDBName.Text.Trim()
-                             + ";" + "User ID=" + m_user + ";Password=" + m_pwd
-                             + ";Connect Timeout=15;";
+                    this.prjStr = new SqlConnectionStringBuilder(masterStr) { InitialCatalog = this.txtDBName.Text.Trim() }.ConnectionString;
                     this._consql.conn.Close();
                     this._consql.conn.ConnectionString = prjStr;
                     this._consql.QueryNonQuery(sSQL_Str);
@@ -661,7 +663,7 @@ namespace Octopus.AgentMgr
             SqlConnection myConn = null;
             string conn = null;
             conn = "data source=" + this.txtServerIP.Text.Trim() + ";initial catalog=" + this.txtDBName.Text.Trim() + ";";
-            conn = conn + "User ID=" + this.txtDBUserName.Text.Trim() + ";Password=" + this.txtDBPassWord.Text.Trim() + ";";
+            conn = new SqlConnectionStringBuilder(conn) { UserID = this.txtDBUserName.Text.Trim(), Password = this.txtDBPassWord.Text.Trim() }.ConnectionString;
             myConn = new SqlConnection(conn);
             try
             {
@@ -671,6 +673,10 @@ namespace Octopus.AgentMgr
             catch (Exception ex)
             {
                 FMyMessageBox("连接失败,请检查连接参数是否正确!", (int)EM_MessageType.Warning);
+            }
+            finally
+            {
+                myConn.Dispose();
             }
         }
 
@@ -960,7 +966,7 @@ namespace Octopus.AgentMgr
                 backSql = "declare   @strDateTime   varchar(100)   " +
 
                 "select   @strDateTime=convert(char(8),getdate(),112)+   '_ '   " +
-                "+replace(convert(varchar(10),getdate(),108), ': ', ' ')   " +
+                "+replace(convert(varchar(10),getdate(),108), ':', '')   " +
                 "declare   @str   varchar(100)   " +
 
                 "set   @str   =   '" + SqlText(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + @"IM2DBBack\ " + dbName) + "_ '+@strDateTime+ '.bak '   " +
@@ -982,7 +988,7 @@ namespace Octopus.AgentMgr
                 job.JobSteps.Add(jobstep);
                 job.JobSchedules.Add(jobschd);//将调度时间添加到作业的调度集合中
                 //同步到目标服务器
-                job.ApplyToTargetServer("demo ");
+                job.ApplyToTargetServer("(local)");
                 //消息
                 System.Windows.Forms.MessageBox.Show("任务添加成功 ");
                 //结束配置
