@@ -20,21 +20,21 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa050).Tag = m_ModelCode;
                     frmpa050.PFormID = m_ModelCode;
                     frmpa050.PFormRight = m_FormRight;
-                    frmpa050.ShowDialog();
+                    using (frmpa050) frmpa050.ShowDialog();
                     break;
                 case "1600502":
                    frmpa051 frmpa051 = new frmpa051();
                     ((Form)frmpa051).Tag = m_ModelCode;
                     frmpa051.PFormID = m_ModelCode;
                     frmpa051.PFormRight = m_FormRight;
-                   frmpa051.ShowDialog();
+                   using (frmpa051) frmpa051.ShowDialog();
                     break;
                 case "1600503":
                    frmpa053 frmpa053 = new frmpa053();
                    ((Form)frmpa053).Tag = m_ModelCode;
                    frmpa053.PFormID = m_ModelCode;
                    frmpa053.PFormRight = m_FormRight;
-                   frmpa053.ShowDialog();
+                   using (frmpa053) frmpa053.ShowDialog();
                     break;
                
                 case "1600504":
@@ -42,7 +42,7 @@ namespace Octopus.BaseDoc
                    ((Form)frmpa056).Tag = m_ModelCode;
                    frmpa056.PFormID = m_ModelCode;
                    frmpa056.PFormRight = m_FormRight;
-                   frmpa056.ShowDialog();
+                   using (frmpa056) frmpa056.ShowDialog();
                     break;
                 #endregion
                 #region "积分"
@@ -52,7 +52,7 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa055).Tag = m_ModelCode;
                     frmpa055.PFormID = m_ModelCode;
                     frmpa055.PFormRight = m_FormRight;
-                    frmpa055.ShowDialog();
+                    using (frmpa055) frmpa055.ShowDialog();
                     break;
 
                 #endregion
@@ -64,14 +64,14 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa059).Tag = m_ModelCode;
                     frmpa059.PFormID = m_ModelCode;
                     frmpa059.PFormRight = m_FormRight;
-                    frmpa059.ShowDialog();
+                    using (frmpa059) frmpa059.ShowDialog();
                     break;
               case "1600507": //入库
                     frmpa060 frmpa060 = new frmpa060();
                     ((Form)frmpa060).Tag = m_ModelCode;
                     frmpa060.PFormID = m_ModelCode;
                     frmpa060.PFormRight = m_FormRight; 
-                    frmpa060.ShowDialog();
+                    using (frmpa060) frmpa060.ShowDialog();
                     break;
 
                 case "1600508": //查询
@@ -79,7 +79,7 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa061).Tag = m_ModelCode;
                     frmpa061.PFormID = m_ModelCode;
                     frmpa061.PFormRight = m_FormRight;
-                    frmpa061.ShowDialog();
+                    using (frmpa061) frmpa061.ShowDialog();
                     break;
                 #endregion
                 case "1600509":
@@ -87,42 +87,42 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa052).Tag = m_ModelCode;
                     frmpa052.PFormID = m_ModelCode;
                     frmpa052.PFormRight = m_FormRight;
-                    frmpa052.ShowDialog();
+                    using (frmpa052) frmpa052.ShowDialog();
                     break;
                 case "1600512":
                     frmpa054 frmpa054 = new frmpa054();
                     ((Form)frmpa054).Tag = m_ModelCode;
                     frmpa054.PFormID = m_ModelCode;
                     frmpa054.PFormRight = m_FormRight;
-                    frmpa054.ShowDialog();
+                    using (frmpa054) frmpa054.ShowDialog();
                     break;
                 case "1600514":
                    frmpa063 frmpa063=new frmpa063();
                    ((Form)frmpa063).Tag = m_ModelCode;
                    frmpa063.PFormID = m_ModelCode;
                    frmpa063.PFormRight = m_FormRight;
-                    frmpa063.ShowDialog();
+                    using (frmpa063) frmpa063.ShowDialog();
                     break;
                 case "1600515":
                    frmpa064 frmpa064=new frmpa064();
                    ((Form)frmpa064).Tag = m_ModelCode;
                    frmpa064.PFormID = m_ModelCode;
                     frmpa064.PFormRight = m_FormRight;
-                    frmpa064.ShowDialog();
+                    using (frmpa064) frmpa064.ShowDialog();
                     break;
                 case "1600516":
                    frmpa065 frmpa065=new frmpa065();
                    ((Form)frmpa065).Tag = m_ModelCode;
                    frmpa065.PFormID = m_ModelCode;
                     frmpa065.PFormRight = m_FormRight;
-                    frmpa065.ShowDialog();
+                    using (frmpa065) frmpa065.ShowDialog();
                     break;
                 case "1600517":
                    frmpa068 frmpa068=new frmpa068();
                    ((Form)frmpa068).Tag = m_ModelCode;
                     frmpa068.PFormID = m_ModelCode;
                     frmpa068.PFormRight = m_FormRight;
-                    frmpa068.ShowDialog();
+                    using (frmpa068) frmpa068.ShowDialog();
                     break;
                 #region"报表"
                 //类别统计
@@ -131,7 +131,7 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa003).Tag = m_ModelCode;
                     frmpa003.PFormID = m_ModelCode;
                     frmpa003.PFormRight = m_FormRight;
-                    frmpa003.ShowDialog();
+                    using (frmpa003) frmpa003.ShowDialog();
                     break;
                 #region "销售"
                 case "1600702": //销售统计
@@ -139,7 +139,7 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa004).Tag = m_ModelCode;
                     frmpa004.PFormID = m_ModelCode;
                     frmpa004.PFormRight = m_FormRight;
-                    frmpa004.ShowDialog();
+                    using (frmpa004) frmpa004.ShowDialog();
                     break;
                 #endregion
 
@@ -149,7 +149,7 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa005).Tag = m_ModelCode;
                     frmpa005.PFormID = m_ModelCode;
                     frmpa005.PFormRight = m_FormRight;
-                    frmpa005.ShowDialog();
+                    using (frmpa005) frmpa005.ShowDialog();
                     break;
                 #endregion
 
@@ -159,14 +159,14 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa006).Tag = m_ModelCode;
                     frmpa006.PFormID = m_ModelCode;
                     frmpa006.PFormRight = m_FormRight;
-                    frmpa006.ShowDialog();
+                    using (frmpa006) frmpa006.ShowDialog();
                     break;
                 case "1600704": //订、退发货统计
                     frmpa008 frmpa008 = new frmpa008();
                     ((Form)frmpa008).Tag = m_ModelCode;
                     frmpa008.PFormID = m_ModelCode;
                     frmpa008.PFormRight = m_FormRight;
-                    frmpa008.ShowDialog();
+                    using (frmpa008) frmpa008.ShowDialog();
                     break;
                 #endregion
                 #region "积分"
@@ -175,7 +175,7 @@ namespace Octopus.BaseDoc
                     ((Form)frmpa009).Tag = m_ModelCode;
                     frmpa009.PFormID = m_ModelCode;
                     frmpa009.PFormRight = m_FormRight;
-                    frmpa009.ShowDialog();
+                    using (frmpa009) frmpa009.ShowDialog();
                     break;
                 #endregion
                 #endregion
