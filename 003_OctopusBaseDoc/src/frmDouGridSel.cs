@@ -61,9 +61,6 @@ namespace Octopus.BaseDoc
             PMasterBS=new BindingSource();
             PDetailBS=new BindingSource();
 
-            //Master行选择
-            QDateSel.SelectedIndex = 3;
-
             ////Master
             PMasterTableName = "Master";
             PMasterKeyFields = "ID";//关键字段
@@ -158,6 +155,9 @@ namespace Octopus.BaseDoc
             PDetailWhereString = PMasterWhereString;
             PDetailOrderString = " order by CodeDate,CodeNo ";
             PDetailSQLStr = PDetailSelectString + PDetailWhereString + PDetailGroupString + PDetailOrderString;
+
+            //Master行选择
+            QDateSel.SelectedIndex = 3;
         }
 
         /// <summary>
@@ -456,7 +456,7 @@ namespace Octopus.BaseDoc
                         MyGrid2.Columns["SupperID"].Visible = false;
                         MyGrid2.Columns["DepotID"].Visible = false;
                         MyGrid2.Columns["px00803"].Visible = false;
-                        MyGrid2.Columns["px00808"].Visible = false;
+                        MyGrid2.Columns["px00808"].Visible = true;
                         MyGrid2.Columns["pa05809"].Visible = false;
                         MyGrid2.Columns["pa05820"].Visible = false;
                         MyGrid2.Columns["pa05802"].HeaderText = "货品编号";
