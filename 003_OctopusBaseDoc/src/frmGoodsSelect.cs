@@ -135,7 +135,7 @@ namespace Octopus.BaseDoc
                         ckb2.ReadOnly = false;
                         MyGrid2.Columns.Add(ckb2);
                     }
-                    for (int i = 0; i < MyGrid2.Columns.Count; i++)
+                    for (int i = 0; i < MyGrid2.Columns.Count - 1; i++)
                     {
                         MyGrid2.Columns[i].ReadOnly = true;
                     }
