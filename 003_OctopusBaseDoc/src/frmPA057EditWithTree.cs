@@ -52,6 +52,7 @@ namespace Octopus.BaseDoc
             this.edpa05722.Text = this.FMasterGetValue("pa05722");
             this.edpa05723.Text = this.FMasterGetValue("pa05723name");
             edpa05723.MyBar_ID = FMasterGetValue("pa05723");
+            this.edpa05724.Checked = this.FMasterGetValue("pa05724") != "" && Convert.ToInt16(this.FMasterGetValue("pa05724")) != 0;
             this.edpa05725.Checked = Convert.ToInt16(this.FMasterGetValue("pa05725")) == 0 ? false : true;
             this.edpa05726.Text = this.FMasterGetValue("pa05726");
             this.edpa05729.Value = Convert.ToDouble(FMasterGetValue("pa05729"));
@@ -90,6 +91,7 @@ namespace Octopus.BaseDoc
             this.edpa05722.Text = String.Empty;
             this.edpa05723.Text = String.Empty;
             edpa05723.MyBar_ID = String.Empty;
+            this.edpa05724.Checked = false;
             this.edpa05725.Checked = true;
             this.edpa05726.Text = String.Empty;
             this.edpa05729.Value =0;
