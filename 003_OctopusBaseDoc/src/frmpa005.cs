@@ -68,7 +68,7 @@ namespace Octopus.BaseDoc
             {
                 PFilterStr = "1=1";
             }
-            this.PMasterSelectString = " exec oppa005_select '" + PFilterStr + "' ";
+            this.PMasterSelectString = " exec oppa005_select '" + PFilterStr.Replace("'", "''") + "' ";
             this.PTitleName = "职务资料";
             this.PQueryPanelVisible = false;
         }
