@@ -476,7 +476,7 @@ namespace Octopus.BaseDoc
             this.edpa00614.MyBar_IsAllowEmpty = true;
             this.edpa00614.MyBar_IsDisplayError = true;
             this.edpa00614.MyBar_IsVerifySuccess = true;
-            this.edpa00614.MyBar_RegexString = "^\\d{17}[\\d|X]|\\d{15}$";
+            this.edpa00614.MyBar_RegexString = "^(\\d{17}[\\dX]|\\d{15})$";
             this.edpa00614.MyBar_ToVerify = false;
             this.edpa00614.MyBar_Value = null;
             this.edpa00614.MyBar_VerifyErrorString = "输入不符合身份证号码格式!";
@@ -666,7 +666,7 @@ namespace Octopus.BaseDoc
             this.edpa00616.MyBar_IsAllowEmpty = true;
             this.edpa00616.MyBar_IsDisplayError = true;
             this.edpa00616.MyBar_IsVerifySuccess = true;
-            this.edpa00616.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\']";
+            this.edpa00616.MyBar_RegexString = "^[^-|;|,|\\/|%|@|\\*|!|\\']*$";
             this.edpa00616.MyBar_ToVerify = false;
             this.edpa00616.MyBar_Value = null;
             this.edpa00616.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!'";
@@ -890,7 +890,7 @@ namespace Octopus.BaseDoc
             this.edpa00627.MyBar_IsAllowEmpty = true;
             this.edpa00627.MyBar_IsDisplayError = true;
             this.edpa00627.MyBar_IsVerifySuccess = true;
-            this.edpa00627.MyBar_RegexString = "[^\\/|\\*|\\']";
+            this.edpa00627.MyBar_RegexString = "^[^\\/|\\*|\\']*$";
             this.edpa00627.MyBar_ToVerify = false;
             this.edpa00627.MyBar_VerifyErrorString = "输入包含非法字符 /*'";
             this.edpa00627.Name = "edpa00627";
@@ -935,7 +935,7 @@ namespace Octopus.BaseDoc
             this.edpa00625.MyBar_IsAllowEmpty = true;
             this.edpa00625.MyBar_IsDisplayError = true;
             this.edpa00625.MyBar_IsVerifySuccess = true;
-            this.edpa00625.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\']";
+            this.edpa00625.MyBar_RegexString = "^[^-|;|,|\\/|%|@|\\*|!|\\']*$";
             this.edpa00625.MyBar_ToVerify = false;
             this.edpa00625.MyBar_Value = null;
             this.edpa00625.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!'";
@@ -956,7 +956,7 @@ namespace Octopus.BaseDoc
             this.edpa00622.MyBar_IsAllowEmpty = true;
             this.edpa00622.MyBar_IsDisplayError = true;
             this.edpa00622.MyBar_IsVerifySuccess = true;
-            this.edpa00622.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\']";
+            this.edpa00622.MyBar_RegexString = "^[^-|;|,|\\/|%|@|\\*|!|\\']*$";
             this.edpa00622.MyBar_ToVerify = false;
             this.edpa00622.MyBar_Value = null;
             this.edpa00622.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!'";
@@ -1034,7 +1034,7 @@ namespace Octopus.BaseDoc
             this.edpa00620.MyBar_IsAllowEmpty = true;
             this.edpa00620.MyBar_IsDisplayError = true;
             this.edpa00620.MyBar_IsVerifySuccess = true;
-            this.edpa00620.MyBar_RegexString = "((\\d{11})|^((\\d{7,8})|(\\d{4}|\\d{3})-(\\d{7,8})|(\\d{4}|\\d{3})-(\\d{7,8})-(\\d{4}|\\d{3}|\\d{2}|\\d{1})|(\\d{7,8})-(\\d{4}|\\d{3}|\\d{2}|\\d{1}))$)";
+            this.edpa00620.MyBar_RegexString = "^((\\d{11})|((\\d{7,8})|(\\d{4}|\\d{3})-(\\d{7,8})|(\\d{4}|\\d{3})-(\\d{7,8})-(\\d{4}|\\d{3}|\\d{2}|\\d{1})|(\\d{7,8})-(\\d{4}|\\d{3}|\\d{2}|\\d{1})))$";
             this.edpa00620.MyBar_ToVerify = false;
             this.edpa00620.MyBar_Value = null;
             this.edpa00620.MyBar_VerifyErrorString = "输入不符合电话格式!";
@@ -1067,7 +1067,7 @@ namespace Octopus.BaseDoc
             this.edpa00619.MyBar_IsAllowEmpty = true;
             this.edpa00619.MyBar_IsDisplayError = true;
             this.edpa00619.MyBar_IsVerifySuccess = true;
-            this.edpa00619.MyBar_RegexString = "((\\d{11})|^((\\d{7,8})|(\\d{4}|\\d{3})-(\\d{7,8})|(\\d{4}|\\d{3})-(\\d{7,8})-(\\d{4}|\\d{3}|\\d{2}|\\d{1})|(\\d{7,8})-(\\d{4}|\\d{3}|\\d{2}|\\d{1}))$)";
+            this.edpa00619.MyBar_RegexString = "^((\\d{11})|((\\d{7,8})|(\\d{4}|\\d{3})-(\\d{7,8})|(\\d{4}|\\d{3})-(\\d{7,8})-(\\d{4}|\\d{3}|\\d{2}|\\d{1})|(\\d{7,8})-(\\d{4}|\\d{3}|\\d{2}|\\d{1})))$";
             this.edpa00619.MyBar_ToVerify = false;
             this.edpa00619.MyBar_Value = null;
             this.edpa00619.MyBar_VerifyErrorString = "输入不符合电话格式!";
@@ -1100,7 +1100,7 @@ namespace Octopus.BaseDoc
             this.edpa00618.MyBar_IsAllowEmpty = true;
             this.edpa00618.MyBar_IsDisplayError = true;
             this.edpa00618.MyBar_IsVerifySuccess = true;
-            this.edpa00618.MyBar_RegexString = "[1-9]{1}(\\d+){5}";
+            this.edpa00618.MyBar_RegexString = "^[1-9]{1}\\d{5}$";
             this.edpa00618.MyBar_ToVerify = false;
             this.edpa00618.MyBar_Value = null;
             this.edpa00618.MyBar_VerifyErrorString = "输入不符合邮编格式!";
@@ -1222,7 +1222,7 @@ namespace Octopus.BaseDoc
             this.edpa00603.MyBar_IsAllowEmpty = true;
             this.edpa00603.MyBar_IsDisplayError = true;
             this.edpa00603.MyBar_IsVerifySuccess = true;
-            this.edpa00603.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\']";
+            this.edpa00603.MyBar_RegexString = "^[^-|;|,|\\/|%|@|\\*|!|\\']*$";
             this.edpa00603.MyBar_ToVerify = false;
             this.edpa00603.MyBar_Value = null;
             this.edpa00603.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!'";
@@ -1243,7 +1243,7 @@ namespace Octopus.BaseDoc
             this.edpa00602.MyBar_IsAllowEmpty = true;
             this.edpa00602.MyBar_IsDisplayError = true;
             this.edpa00602.MyBar_IsVerifySuccess = true;
-            this.edpa00602.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\']";
+            this.edpa00602.MyBar_RegexString = "^[^-|;|,|\\/|%|@|\\*|!|\\']*$";
             this.edpa00602.MyBar_ToVerify = false;
             this.edpa00602.MyBar_Value = null;
             this.edpa00602.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!'";
