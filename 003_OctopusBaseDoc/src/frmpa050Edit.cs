@@ -56,6 +56,7 @@ namespace Octopus.BaseDoc
             if (PMasterStatus == 1)
             {
                 //新增时特殊值设置
+                string parentName = FMasterGetValue("pa05002");
                 PMasterid = edpa05005.Text.Trim();
 
                 FMasterSetValue("pa05001", PMasterid);// pa05001 地区编号
@@ -69,7 +70,7 @@ namespace Octopus.BaseDoc
                 else// 作为当前地区的下级节点
                 {
                     FMasterSetValue("pa05003", FMasterGetValue(PMasterKeyFields));// pa05003 上级地区
-                    FMasterSetValue("pa05003name", edpa05003.Text.Trim());
+                    FMasterSetValue("pa05003name", parentName);
                     FMasterSetValue("pa05004", FMasterGetValue("pa05004") + PMasterid);// pa05004 地区树路径
                 }
                 FMasterSetValue("pa05005", edpa05005.Text.Trim());// pa05005 地区编码
