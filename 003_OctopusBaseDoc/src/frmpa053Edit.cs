@@ -39,6 +39,7 @@ namespace Octopus.BaseDoc
         {
             if (PMasterStatus == 1)
             {
+                string parentId = FMasterGetValue(PMasterKeyFields);
                 PMasterid = edpa05305.Text.Trim();
                 FMasterSetValue("pa05301", PMasterid);
                 FMasterSetValue("pa05302", edpa05302.Text.Trim());
@@ -50,7 +51,7 @@ namespace Octopus.BaseDoc
                 }
                 else
                 {
-                    FMasterSetValue("pa05303", FMasterGetValue(PMasterKeyFields));
+                    FMasterSetValue("pa05303", parentId);
                     FMasterSetValue("pa05303name", edpa05303.Text.Trim());
                     FMasterSetValue("pa05304", FMasterGetValue("pa05304") + PMasterid);
                 }
