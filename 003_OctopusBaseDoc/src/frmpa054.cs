@@ -221,9 +221,9 @@ namespace Octopus.BaseDoc
             PMasterSelectString += " (select isnull(pa06102,'') from oppa061 where pa06101=pa05409) as pa05409name ";
             PMasterSelectString += " from oppa054 ";
             PMasterWhereString = " where 1=1 ";
-            // The sort compares codes as text first, so '10' comes before '2'. The length key only
-            // orders codes that compare equal.
-            PMasterOrderString = " order by pa05402,len(pa05402) ";
+            // The sort compares code length first, so '2' comes before '10'. Codes of equal length
+            // then compare as text.
+            PMasterOrderString = " order by len(pa05402),pa05402 ";
             PTitleName = "存货类型";
             PReportField = PTitleName;
             PQueryPanelVisible=false;
