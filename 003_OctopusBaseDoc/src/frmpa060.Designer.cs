@@ -194,7 +194,7 @@ namespace Octopus.BaseDoc
             PMasterKeyFields = "pa06001";
             PMasterSelectString = " select * from oppa060 ";
             PMasterWhereString = " where 1=1 ";
-            PMasterOrderString = " order by pa06002,len(pa06002) ";
+            PMasterOrderString = " order by len(pa06002),pa06002 ";
             PTitleName = "货币资料";
             PReportField = PTitleName;
             PQueryPanelVisible = false;           
