@@ -367,7 +367,7 @@ namespace Octopus.BaseDoc
             //2
             InitRow = PFilterData.NewRow();
             InitRow["DisplayMember"] = "客户全称";
-            InitRow["ValueMember"] = "pa06203";
+            InitRow["ValueMember"] = "pa06204";
             PFilterData.Rows.Add(InitRow);
             //3
             InitRow = PFilterData.NewRow();
