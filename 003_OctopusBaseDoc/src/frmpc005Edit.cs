@@ -133,7 +133,7 @@ namespace Octopus.BaseDoc
             if (string.IsNullOrEmpty(this.edpc00502.Text.Trim()))
             {
                 base.FMyMessageBox("货品名称不能为空!", 0);
-                this.edpc00503.Focus();
+                this.edpc00502.Focus();
                 throw new Exception();
             }
             if (string.IsNullOrEmpty(this.edpc00503.Text.Trim()))
