@@ -263,39 +263,30 @@ namespace Octopus.ChartView
         /// </summary>
         private void FViewTreeOne(DevComponents.AdvTree.Node clnNode)
         {
-            // Only the first child's Tag decides the outcome for a whole node. If category A's
-            // first child is supplier S1 (Tag "A"), every child of A moves to Snode. If it is
-            // subcategory B (Tag ""), the method recurses into A instead. A childless node is
-            // recursed into too, which does nothing.
-            foreach (DevComponents.AdvTree.Node n in clnNode.Nodes)
+            // Each child is judged by its own Tag. A supplier (non-empty Tag) moves to Snode,
+            // replacing any node of the same Name already in treeTwo; a category is recursed into.
+            int i = 0;
+            while (i < clnNode.Nodes.Count)
             {
-                if (n.HasChildNodes == true)
+                DevComponents.AdvTree.Node n = clnNode.Nodes[i];
+                if (n.Tag.ToString() != "")
                 {
-                    if (n.Nodes[0].Tag.ToString() != "")
+                    // Moving n relies on Nodes.Add detaching it from clnNode, so the same index
+                    // then holds the next child.
+                    if (treeTwo.FindNodeByName(n.Name) == null)
                     {
-                        // Each pass moves n.Nodes[0] to Snode, so emptying n depends on Nodes.Add
-                        // detaching the node from its old parent.
-                        while (n.HasChildNodes)
-                        {
-                            if (treeTwo.FindNodeByName(n.Nodes[0].Tag.ToString()) == null)
-                            {
-                                Snode.Nodes.Add(n.Nodes[0]);
-                            }
-                            else
-                            {
-                                treeTwo.FindNodeByName(n.Nodes[0].Tag.ToString()).Remove();
-                                Snode.Nodes.Add(n.Nodes[0]);
-                            }
-                        }
+                        Snode.Nodes.Add(n);
                     }
                     else
                     {
-                        FViewTreeOne(n);
+                        treeTwo.FindNodeByName(n.Name).Remove();
+                        Snode.Nodes.Add(n);
                     }
                 }
                 else
                 {
                     FViewTreeOne(n);
+                    i++;
                 }
             }
         }
