@@ -57,8 +57,10 @@ namespace Octopus.ChartView
                 FReport.Prepare();
                 FReport.ShowPrepared();
             }
-            catch
-            { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, PTitleName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
         }
 
         private void QDetpSelClearButton_Click(object sender, EventArgs e)
