@@ -242,8 +242,9 @@ namespace Octopus.ChartView
                 this.FReport.Prepare();
                 this.FReport.ShowPrepared();
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, this.PTitleName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
