@@ -1129,6 +1129,7 @@ namespace Octopus.ClientBuilder
                     // ShowDialog blocks until this window closes, and the main window takes no
                     // input meanwhile. The returned DialogResult is not read.
                     frmRiJieFrom.ShowDialog(PWin);
+                    frmRiJieFrom.Dispose();
                     break;
                 // Having a section stops the code from reaching default. Clicking this entry does
                 // nothing at all: no window and no message.
