@@ -155,6 +155,7 @@ namespace Octopus.ClientBuilder
                     // placeholder buttons the designer puts in each group, so a refresh never
                     // doubles the entries.
                     GroupItem1.SubItems.Clear();
+                    GroupItem1.Visible = true;
                     // If this table is missing while other tables exist, Tables["oppa058_select"]
                     // returns null, the Rows access throws, and the catch below leaves the group
                     // empty. If myds holds no tables at all, the Count check stops here without an
@@ -197,9 +198,8 @@ namespace Octopus.ClientBuilder
                 }
                 else
                 {
-                    // A disabled group is emptied and hidden. Nothing in this class sets Visible
-                    // back to true, so the group stays hidden for the life of this window even if
-                    // a later refresh finds the preference enabled.
+                    // A disabled group is emptied and hidden. The enabled branch above shows it
+                    // again when a later refresh finds the preference enabled.
                     GroupItem1.SubItems.Clear();
                     GroupItem1.Visible = false;
                 }
@@ -218,6 +218,7 @@ namespace Octopus.ClientBuilder
                 if (FGeneralSysPrefer("isNotifyBuyCode", "ps00204").Trim() == "1")
                 {
                     GroupItem2.SubItems.Clear();
+                    GroupItem2.Visible = true;
                     if (myds != null && myds.Tables.Count > 0 && myds.Tables["oppc011_select"].Rows.Count > 0)
                     {
                         DevComponents.DotNetBar.ButtonItem myitem = null; //创建一个ButtonItem对象
@@ -273,6 +274,7 @@ namespace Octopus.ClientBuilder
                     // first and purchase charges after. Both kinds appear in one list in that
                     // order.
                     GroupItem3.SubItems.Clear();
+                    GroupItem3.Visible = true;
                     //采购收货单
                     if (myds != null && myds.Tables.Count > 0 && myds.Tables["oppc015_select"].Rows.Count > 0)
                     {
@@ -361,6 +363,7 @@ namespace Octopus.ClientBuilder
                 if (FGeneralSysPrefer("isNotifySaleCode", "ps00204").Trim() == "1")
                 {
                     GroupItem4.SubItems.Clear();
+                    GroupItem4.Visible = true;
                     if (myds != null && myds.Tables.Count > 0 && myds.Tables["oppx011_select"].Rows.Count > 0)
                     {
                         DevComponents.DotNetBar.ButtonItem myitem = null; //创建一个ButtonItem对象
@@ -381,7 +384,7 @@ namespace Octopus.ClientBuilder
                                 myitem.Name = myds.Tables["oppx011_select"].Rows[i]["px01101"].ToString();
                                 myitem.Text = "【销售订单】";
                                 myitem.Text += "【订单编号】" + myds.Tables["oppx011_select"].Rows[i]["px01102"].ToString() + " ";
-                                myitem.Text += "【供应商】" + myds.Tables["oppx011_select"].Rows[i]["px01103name"].ToString() + " ";
+                                myitem.Text += "【客户】" + myds.Tables["oppx011_select"].Rows[i]["px01103name"].ToString() + " ";
                                 myitem.Text += "【单据日期】" + myds.Tables["oppx011_select"].Rows[i]["px01117"].ToString() + " ";
                                 myitem.Text += "【发货日期】" + myds.Tables["oppx011_select"].Rows[i]["px01107"].ToString() + " ";
                                 myitem.Text += "【未完成数】" + myds.Tables["oppx011_select"].Rows[i]["isFinish"].ToString() + " ";
@@ -414,6 +417,7 @@ namespace Octopus.ClientBuilder
                     // Like GroupItem3, this group is cleared once and filled from two tables:
                     // sales bills in LightSeaGreen, then consignment settlements in HotPink.
                     GroupItem5.SubItems.Clear();
+                    GroupItem5.Visible = true;
                     if (myds != null && myds.Tables.Count > 0 && myds.Tables["oppx015_select"].Rows.Count > 0)
                     {
                         DevComponents.DotNetBar.ButtonItem myitem = null; //创建一个ButtonItem对象
