@@ -31,7 +31,7 @@ namespace Octopus.ClientBuilder
             // here makes the name lookups there fail.
             PMasterSelectString = " select pa00801,pa00802,pa00803,pa00804 from oppa008 ";
             PMasterWhereString = " where 1=1 ";
-            PMasterOrderString = " order by pa00802,len(pa00802) ";
+            PMasterOrderString = " order by len(pa00802),pa00802 ";
 
             PTitleName = "角色定义";
             PReportField = PTitleName;
