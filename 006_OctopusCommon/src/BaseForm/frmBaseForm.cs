@@ -470,6 +470,8 @@ namespace Octopus.Common.BaseForm
             SqlCommand DeleteCmd = null;
             SqlCommand SelectCmd = null;
 
+            try
+            {
             // Update never runs this select; it only gives the adapter a connection and a base
             // command.
             SelectCmd = new SqlCommand(PMasterSQLStr, PConn);
@@ -560,8 +562,6 @@ namespace Octopus.Common.BaseForm
             }
             da.DeleteCommand = DeleteCmd;
 
-            try
-            {
                 // Update sends added, modified and deleted rows to their procedures one row at a
                 // time, without a transaction; AcceptChanges then clears the pending state of
                 // every table in PMasterds, and a failure rejects pending changes across the
@@ -1224,9 +1224,12 @@ namespace Octopus.Common.BaseForm
                         throw err;
                     }
                 }
-                // Any other failure rolls back and returns false, leaving the pending changes in
-                // PMasterds for another attempt.
-                tran.Rollback();
+                // Any other failure rolls back a transaction not yet committed and returns false,
+                // leaving the pending changes in PMasterds for another attempt.
+                if (tran.Connection != null)
+                {
+                    tran.Rollback();
+                }
                 return false;
             }
             finally
@@ -1722,8 +1725,12 @@ namespace Octopus.Common.BaseForm
                 catch (Exception err)
                 {
                     // Rollback undoes every statement already run in the list before the failure
-                    // is logged, so a partly run list leaves no changes in the database.
-                    tran.Rollback();
+                    // is logged, so a partly run list leaves no changes in the database; a failed
+                    // reload after Commit has nothing left to roll back.
+                    if (tran.Connection != null)
+                    {
+                        tran.Rollback();
+                    }
                     FWriteClientLog("数据库操作出错! [" + err.ToString() + "][FRunMasterTran]");
                     return -1;
                 }
@@ -2102,6 +2109,7 @@ namespace Octopus.Common.BaseForm
                 cmd = null;
                 da.Dispose();
                 da = null;
+                FCloseDataBase();
             }
         }
 
@@ -2160,7 +2168,10 @@ namespace Octopus.Common.BaseForm
                 }
                 catch (Exception err)
                 {
-                    tran.Rollback();
+                    if (tran.Connection != null)
+                    {
+                        tran.Rollback();
+                    }
                     FWriteClientLog("数据库操作出错! [" + err.ToString() + "][FRunDetailTran]");
                     return -1;
                 }
@@ -2613,7 +2624,7 @@ namespace Octopus.Common.BaseForm
             catch (Exception err)
             {
                 FWriteClientLog("数据库操作出错! [" + err.ToString() + "][FRunSearchCount]");
-                return 1;
+                return -1;
             }
             finally
             {
