@@ -76,8 +76,8 @@ namespace Octopus.Common.BaseForm
         public frmChartViewForm(string frpURL, DataSet frpDS, String tableName, int viewType)
         {
             InitializeComponent();
-            // Any exception in this sequence lands in the empty catch, and the later steps, such
-            // as the parameters and the chart-type selection, are left undone.
+            // Any exception in this sequence lands in the catch, which shows a message, and the
+            // later steps, such as the parameters and the chart-type selection, are left undone.
             try
             {
                 FReport = new Report();
@@ -98,9 +98,16 @@ namespace Octopus.Common.BaseForm
                 FReport.SetParameterValue("CompanyPostCode", FGeneralBookInfo(frmBaseForm.PBookCode, "ps02340"));
                 FReport.SetParameterValue("Operater", FGeneralUser(frmBaseForm.PUserCode, "pa00603"));
                 // The designer already checks myChart1 before it wires the CheckedChanged handler.
-                myChart1.Checked = true;
+                if (myChart1.Checked)
+                {
+                    ChartTypeChange(1);
+                }
+                else
+                {
+                    myChart1.Checked = true;
+                }
             }
-            catch (Exception) { }
+            catch (Exception) { FMyMessageBox("读取数据失败!", 0); }
         }
 
         #region 自定义方法
@@ -123,7 +130,7 @@ namespace Octopus.Common.BaseForm
                 // then FRefreshDataSet fills PMasterds, which FSetDS registers below.
                 FInitQueryForm();
                 FRefreshDataSet();
-                // A missing template or data source aborts the display without a message and
+                // A missing template or data source aborts the display with a message and
                 // leaves the preview empty.
                 try
                 {
@@ -137,7 +144,7 @@ namespace Octopus.Common.BaseForm
                     FReport.Prepare();
                     FReport.ShowPrepared();
                 }
-                catch (Exception) { }
+                catch (Exception) { FMyMessageBox("读取数据失败!", 0); }
             }
         }
         /// <summary>
