@@ -16,7 +16,7 @@ using FastReport.Export.RichText;
 
 namespace FastReport.Export
 {
-    public abstract class ExportBase
+    public abstract class ExportBase : System.ComponentModel.Component
     {
         internal readonly string Filter;
 

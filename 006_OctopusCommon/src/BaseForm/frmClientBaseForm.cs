@@ -572,7 +572,7 @@ namespace Octopus.Common.BaseForm
         {
             try
             {
-                return PMasterBS.IndexOf(m_key); 
+                return PMasterBS.Find(PMasterKeyFields, m_key); 
             }
             catch (Exception  )
             {                
@@ -587,7 +587,7 @@ namespace Octopus.Common.BaseForm
         {
             try
             {
-                PMasterBS.Position = PMasterds.Tables[PMasterTableName].Rows.IndexOf(PMasterds.Tables[PMasterTableName].Rows.Find(m_key));
+                PMasterBS.Position = PMasterBS.Find(PMasterKeyFields, m_key);
             }
             catch (Exception  )
             { }
@@ -646,12 +646,9 @@ namespace Octopus.Common.BaseForm
         {
             try
             {
-                using (MemoryStream ms = new MemoryStream((byte[])((DataRowView)PMasterBS.Current)[m_MasterField]))
-                {
-                    Image ig = Image.FromStream(ms, true);
-                    ms.Close() ;
-                    return ig ;
-                }
+                MemoryStream ms = new MemoryStream((byte[])((DataRowView)PMasterBS.Current)[m_MasterField]);
+                Image ig = Image.FromStream(ms, true);
+                return ig ;
             }
             catch (Exception  ex)
             {
@@ -965,7 +962,7 @@ namespace Octopus.Common.BaseForm
         {
             try
             {
-                PDetailBS.Position = PDetailBS.IndexOf(m_key);
+                PDetailBS.Position = PDetailBS.Find(PDetailKeyFields, m_key);
             }
             catch (Exception )
             { }
@@ -1024,12 +1021,9 @@ namespace Octopus.Common.BaseForm
         {
             try
             {
-                using (MemoryStream ms = new MemoryStream((byte[])((DataRowView)PDetailBS.Current)[m_DetailField]))
-                {
-                    Image ig = Image.FromStream(ms, true);
-                    ms.Close() ;
-                    return ig ;
-                }
+                MemoryStream ms = new MemoryStream((byte[])((DataRowView)PDetailBS.Current)[m_DetailField]);
+                Image ig = Image.FromStream(ms, true);
+                return ig ;
             }
             catch (Exception  ex)
             {
@@ -1176,32 +1170,33 @@ namespace Octopus.Common.BaseForm
             switch (type.ToLower ())
             {
                 case "execl" :
-                    Excel2007Export execlExport = new Excel2007Export ();
+                    using (Excel2007Export execlExport = new Excel2007Export ())
                      execlExport.Export(frx);                     
                     break ;
                 case "word" :
-                    RTFExport wordExport = new RTFExport ();
+                    using (RTFExport wordExport = new RTFExport ())
                     wordExport.Export (frx) ;
                     break ;
                 case "ppt" :
-                    PowerPoint2007Export pptExport = new PowerPoint2007Export ();
+                    using (PowerPoint2007Export pptExport = new PowerPoint2007Export ())
                     pptExport.Export (frx) ;
                     break ;
                 case "pdf" :
-                    FastReport.Export.Pdf.PDFExport pdfExport = new FastReport.Export.Pdf.PDFExport ();
+                    using (FastReport.Export.Pdf.PDFExport pdfExport = new FastReport.Export.Pdf.PDFExport ())
                     pdfExport.Export (frx) ;
                     break ;
                 case "html" :
-                    FastReport.Export.Html.HTMLExport htmlExport = new FastReport.Export.Html.HTMLExport ();
+                    using (FastReport.Export.Html.HTMLExport htmlExport = new FastReport.Export.Html.HTMLExport ())
                     htmlExport.Export (frx) ;
                     break ;
                 case "image" :
-                    FastReport.Export.Image.ImageExport imgExport = new FastReport.Export.Image.ImageExport ();
+                    using (FastReport.Export.Image.ImageExport imgExport = new FastReport.Export.Image.ImageExport ())
                     imgExport.Export (frx) ;
                     break ;
                 default :
                     break;
             }
+            frx.Dispose();
         }
         /// <summary>
         /// 执行报表预览
@@ -1428,6 +1423,7 @@ namespace Octopus.Common.BaseForm
 
             frx.Prepare();
             frx.Print();            
+            frx.Dispose();
         }
         /// <summary>
         /// 处理主表数据集
@@ -1672,6 +1668,8 @@ namespace Octopus.Common.BaseForm
                 Bitmap bmp = new Bitmap(m_ig);
                 Image rig = null;
                 int height;
+                try
+                {
 
                 if (bmp.Width <= m_width)
                 {
@@ -1691,6 +1689,12 @@ namespace Octopus.Common.BaseForm
                 bmp.Dispose() ;
                 ms.Close();                
                 return b;
+                }
+                finally
+                {
+                    if (rig != null) rig.Dispose();
+                    bmp.Dispose() ;
+                }
             }    
         }
         /// <summary>
