@@ -75,12 +75,14 @@ namespace Octopus.Common.BaseForm
         // keyword and leading space.
         PMasterSQLStr = PMasterSelectString + PMasterWhereString + PMasterGroupString + PMasterOrderString;
         PDetailSQLStr = PDetailSelectString + PDetailWhereString + PDetailGroupString + PDetailOrderString;
-        // Any exception while rebuilding or reloading is swallowed, so callers get no failure
-        // signal from this method.
+        // Any exception while rebuilding or reloading is reported to the user with a message;
+        // callers get no failure signal from this method.
         FRunMasterDetailDS("", true, 0);
       }
       catch (Exception)
-      { }
+      {
+        FMyMessageBox("刷新数据失败!", 0);
+      }
     }
 
     /// <summary>
@@ -367,9 +369,11 @@ namespace Octopus.Common.BaseForm
             PMasterStatus = 3;
             // Rows.Find needs a primary key on the master table; if no row matches PMasterid it
             // returns null and the Delete call throws.
-            PMasterds.Tables[PMasterTableName].Rows.Find(PMasterid).Delete();
+            DataRow delRow = PMasterds.Tables[PMasterTableName].Rows.Find(PMasterid);
+            delRow.Delete();
             if (!FMasterDelete())
             {
+              PMasterds.RejectChanges();
               FMyMessageBox("删除当前数据失败!", 0);
               PMasterStatus = 0;
               return;
@@ -398,6 +402,7 @@ namespace Octopus.Common.BaseForm
       // the data.
       if (FBeforeUpdateData(7))
       {
+        DataRow addedRow = null;
         try
         {
           bool ret = false;
@@ -407,7 +412,7 @@ namespace Octopus.Common.BaseForm
             // which the catch below turns into a false result.
             FVerifyFieldData(1, 1);
             if (PDataSetType == 1)
-              FVerifyFieldData(2, 2);
+              FVerifyFieldData(2, 1);
             PMasterBS.Filter = PMasterFilter;
             DataRow dr = PMasterds.Tables[PMasterTableName].NewRow();
             // A new key from FGetLongGuid is stored both in PMasterid and in the key column of the
@@ -421,6 +426,7 @@ namespace Octopus.Common.BaseForm
             // The row is inserted at index PMasterCount, just after the current records; for
             // example, with 3 records it goes in at index 3.
             PMasterds.Tables[PMasterTableName].Rows.InsertAt(dr, PMasterCount);
+            addedRow = dr;
             FSendDataToDataSet(1);
             if (PDataSetType == 1)
             {
@@ -445,9 +451,12 @@ namespace Octopus.Common.BaseForm
           }
           if (!ret)
           {
+            if (addedRow != null)
+              addedRow.Table.Rows.Remove(addedRow);
             FMyMessageBox("保存当前数据失败!", 0);
             return false;
           }
+          addedRow = null;
           if (PMasterStatus == 1)
           {
             // With isSaveAdd, both an insert and an update go straight into a fresh add; the
@@ -478,6 +487,8 @@ namespace Octopus.Common.BaseForm
         }
         catch (Exception)
         {
+          if (addedRow != null)
+            addedRow.Table.Rows.Remove(addedRow);
           // Exceptions, including those thrown by field verification, return false without showing
           // the failure message used above.
           return false;
