@@ -211,11 +211,11 @@ namespace Octopus.Common.BaseForm
             if (FMyMessageBox(strTemp) == true)
             {
                 // Status 3 stays set while FMasterDelete runs, and it is put back to 0 only on
-                // failure. The row is picked by using the binding source's Position as an index
-                // into the table.
+                // failure. The row is the binding source's current row.
                 PMasterStatus = 3;
                 //'删除表数据
-                PMasterds.Tables[PMasterTableName].Rows[PMasterBS.Position].Delete();
+                DataRow m_DelRow = ((DataRowView)PMasterBS.Current).Row;
+                m_DelRow.Delete();
                 //'更新表的方法
                 if (FMasterDelete() == true)
                 {
@@ -224,6 +224,7 @@ namespace Octopus.Common.BaseForm
                 }
                 else
                 {
+                    PMasterds.RejectChanges();
                     FMyMessageBox("删除当前数据失败!", 0);
                     PMasterStatus = 0;
                     return false;
@@ -440,7 +441,7 @@ namespace Octopus.Common.BaseForm
         /// <summary>
         /// The filter is reset to " 1=1 " so that every loaded row shows. Both SQL strings are
         /// rebuilt from their select, where, group and order parts, joined as they are, so each
-        /// part must carry its own spacing. Any exception is caught with no message or log.
+        /// part must carry its own spacing. Any exception is caught, shown and logged.
         /// </summary>
         public virtual void FRefreshDataSet()
         {
@@ -457,8 +458,10 @@ namespace Octopus.Common.BaseForm
                 //'刷新窗体
                 FSetOptCtrlStatus(0);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                FMyMessageBox("刷新数据失败!", 0);
+                FWriteClientLog("刷新数据失败! [" + ex.ToString() + "] [FRefreshDataSet]");
             }
         }
 
@@ -482,8 +485,10 @@ namespace Octopus.Common.BaseForm
                 //'刷新窗体
                 FSetOptCtrlStatus(0);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                FMyMessageBox("刷新数据失败!", 0);
+                FWriteClientLog("刷新数据失败! [" + ex.ToString() + "] [FRefreshControlData]");
             }
         }
 
