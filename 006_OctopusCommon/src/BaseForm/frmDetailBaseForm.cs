@@ -164,9 +164,13 @@ namespace Octopus.Common.BaseForm
                         btnReportPrint.Enabled = true;
                         btnReportEdit.Enabled = true;
 
-                        // PMasterCheckStatus here still holds the value stored by an earlier call;
-                        // it is reread from the record further down. An approved record also loses
-                        // edit and delete.
+                        // PMasterCheckStatus is reread from the current record first. An approved
+                        // record also loses edit and delete.
+                        if (!string.IsNullOrEmpty(PMasterCheckField))
+                        {
+                            string cs = FMasterGetValue(PMasterCheckField);
+                            PMasterCheckStatus = int.Parse(string.IsNullOrEmpty(cs) ? "0" : cs);
+                        }
                         if (PMasterCheckStatus != (int)enumCheckStatus.csChecked)
                         {
                             SBCheck.Enabled = true;
@@ -380,8 +384,8 @@ namespace Octopus.Common.BaseForm
         /// Shows an error and returns false when the record is already approved. Otherwise it
         /// writes the check field and its "name" companion as csChecked, the approver and
         /// department from FGeneralUser for PUserCode, and the local time as yyyy-MM-dd HH:mm:ss
-        /// text. If a write throws, all pending changes in PMasterds are rejected and true is still
-        /// returned.
+        /// text. If a write throws, all pending changes in PMasterds are rejected, the error is
+        /// shown and false is returned.
         /// </summary>
         protected override bool FBeforeCheck()
         {
@@ -398,9 +402,11 @@ namespace Octopus.Common.BaseForm
                 FMasterSetValue(PMasterCheckDept, FGeneralUser(frmBaseForm.PUserCode, "pa00603"));                
                 FMasterSetValue(PMasterCheckTime, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 PMasterds.RejectChanges();
+                FMyMessageBox(ex.Message, (int)enumMsgStatus.msError);
+                return false;
             }
             return true;
         }
@@ -425,9 +431,11 @@ namespace Octopus.Common.BaseForm
                 FMasterSetValue(PMasterCheckDept, "");
                 FMasterSetValue(PMasterCheckTime, "");
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 PMasterds.RejectChanges();
+                FMyMessageBox(ex.Message, (int)enumMsgStatus.msError);
+                return false;
             }
             return true;
         }
