@@ -307,9 +307,10 @@ namespace Octopus.Common.BaseForm
                 else//移除集件当前行
                 {
                     // Rows.Find needs a primary key on the master table. The key value is read
-                    // from the current grid row as text; a new row already has one from
-                    // MyGrid_CellValueChanged.
-                    PMasterds.Tables[PMasterTableName].Rows.Find(Convert.ToString(MyGrid.CurrentRow.Cells[this.PMasterKeyFields].Value)).Delete();
+                    // from the current grid row as text; a new row gets one from
+                    // MyGrid_CellValueChanged, and a row not found in the table is skipped.
+                    DataRow delRow = PMasterds.Tables[PMasterTableName].Rows.Find(Convert.ToString(MyGrid.CurrentRow.Cells[this.PMasterKeyFields].Value));
+                    if (delRow != null) delRow.Delete();
                 }
                 return true;
             }
@@ -445,6 +446,7 @@ namespace Octopus.Common.BaseForm
                     {
                         int m = i + 1;
                         FMyMessageBox("第[" + m + "]行数据已审核,不可审核该数据!", 0);
+                        PMasterds.Tables[PMasterTableName].RejectChanges();
                         return;
                     }
                 }
@@ -508,6 +510,7 @@ namespace Octopus.Common.BaseForm
                 {
                     int m = i + 1;
                     FMyMessageBox("第[" + m + "]行数据未审核,不可反审核该数据!", 0);
+                    PMasterds.Tables[PMasterTableName].RejectChanges();
                     return;
                 }
                 if ((bool)MyGrid.Rows[i].Cells["checkbox"].EditedFormattedValue == true)
@@ -620,7 +623,7 @@ namespace Octopus.Common.BaseForm
                 // on-screen position and without the marking column, then sorts by position. For
                 // example, "Name" at DisplayIndex 2 and "Code" at 0 come out as Code, Name.
                 printTable = new DataTable();
-                printTable.Columns.Add("index");
+                printTable.Columns.Add("index", typeof(int));
                 printTable.Columns.Add("value");
 
                 DataRow dr = null;
@@ -831,6 +834,14 @@ namespace Octopus.Common.BaseForm
                 if (String.IsNullOrEmpty(strCheckStatus))
                 {
                     // An empty check value counts as 0, meaning not approved.
+                    strCheckStatus = "0";
+                }
+                else if (strCheckStatus == "已审核")
+                {
+                    strCheckStatus = "1";
+                }
+                else if (strCheckStatus == "未审核")
+                {
                     strCheckStatus = "0";
                 }
                 this.PMasterCheckStatus = int.Parse(strCheckStatus);
