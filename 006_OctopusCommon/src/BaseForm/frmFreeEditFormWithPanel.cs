@@ -245,6 +245,10 @@ namespace Octopus.Common.BaseForm
                     this.FSetOptCtrlStatus(1);
                     this.FAddData();
                 }
+                else
+                {
+                    PMasterStatus = 0;
+                }
             }
             else
             {
@@ -253,6 +257,10 @@ namespace Octopus.Common.BaseForm
                 {
                     this.FSetOptCtrlStatus(2);
                     this.FEditData();
+                }
+                else
+                {
+                    PMasterStatus = 0;
                 }
             }
         }
@@ -778,7 +786,7 @@ namespace Octopus.Common.BaseForm
                     // and takes its text from PTreeText.
                     Node newNode = new Node();
                     newNode.Name = PMasterid;
-                    newNode.Tag = null;
+                    newNode.Tag = PTreeID;
                     newNode.Image = this.PMyTreeExpendImage;
                     this.MyTree.SelectedNode.Nodes.Add(newNode);
                     this.MyTree.SelectedNode = newNode;
@@ -796,7 +804,10 @@ namespace Octopus.Common.BaseForm
             {
                 // The edit path copies the controls into the current row; FMasterUpDate below then
                 // writes it back.
-                this.FVerifyFieldData(1, 2);
+                if (!this.FVerifyFieldData(1, 2))
+                {
+                    return;
+                }
                 this.FSendDataToDataSet(1);
             }
             // On failure the state stays at 1 or 2, so the user can correct the data and save
