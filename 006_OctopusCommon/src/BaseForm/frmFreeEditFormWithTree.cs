@@ -472,6 +472,7 @@ namespace Octopus.Common.BaseForm
                     if (MyGrid.Rows[j].Cells[PMasterCheckField].Value.ToString() == "1" || MyGrid.Rows[j].Cells[PMasterCheckField].Value.ToString() == "已审核")
                     {
                         int lineNum = j + 1;
+                        PMasterds.Tables[PMasterTableName].RejectChanges();
                         FMyMessageBox("第[" + lineNum + "]行数据已审核,不可审核该数据!", 0);
                         return;
                     }
@@ -544,6 +545,7 @@ namespace Octopus.Common.BaseForm
                     if (MyGrid.Rows[j].Cells[PMasterCheckField].Value.ToString() != "1" && MyGrid.Rows[j].Cells[PMasterCheckField].Value.ToString() != "已审核")
                     {
                         int lineNum = j + 1;
+                        PMasterds.Tables[PMasterTableName].RejectChanges();
                         FMyMessageBox("第[" + lineNum + "]行数据未审核,不可反审核该数据!", 0);
                         return;
                     }
