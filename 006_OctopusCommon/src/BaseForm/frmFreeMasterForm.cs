@@ -590,6 +590,13 @@ namespace Octopus.Common.BaseForm
             PMasterStatus = status;
             SBReport.Enabled = true;
 
+            // Reads the current record's check status before the browse rules below use it.
+            if (FGeneralSysPrefer("isUseCheck", "ps00204").Trim() != "0" && !string.IsNullOrEmpty(PMasterCheckField))
+            {
+                string strCheckValue = FMasterGetValue(PMasterCheckField);
+                PMasterCheckStatus = string.IsNullOrEmpty(strCheckValue) ? 0 : int.Parse(strCheckValue);
+            }
+
             // A user with neither write nor delete right gets a read-only form whatever status was
             // asked for, though navigation and reports stay usable.
             if (FGetSystemRight("SystemWrite") == 0 && FGetSystemRight("SystemDelete") == 0)
@@ -1023,6 +1030,7 @@ namespace Octopus.Common.BaseForm
                 // On any failure, every pending change in the whole dataset is rolled back,
                 // including unrelated edits.
                 PMasterds.RejectChanges();
+                return false;
             }
             return true;
         }
@@ -1059,6 +1067,7 @@ namespace Octopus.Common.BaseForm
             catch (Exception)
             {
                 PMasterds.RejectChanges();
+                return false;
             }
             return true;
         }
