@@ -162,6 +162,7 @@ namespace Octopus.Common.BaseForm
                         else
                         {
                             FMyMessageBox("删除当前数据失败!", 0);
+                            PMasterds.RejectChanges();
                             PMasterStatus = 0;
                             return false;
                         }
@@ -254,7 +255,7 @@ namespace Octopus.Common.BaseForm
         /// <summary>
         /// Before a single approval, this stamps the current record as approved (flag 1, the
         /// companion "name" field 1, the user values for "pa00601" and "pa00603", and the current
-        /// time) and returns false only when it is already approved.
+        /// time) and returns false when it is already approved or the stamping fails.
         /// </summary>
         protected override bool FBeforeCheck()
         {
@@ -292,6 +293,7 @@ namespace Octopus.Common.BaseForm
                 // Any failure rolls back every pending change in the whole data set, not only the
                 // fields set here.
                 PMasterds.RejectChanges();
+                return false;
             }
             return true;
         }
@@ -302,8 +304,8 @@ namespace Octopus.Common.BaseForm
 
         /// <summary>
         /// Batch approval over the ticked rows. EditedFormattedValue is read so that a tick still
-        /// being edited counts. Master rows are addressed by the grid row index i, so grid order
-        /// and table order must match.
+        /// being edited counts. Master rows are reached through each grid row's bound item, so
+        /// grid order and table order need not match.
         /// </summary>
         private void CheckAll()
         {
@@ -328,11 +330,11 @@ namespace Octopus.Common.BaseForm
                 if (Convert.ToBoolean(MyGrid.Rows[i].Cells["checkbox"].EditedFormattedValue))
                 {
                     iCheck += 1;
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckField] = 1;
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckField + "name"] = 1;
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckMan] = this.FGeneralUser(frmBaseForm.PUserCode, "pa00601");
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckDept] = this.FGeneralUser(frmBaseForm.PUserCode, "pa00603");
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckTime] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");   
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckField] = 1;
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckField + "name"] = 1;
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckMan] = this.FGeneralUser(frmBaseForm.PUserCode, "pa00601");
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckDept] = this.FGeneralUser(frmBaseForm.PUserCode, "pa00603");
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckTime] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");   
                 }
             }
             // FCheckAllBillData is called only when at least one row was ticked and stamped.
@@ -382,6 +384,7 @@ namespace Octopus.Common.BaseForm
             catch (Exception)
             {
                 PMasterds.RejectChanges();
+                return false;
             }
             return true;
         }
@@ -413,11 +416,11 @@ namespace Octopus.Common.BaseForm
                 if (Convert.ToBoolean(MyGrid.Rows[i].Cells["checkbox"].EditedFormattedValue))
                 {
                     iCheck += 1;
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckField] = 2;
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckField + "name"] = 0;
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckMan] = "";
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckDept] = "";
-                    PMasterds.Tables[this.PMasterTableName].Rows[i][PMasterCheckTime] = "";
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckField] = 2;
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckField + "name"] = 0;
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckMan] = "";
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckDept] = "";
+                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckTime] = "";
                 }
             }
             if (iCheck > 0) FUnCheckAllBillData();
@@ -466,7 +469,7 @@ namespace Octopus.Common.BaseForm
                     // Status 5 marks a batch delete for the base class save.
                     PMasterStatus = 5;
                     if (FMasterDelAllData()) { FSetOptCtrlStatus(0); }
-                    else { FMyMessageBox("当前所选数据删除失败!", 0); return; }
+                    else { FMyMessageBox("当前所选数据删除失败!", 0); PMasterds.RejectChanges(); PMasterStatus = 0; return; }
                 }
                 else{PMasterds.RejectChanges();return;}
             }
@@ -643,7 +646,7 @@ namespace Octopus.Common.BaseForm
             {
                 MyGrid.DisplayedColumnCount(true);
                 m_dt = new DataTable();
-                m_dt.Columns.Add("index");
+                m_dt.Columns.Add("index", typeof(int));
                 m_dt.Columns.Add("value");
                 DataRow dr = null;
                 for (int i = 0; i < MyGrid.Columns.Count; i++)
