@@ -197,6 +197,7 @@ namespace Octopus.Common.BaseForm
                 {
                     fWait = new frmWaiting();
                     fWait.ShowDialog();
+                    fWait.Dispose();
                 }
             }
 
