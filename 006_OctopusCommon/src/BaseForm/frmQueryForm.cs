@@ -139,7 +139,7 @@ namespace Octopus.Common.BaseForm
 
             //绑定关联项下拉列表内容
             dt1 = new System.Data.DataTable();
-            // The link cell holds and, or or not. It is written after its own condition and joins
+            // The link cell holds and, or or and not. It is written after its own condition and joins
             // it to the next row.
             dt1.Columns.Add("DisplayMember");
             dt1.Columns.Add("ValueMember");
@@ -153,7 +153,7 @@ namespace Octopus.Common.BaseForm
             dt1.Rows.Add(dr1);
             dr1 = dt1.NewRow();
             dr1["DisplayMember"] = "非";
-            dr1["ValueMember"] = "not";
+            dr1["ValueMember"] = "and not";
             dt1.Rows.Add(dr1);
             colName4.DataSource = dt1;
             colName4.ValueMember = dt1.Columns[1].ToString().Trim();
@@ -394,9 +394,9 @@ namespace Octopus.Common.BaseForm
                     }
                 }
 
-                // The parent's default filter is always joined in front with " and ", so the
+                // When there is one, the parent's default filter is joined in front with " and ", so the
                 // user's conditions only narrow what the list already shows.
-                p.PMasterBS.Filter = p.PMasterFilter + " and " + filter;
+                p.PMasterBS.Filter = String.IsNullOrEmpty(p.PMasterFilter) ? filter : p.PMasterFilter + " and ( " + filter + " ) ";
             }
             else
             {
@@ -447,7 +447,7 @@ namespace Octopus.Common.BaseForm
                 }
                 else
                 {
-                    p.PMasterWhereString = " ' " + p.PMasterFilter + " and " + filter + " ' ";
+                    p.PMasterWhereString = " ' " + p.PMasterFilter + " and ( " + filter + " ) ' ";
                     p.FRefreshControlData();
                 }
             }
