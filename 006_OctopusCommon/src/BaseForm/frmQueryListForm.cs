@@ -448,9 +448,9 @@ namespace Octopus.Common.BaseForm
         {
             // Full reload and rebind. FFilterStr runs first so an override can prepare filter
             // values. Then the BindingSource filter is reset to 1=1, and PMasterSQLStr is copied
-            // from PMasterSelectString before FRunMasterDetailDS runs. Any exception silently
-            // stops the chain, so later steps such as FFillControlData and FAftFillControlData are
-            // skipped.
+            // from PMasterSelectString before FRunMasterDetailDS runs. Any exception stops the
+            // chain and is shown and logged, so later steps such as FFillControlData and
+            // FAftFillControlData are skipped.
             try
             {
                 FFilterStr();
@@ -461,8 +461,10 @@ namespace Octopus.Common.BaseForm
                 FSetOptCtrlStatus((int)OpType.otBrow);
                 FAftFillControlData();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                FMyMessageBox("加载数据失败!", (int)MyTipType.ttError);
+                FWriteClientLog("加载数据失败! [" + ex.ToString() + "] [FRefreshControlData]");
             }
         }
 
@@ -473,7 +475,7 @@ namespace Octopus.Common.BaseForm
         {
             // Runs the same first steps as FRefreshControlData but stops after the query. It
             // leaves the binding, the toolbar state and FAftFillControlData untouched, and
-            // swallows exceptions.
+            // shows and logs exceptions.
             try
             {
                 FFilterStr();
@@ -481,8 +483,10 @@ namespace Octopus.Common.BaseForm
                 PMasterSQLStr = PMasterSelectString;
                 FRunMasterDetailDS("", true, (int)DataSetType.Looking);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                FMyMessageBox("刷新数据失败!", (int)MyTipType.ttError);
+                FWriteClientLog("刷新数据失败! [" + ex.ToString() + "] [FRefreshDataSet]");
             }
         }
 
