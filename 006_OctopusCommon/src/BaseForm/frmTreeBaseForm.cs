@@ -465,6 +465,7 @@ namespace Octopus.Common.BaseForm
                     else
                     {
                         FMyMessageBox("删除当前数据失败!", 0);
+                        PMasterds.Tables[PMasterTableName].RejectChanges();
                         PMasterStatus = 0;
                         return false;
                     }
@@ -747,6 +748,7 @@ namespace Octopus.Common.BaseForm
             else
             {
                 FMyMessageBox("删除当前数据失败!", 0);
+                PMasterds.Tables[PMasterTableName].RejectChanges();
                 PMasterStatus = 0;
             }
         }
@@ -804,10 +806,10 @@ namespace Octopus.Common.BaseForm
         {
             try
             {
-                // The row is read by index straight from the table, using PMasterKeyFields as the
+                // The row is read by index from the binding source, using PMasterKeyFields as the
                 // column. Example: index 2 whose key is " 7 " trims to "7" and selects the node
                 // named "7". An index out of range ends in the root fallback below.
-                string myId=PMasterds.Tables[PMasterTableName].Rows[m_Index][this.PMasterKeyFields].ToString().Trim();
+                string myId=((DataRowView)PMasterBS[m_Index])[this.PMasterKeyFields].ToString().Trim();
                 if (!string.IsNullOrEmpty(myId))
                 {
                     MyTree.SelectedNode = MyTree.FindNodeByName(myId);
