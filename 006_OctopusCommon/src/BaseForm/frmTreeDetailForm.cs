@@ -58,13 +58,14 @@ namespace Octopus.Common.BaseForm
             {
                 return false;
             }
+            DataRow dr = null;
             try
             {
-                // The depth check runs for edits as well as inserts and reads the tree's selected
-                // node. Level counts from 0 at a root, so a selected node at Level 9 passes and
-                // one at Level 10 is refused. A null SelectedNode throws here, and the catch
-                // returns false.
-                if (PTreeForm.MyTree.SelectedNode.Level >= 10)
+                // The depth check runs only when a child node is inserted and reads the tree's
+                // selected node. Level counts from 0 at a root, so a selected node at Level 9
+                // passes and one at Level 10 is refused. A null SelectedNode throws here, and the
+                // catch returns false.
+                if (PMasterStatus == 1 && !PisPNode && PTreeForm.MyTree.SelectedNode.Level >= 10)
                 {
                     FMyMessageBox("当前节点层级已达10,无法新增下级节点!", 0);
                     return false;
@@ -72,7 +73,7 @@ namespace Octopus.Common.BaseForm
                 bool isSuccess = false;//定义保存结果状态的变量
                 // The new row is created in both branches but joins the table only on insert,
                 // where it is placed at index PMasterCount.
-                DataRow dr = PMasterds.Tables[PMasterTableName].NewRow();
+                dr = PMasterds.Tables[PMasterTableName].NewRow();
                 if (PMasterStatus == 1)//新增时保存
                 {
                     FVerifyFieldData(1, 1);
@@ -148,7 +149,12 @@ namespace Octopus.Common.BaseForm
             catch (Exception)
             {
                 // Any exception ends the save with false and, unlike a failed insert or update,
-                // shows no message.
+                // shows no message: FVerifyFieldData overrides show their own message and throw to
+                // stop the save. A new row already put into the table but not saved is taken out.
+                if (dr != null && dr.RowState == DataRowState.Added)
+                {
+                    dr.Table.Rows.Remove(dr);
+                }
                 return false;
             }
         }
