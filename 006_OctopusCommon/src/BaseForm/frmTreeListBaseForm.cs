@@ -1738,6 +1738,7 @@ namespace Octopus.Common.BaseForm
                 // Any failure while stamping rolls back every pending change in the whole DataSet,
                 // not only this record's.
                 PMasterds.RejectChanges();
+                return false;
             }
             return true; 
         }
@@ -1779,13 +1780,14 @@ namespace Octopus.Common.BaseForm
                 if ((bool)(MyGrid.Rows[i].Cells["checkbox"].EditedFormattedValue))
                 {
                     iAllCheck = iAllCheck + 1;
-                    // Grid row i is written to master table row i, so this relies on the grid
-                    // showing the table's rows in table order with no sort or filter between them.
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckField] = 1;
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckField + "name"] = 1;
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckMan] = FGeneralUser(frmBaseForm.PUserCode, "pa00601");
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckDept] = FGeneralUser(frmBaseForm.PUserCode, "pa00603");
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckTime] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+                    // The table row bound to grid row i is written, so a sort or filter on the
+                    // grid does not change which record is stamped.
+                    DataRow drCheck = ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row;
+                    drCheck[PMasterCheckField] = 1;
+                    drCheck[PMasterCheckField + "name"] = 1;
+                    drCheck[PMasterCheckMan] = FGeneralUser(frmBaseForm.PUserCode, "pa00601");
+                    drCheck[PMasterCheckDept] = FGeneralUser(frmBaseForm.PUserCode, "pa00603");
+                    drCheck[PMasterCheckTime] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                                
                 }
             }
@@ -1839,6 +1841,7 @@ namespace Octopus.Common.BaseForm
             catch (Exception)
             {
                 PMasterds.RejectChanges();
+                return false;
             }
             return true; 
         }
@@ -1876,11 +1879,12 @@ namespace Octopus.Common.BaseForm
                     iAllCheck = iAllCheck + 1;
                     // A revoked record gets status 2, while its "name" companion gets 0 and the
                     // approver, department and time fields are cleared.
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckField] = 2;
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckField + "name"] = 0;
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckMan] = "";
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckDept] = "";
-                    PMasterds.Tables[PMasterTableName].Rows[i][PMasterCheckTime]="";
+                    DataRow drUnCheck = ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row;
+                    drUnCheck[PMasterCheckField] = 2;
+                    drUnCheck[PMasterCheckField + "name"] = 0;
+                    drUnCheck[PMasterCheckMan] = "";
+                    drUnCheck[PMasterCheckDept] = "";
+                    drUnCheck[PMasterCheckTime]="";
                        
                 }
             }
@@ -1959,6 +1963,8 @@ namespace Octopus.Common.BaseForm
                     else
                     {
                         FMyMessageBox("当前所选数据删除失败!", 0);
+                        PMasterds.Tables[PMasterTableName].RejectChanges();
+                        PMasterStatus = 0;
                     }
                 }
                 else
@@ -2171,9 +2177,9 @@ namespace Octopus.Common.BaseForm
 
                 dt = new DataTable();
 
-                // Lists the printable columns as pairs of display position and header text; both
-                // columns are added without a type.
-                dt.Columns.Add("index");
+                // Lists the printable columns as pairs of display position and header text; the
+                // position column is an integer so that it sorts by number.
+                dt.Columns.Add("index", typeof(int));
                 dt.Columns.Add("value");
 
                 DataRow dr = null;
