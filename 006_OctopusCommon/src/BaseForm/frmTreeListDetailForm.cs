@@ -182,10 +182,10 @@ namespace Octopus.Common.BaseForm
                 else
                 {
                     // Only the value 1 counts as approved, so a row at 0 or at 2, after a
-                    // withdrawal, can be approved again.
+                    // withdrawal, can be approved again, but not while it is added or edited.
                     if (this.PMasterCheckStatus != 1)
                     {
-                        this.SBCheck.Enabled = true;
+                        this.SBCheck.Enabled = status != 1 && status != 2;
                         this.SBUnCheck.Enabled = false;
                     }
                     else
@@ -348,6 +348,7 @@ namespace Octopus.Common.BaseForm
                 // DataTable.RejectChanges undoes every pending change in the master table, not
                 // only the approval fields written above.
                 this.PMasterds.Tables[this.PMasterTableName].RejectChanges();
+                return false;
             }
             return true;
         }
@@ -373,6 +374,7 @@ namespace Octopus.Common.BaseForm
             catch (Exception)
             {
                 this.PMasterds.Tables[this.PMasterTableName].RejectChanges();
+                return false;
             }
             return true;
         }
