@@ -57,6 +57,13 @@ namespace Octopus.Common
 
     private void btnLogin_Click(object sender, EventArgs e)
     {
+        if (cbxAccount.SelectedValue == null)
+        {
+            edErrorMsg.Visible = true;
+            edErrorMsg.Text = "    请选择登陆帐套!";
+            cbxAccount.Focus();
+            return;
+        }
         book = cbxAccount.SelectedValue.ToString();
 
         DataRow dr = dt.Rows.Find(book);
