@@ -266,13 +266,14 @@ namespace Octopus.DepotMgr
                 {
                     // A single Yes selection fills the name, ID, product code, batch flag and
                     // cost. Setting the cost raises the cost box's ValueChanged, which
-                    // recalculates the amount. Changing the batch flag clears any batch chosen
-                    // before.
+                    // recalculates the amount. Any batch chosen before is cleared.
                     edpk00503.Text = Convert.ToString(d_Frm.MyGrid.CurrentRow.Cells["pa05803"].Value);
                     edpk00503.MyBar_ID = Convert.ToString(d_Frm.MyGrid.CurrentRow.Cells["pa05801"].Value);
 
                     edpa05802.Text = Convert.ToString(d_Frm.MyGrid.CurrentRow.Cells["pa05802"].Value);
                     edpk0050401.Checked = Convert.ToInt16(d_Frm.MyGrid.CurrentRow.Cells["pa05820"].Value) == 1 ? true : false;
+                    edpk00504.MyBar_ID = string.Empty;
+                    edpk00504.Text = string.Empty;
 
                     edpk00506.Value = Convert.ToDouble(d_Frm.MyGrid.CurrentRow.Cells["pa05827"].Value);
 
