@@ -467,9 +467,9 @@ namespace Octopus.DepotMgr
                     }
                     MyGrid.Rows[i].ErrorText = string.Empty;
                     
-                    // An empty count or any count below 1 is rejected, so a counted quantity of
-                    // zero cannot be saved.
-                    if (MyGrid.Rows[i].Cells["pk01605"].Value == DBNull.Value || Convert.ToInt32(MyGrid.Rows[i].Cells["pk01605"].Value) < 1)
+                    // An empty count or any count below 0 is rejected, so a counted quantity of
+                    // zero can be saved.
+                    if (MyGrid.Rows[i].Cells["pk01605"].Value == DBNull.Value || Convert.ToInt32(MyGrid.Rows[i].Cells["pk01605"].Value) < 0)
                     {
                         MyGrid.Rows[i].ErrorText = "请填写实盘数量!";
                         FMyMessageBox("请填写实盘数量!", 0);
