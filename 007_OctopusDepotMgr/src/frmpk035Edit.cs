@@ -436,9 +436,9 @@ namespace Octopus.DepotMgr
                         // check.
                         MyGrid.Rows[k].ErrorText = string.Empty;
                     }
-                    // A DBNull price, or any price below 1, is rejected. Picker rows start at 0
-                    // and fail until a price is typed; 0.5 also fails, while 1 passes.
-                    if (MyGrid.Rows[k].Cells["pk03607"].Value == DBNull.Value || Convert.ToDouble(MyGrid.Rows[k].Cells["pk03607"].Value) < 1)
+                    // A DBNull price, or any price not above 0, is rejected. Picker rows start at 0
+                    // and fail until a price is typed; 0.5 passes.
+                    if (MyGrid.Rows[k].Cells["pk03607"].Value == DBNull.Value || Convert.ToDouble(MyGrid.Rows[k].Cells["pk03607"].Value) <= 0)
                     {
                         MyGrid.Rows[k].ErrorText = "请填写调后单价!";
                         FMyMessageBox("请填写调后单价!", 0);
