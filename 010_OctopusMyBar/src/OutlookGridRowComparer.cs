@@ -22,7 +22,7 @@ namespace Octopus.MyBar
             var gridRow = (OutlookGridRow) y;
             // Both cell values are compared as strings, so "10" sorts before "9". Any direction
             // other than Ascending multiplies the result by -1, which reverses the order.
-            return string.Compare(row.Cells[this.columnIndex].Value.ToString(), gridRow.Cells[this.columnIndex].Value.ToString())*((this.direction != ListSortDirection.Ascending) ? -1 : 1);
+            return string.Compare(System.Convert.ToString(row.Cells[this.columnIndex].Value), System.Convert.ToString(gridRow.Cells[this.columnIndex].Value))*((this.direction != ListSortDirection.Ascending) ? -1 : 1);
         }
 
         private ListSortDirection direction;
