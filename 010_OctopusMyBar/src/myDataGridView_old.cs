@@ -116,6 +116,7 @@ namespace Octopus.MyBar
         //自定义行的颜色
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
+            base.OnDataBindingComplete(e);
             // Returns early when binding produced no rows, leaving the styles unchanged.
             if (this.Rows.Count == 0)
                 return;
@@ -129,6 +130,7 @@ namespace Octopus.MyBar
         //定义行的头样式，显示unbound行号
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
         {
+            base.OnRowPostPaint(e);
             // The rectangle starts at the row's left edge, where the row header sits. Its width of
             // RowHeadersWidth - 4 leaves a 4-pixel margin to the right of the right-aligned
             // number.
