@@ -22,7 +22,7 @@ namespace Octopus.MyBar
             this.Value = 1;
             this.TabIndex = 0;
             this.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.ShowUpDown = false;
+            this.ShowUpDown = true;
         }
     }
 }
