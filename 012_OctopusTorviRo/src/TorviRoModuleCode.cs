@@ -1,7 +1,7 @@
 /*
  * Opens an edit form chosen by a function code and shows it modally for the given record id.
  * Before showing, each form gets the code in both Tag and PFormID and the right string in
- * PFormRight. Every matched case returns right after its dialog closes.
+ * PFormRight. Every matched case disposes its form and returns after its dialog closes.
  */
 using Octopus.Common;
 using Octopus.Common.BaseForm;
@@ -22,6 +22,7 @@ namespace Octopus.TorviRo
 					frmpt017Edit.PFormID = m_ModelCode;
 					frmpt017Edit.PFormRight = m_FormRight;
 					frmpt017Edit.ShowDialog();
+					frmpt017Edit.Dispose();
 					return;
 				}
 				case "1510308":
@@ -31,6 +32,7 @@ namespace Octopus.TorviRo
 					frmpt020Edit.PFormID = m_ModelCode;
 					frmpt020Edit.PFormRight = m_FormRight;
 					frmpt020Edit.ShowDialog();
+					frmpt020Edit.Dispose();
 					return;
 				}
 				case "1510309":
@@ -40,6 +42,7 @@ namespace Octopus.TorviRo
 					frmpt024Edit.PFormID = m_ModelCode;
 					frmpt024Edit.PFormRight = m_FormRight;
 					frmpt024Edit.ShowDialog();
+					frmpt024Edit.Dispose();
 					return;
 				}
 				case "1510310":
@@ -49,6 +52,7 @@ namespace Octopus.TorviRo
 					frmpt025Edit.PFormID = m_ModelCode;
 					frmpt025Edit.PFormRight = m_FormRight;
 					frmpt025Edit.ShowDialog();
+					frmpt025Edit.Dispose();
 					return;
 				}
 				case "1510315":
@@ -58,6 +62,7 @@ namespace Octopus.TorviRo
 					frmpt028Edit.PFormID = m_ModelCode;
 					frmpt028Edit.PFormRight = m_FormRight;
 					frmpt028Edit.ShowDialog();
+					frmpt028Edit.Dispose();
 					return;
 				}
 			}
