@@ -29,6 +29,7 @@ namespace Octopus.TorviRo
             InitializeComponent();
             MyBDSource.DataSource = m_dt.DefaultView;
             this.MyGrid.DataSource = MyBDSource;
+            this.KeyDown += frmGoodsQuery_KeyDown;
             // Must run after binding, because the grid generates its columns only once a data
             // source is set.
             this.FAfterFill();
@@ -98,8 +99,27 @@ namespace Octopus.TorviRo
             }
         }
 
+        /// <summary>
+        /// The key-up handler acts on Enter, Up and Down, so the grid must not move on key down.
+        /// KeyPreview hands the key to the form first; handled there, it never reaches the grid.
+        /// </summary>
+        private void frmGoodsQuery_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == System.Windows.Forms.Keys.Return
+                || e.KeyCode == System.Windows.Forms.Keys.Up
+                || e.KeyCode == System.Windows.Forms.Keys.Down)
+            {
+                e.Handled = true;
+                e.SuppressKeyPress = true;
+            }
+        }
+
         private void btnOK_Click(object sender, EventArgs e)
         {
+            if (this.MyGrid.CurrentRow == null)
+            {
+                return;
+            }
             this.DialogResult = DialogResult.Yes;
         }
 
