@@ -437,6 +437,7 @@ namespace Octopus.TorviRo
                 newreport.Prepare();
                 newreport.Print();
             }
+            newreport.Dispose();
         }
         
         #region [ 菜单结构 ]
@@ -522,10 +523,16 @@ namespace Octopus.TorviRo
             }
             catch
             {
-                // On failure, the schema and data are read from TempStr back into PSaveDS and
-                // false is returned.
-                PSaveDS.ReadXmlSchema(TempStr);
-                PSaveDS.ReadXml(TempStr,XmlReadMode.IgnoreSchema);
+                // On failure, PSaveDS is emptied and, when TempStr exists, rebuilt from its schema
+                // and data as at load (a schema cannot be read into the filled set); false is
+                // returned.
+                PSaveDS.Clear();
+                if (System.IO.File.Exists(TempStr))
+                {
+                    PSaveDS = new DataSet();
+                    PSaveDS.ReadXmlSchema(TempStr);
+                    PSaveDS.ReadXml(TempStr,XmlReadMode.IgnoreSchema);
+                }
                 return false;
             }
             return result;
@@ -604,7 +611,7 @@ namespace Octopus.TorviRo
                     // PMasterds is replaced by a copy of the whole queue, so FMasterInsert sends
                     // every queued sale in one call. On success the file, the sale and the screen
                     // are cleared and then refilled. On failure, pending changes are rejected in
-                    // both sets.
+                    // the copy, and the queue keeps its rows.
                     PMasterds = PSaveDS.Copy();
                     if (FMasterInsert())
                     {
@@ -614,7 +621,6 @@ namespace Octopus.TorviRo
                     }
                     else
                     {
-                        PSaveDS.RejectChanges();
                         PMasterds.RejectChanges();
                         flag = false;
                     }
@@ -647,8 +653,7 @@ namespace Octopus.TorviRo
             }
             catch
             {
-                // Any exception rolls back pending changes in both sets and reports failure.
-                PSaveDS.RejectChanges();
+                // Any exception rolls back pending changes in PMasterds and reports failure.
                 PMasterds.RejectChanges();
                 FMyMessageBox("数据提交失败!", 0);
             }
