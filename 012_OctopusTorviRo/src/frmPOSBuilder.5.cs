@@ -286,10 +286,10 @@ namespace Octopus.TorviRo
                         Convert.ToDouble(PMasterds.Tables[PDetailTableName].Rows.Find(((DataRowView)PDetailBS.Current)[PDetailKeyFields])["pt02105"]);
                     PMasterds.Tables[PDetailTableName].Rows.Find(((DataRowView)PDetailBS.Current)[PDetailKeyFields])["pt02107"] =
                         Convert.ToDouble(edInPut.Text.Trim());
-                    // The rate stored here is a fraction of the original price: a 20 item set to
-                    // 15 gives (20 - 15) / 20 = 0.25.
+                    // The rate stored here is the percentage of the original price that is paid: a
+                    // 20 item set to 15 gives 15 / 20 × 100 = 75.
                     PMasterds.Tables[PDetailTableName].Rows.Find(((DataRowView)PDetailBS.Current)[PDetailKeyFields])["pt02106"] =
-                        (zprice - Convert.ToDouble(edInPut.Text.Trim())) / zprice;
+                        Convert.ToDouble(edInPut.Text.Trim()) / zprice * 100;
 
                     // Continuing the example with a quantity of 2, pt02110 becomes 15 × 2 = 30,
                     // and pt02109 becomes the line total pt02108 (40) minus 30, which is 10.
@@ -429,17 +429,20 @@ namespace Octopus.TorviRo
                                 {
                                     PMasterid = null;
                                 }
+                                double price = 0;
+                                int rebate = 100;
+                                int count = 0;
+                                int isyouhui = 0;
+
+                                count = Convert.ToInt32(edCount.Text.Trim());
+                                rebate = Convert.ToInt32(edRebateAll.Text.Trim() != "100" ? edRebateAll.Text.Trim() : edRebateOne.Text.Trim());
+
                                 if (string.IsNullOrEmpty(PMasterid))
                                 {
                                     FInsertMasterNewRow();
                                 }
 
                                 FInsertDetailNewRow();
-
-                                double price = 0;
-                                int rebate = 100;
-                                int count = 0;
-                                int isyouhui = 0;
 
                                 FDetailSetValue("pt02103", ds.Tables[0].Rows[0]["pa05801"].ToString().Trim());
                                 FDetailSetValue("pa05802", ds.Tables[0].Rows[0]["pa05802"].ToString().Trim());
@@ -449,8 +452,8 @@ namespace Octopus.TorviRo
                                 FDetailSetValue("pa05825", ds.Tables[0].Rows[0]["pa05825"].ToString().Trim());
                                 FDetailSetValue("pa05824name", ds.Tables[0].Rows[0]["pa05824name"].ToString().Trim());
 
-                                // A non-numeric quantity throws here and is reported by the inner
-                                // catch.
+                                // A non-numeric quantity throws before any row is inserted and is
+                                // reported by the inner catch.
                                 count = Convert.ToInt32(edCount.Text.Trim());
                                 FDetailSetValue("pt02104", count);
 
@@ -550,17 +553,20 @@ namespace Octopus.TorviRo
                                 {
                                     PMasterid = null;
                                 }
+                                double price = 0;
+                                int rebate = 100;
+                                int count = 0;
+                                int isyouhui = 0;
+
+                                count = Convert.ToInt32(edCount.Text.Trim());
+                                rebate = Convert.ToInt32(edRebateAll.Text.Trim() != "100" ? edRebateAll.Text.Trim() : edRebateOne.Text.Trim());
+
                                 if (string.IsNullOrEmpty(PMasterid))
                                 {
                                     FInsertMasterNewRow();
                                 }
 
                                 FInsertDetailNewRow();
-
-                                double price = 0;
-                                int rebate = 100;
-                                int count = 0;
-                                int isyouhui = 0;
 
                                 // The same column filling as the online branch, taken from the
                                 // in-memory goods row.
@@ -858,6 +864,7 @@ namespace Octopus.TorviRo
             }
             catch
             {
+                FMyMessageBox("打开货品查询窗口失败!", 0);
             }
 
         }
