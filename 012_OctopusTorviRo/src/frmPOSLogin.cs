@@ -228,7 +228,7 @@ namespace Octopus.TorviRo
                     return;
                 }
 
-                if (string.IsNullOrEmpty(edClsNum.SelectedValue.ToString().Trim()))
+                if (edClsNum.SelectedValue == null || string.IsNullOrEmpty(edClsNum.SelectedValue.ToString().Trim()))
                 {
                     edErrorMsg.Visible = true;
                     edErrorMsg.Text = "    请选择班次!";
@@ -298,7 +298,11 @@ namespace Octopus.TorviRo
                 frmPOSBuilder.PComPro.PrinterName = Pxml.GetXmlFileValue(XMLPath, "PrinterName").Trim();
                 frmPOSBuilder.PComPro.QXCOM = Pxml.GetXmlFileValue(XMLPath, "QXCOM").Trim();//取小票打印机串口
                 frmPOSBuilder.PComPro.GXCOM = Pxml.GetXmlFileValue(XMLPath, "GXCOM").Trim();//钱箱打印机串口
-                frmPOSBuilder.PComPro.BaudRate = Convert.ToInt32(Pxml.GetXmlFileValue(XMLPath, "GXBTL").Trim());
+                int baudRate;
+                if (int.TryParse(Pxml.GetXmlFileValue(XMLPath, "GXBTL").Trim(), out baudRate))
+                {
+                    frmPOSBuilder.PComPro.BaudRate = baudRate;
+                }
                 frmPOSBuilder.PComPro.UseQX = Pxml.GetXmlFileValue(XMLPath, "UseQX").Trim();
                 frmPOSBuilder.PComPro.UseGX = Pxml.GetXmlFileValue(XMLPath, "UseGX").Trim();
                 #endregion
