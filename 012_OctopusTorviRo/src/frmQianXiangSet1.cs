@@ -107,6 +107,7 @@ namespace Octopus.TorviRo
                 {
                     txtPrinterName.Text = m_Xml.GetXmlFileValue(XMLPath, "PrinterName").Trim();
                     cbxGuXian.SelectedValue = m_Xml.GetXmlFileValue(XMLPath, "GXCOM").Trim();
+                    if (cbxGuXian.SelectedValue == null) cbxGuXian.SelectedValue = "COM1";
                     // Convert.ToInt32 throws on text that is not an integer, which sends control
                     // to the catch block and resets every field, not just this one.
                     txtGuXianLv.Value = Convert.ToInt32(m_Xml.GetXmlFileValue(XMLPath, "GXBTL"));
