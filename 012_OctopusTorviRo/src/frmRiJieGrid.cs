@@ -260,10 +260,12 @@ namespace Octopus.TorviRo
                     this.DialogResult = DialogResult.No;
                     break;
                 case Keys.Up://向上键
-                    MyBDSource.MovePrevious();
+                    if (!MyGrid.ContainsFocus)
+                        MyBDSource.MovePrevious();
                     break;
                 case Keys.Down://向下键
-                    MyBDSource.MoveNext();
+                    if (!MyGrid.ContainsFocus)
+                        MyBDSource.MoveNext();
                     break;
                 default:
                     break;
