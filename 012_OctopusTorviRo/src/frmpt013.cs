@@ -249,7 +249,7 @@ namespace Octopus.TorviRo
             PMasterKeyFields = "pt01301";
             if (String.IsNullOrEmpty(PFilterStr))
                 PFilterStr = "1=1";
-            PMasterSelectString = " exec oppt013_select '" + PFilterStr + "' ";
+            PMasterSelectString = " exec oppt013_select '" + PFilterStr.Replace("'", "''") + "' ";
             PTitleName = "POS销售班次";
             PReportField = PTitleName;
             this.PQueryPanelVisible = false;
