@@ -222,14 +222,14 @@ namespace Octopus.TorviRo
                 edpt0160201.Focus();
                 throw (new Exception());
             }
-            // Values below 1 are rejected; for example, 0.50 fails this check.
-            if (edpt01603.Value < 1)
+            // Values of zero or below are rejected; for example, 0.50 passes this check.
+            if (edpt01603.Value <= 0)
             {
                 this.FMyMessageBox("促销零售价须大于0!");
                 edpt01603.Focus();
                 throw (new Exception());
             }
-            if (edpt01604.Value < 1)
+            if (edpt01604.Value <= 0)
             {
                 this.FMyMessageBox("促销会员价须大于0!");
                 edpt01604.Focus();
@@ -249,7 +249,7 @@ namespace Octopus.TorviRo
             // custom period. Fixed periods may start before today.
             if (this.PMasterStatus == 1 && edpt01610.SelectedIndex == 3)
             {
-                if ((DateTime.Now - edpt01605.Value).TotalSeconds > 0)
+                if ((DateTime.Now.Date - edpt01605.Value.Date).TotalSeconds > 0)
                 {
                     this.FMyMessageBox(@"起始日期不能小于当前日期!");
                     edpt01605.Focus();
