@@ -48,7 +48,7 @@ namespace Octopus.TorviRo
         {
           PFilterStr = "1=1";
         }
-        PMasterSelectString = " exec oppt018_select '" + PFilterStr + "' ";
+        PMasterSelectString = " exec oppt018_select '" + PFilterStr.Replace("'", "''") + "' ";
         PTitleName = "会员卡积分";
         PReportField = PTitleName;
         PQueryPanelVisible = false;
