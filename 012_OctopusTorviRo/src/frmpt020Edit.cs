@@ -232,8 +232,9 @@ namespace Octopus.TorviRo
                     // brackets.
                     LbisFinish.Text = "【" + FMasterGetValue("pt02024name") + "】";
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					MessageBox.Show(ex.Message, PTitleName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				}
 			}
 		}
