@@ -110,10 +110,10 @@ namespace Octopus.TorviRo
                 edOrderDept.Text = FMasterGetValue("pt02505name");
                 edOrderDate.Text = FMasterGetValue("pt02507");
                 edpt02504.Text = FMasterGetValue("pt02504name");
-                edpt02506.Value = Convert.ToDouble(FMasterGetValue("pt02506"));
-                edpt0250601.Text = "累计结算金额:【" + string.Format("{0:N2}", Convert.ToDouble(FMasterGetValue("allmoney"))) + "元】 ";
-                edpt0250602.Text = "累计已缴金额:【" + string.Format("{0:N2}", Convert.ToDouble(FMasterGetValue("paymoney"))) + "元】 ";
-                edpt0250603.Text = "累计未缴金额:【" + string.Format("{0:N2}", Convert.ToDouble(FMasterGetValue("willmoney"))) + "元】 ";
+                edpt02506.Value = ToDoubleOrZero(FMasterGetValue("pt02506"));
+                edpt0250601.Text = "累计结算金额:【" + string.Format("{0:N2}", ToDoubleOrZero(FMasterGetValue("allmoney"))) + "元】 ";
+                edpt0250602.Text = "累计已缴金额:【" + string.Format("{0:N2}", ToDoubleOrZero(FMasterGetValue("paymoney"))) + "元】 ";
+                edpt0250603.Text = "累计未缴金额:【" + string.Format("{0:N2}", ToDoubleOrZero(FMasterGetValue("willmoney"))) + "元】 ";
             }
             catch (Exception)
             {
@@ -121,6 +121,12 @@ namespace Octopus.TorviRo
 
             PTitleName = "POS收银员出款单";
             PReportField = "POS收银员出款单";
+        }
+
+        private static double ToDoubleOrZero(string s)
+        {
+            double d;
+            return double.TryParse(s, out d) ? d : 0;
         }
 
         protected override void FClearEditControl(int d_Section)
