@@ -712,8 +712,9 @@ namespace Octopus.SaleMgr
                             }
                             catch
                             {
-                                MyGrid.Rows[i].ErrorText = "数量不能大于引用销售订单可用数量[" + Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()) + "]!";
-                                FMyMessageBox("数量不能大于引用销售订单可用数量[" + Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()) + "]!", 0);
+                                int m_Count = ds.Tables[0].Rows.Count > 0 ? Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()) : 0;
+                                MyGrid.Rows[i].ErrorText = "数量不能大于引用销售订单可用数量[" + m_Count + "]!";
+                                FMyMessageBox("数量不能大于引用销售订单可用数量[" + m_Count + "]!", 0);
                                 MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px00804"];
                                 throw new Exception();
                             }
@@ -736,8 +737,9 @@ namespace Octopus.SaleMgr
                             }
                             catch
                             {
-                                MyGrid.Rows[i].ErrorText = "数量不能大于引用委托代销单可用数量[" + Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()) + "]!";
-                                FMyMessageBox("数量不能大于引用委托代销单可用数量[" + Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()) + "]!", 0);
+                                int m_Count = ds.Tables[0].Rows.Count > 0 ? Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()) : 0;
+                                MyGrid.Rows[i].ErrorText = "数量不能大于引用委托代销单可用数量[" + m_Count + "]!";
+                                FMyMessageBox("数量不能大于引用委托代销单可用数量[" + m_Count + "]!", 0);
                                 MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px00804"];
                                 throw new Exception();
                             }
@@ -1151,7 +1153,7 @@ namespace Octopus.SaleMgr
                                 drcur["pa05825"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05825"].Value);
                                 drcur["pa05824name"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05824"].Value);
                                 drcur["pa05809"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["pa05809"].Value);
-                                drcur["pa05829"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["pa05829"].Value);
+                                drcur["pa05829"] = Convert.ToDouble(m_Object.MyGrid2.Rows[i].Cells["pa05829"].Value);
                                 drcur["px00803"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["px01203"].Value);
                                 drcur["px00804"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["px0120401"].Value);
                                 drcur["px00805"] = Convert.ToDecimal(m_Object.MyGrid2.Rows[i].Cells["px01205"].Value);
@@ -1177,6 +1179,7 @@ namespace Octopus.SaleMgr
                             }
                             catch
                             {
+                                FMyMessageBox("货品[" + Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整，未能引用!", 0);
                             }
                         }
                     }
@@ -1234,7 +1237,7 @@ namespace Octopus.SaleMgr
                                 drcur["pa05825"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05825"].Value);
                                 drcur["pa05824name"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05824"].Value);
                                 drcur["pa05809"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["pa05809"].Value);
-                                drcur["pa05829"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["pa05829"].Value);
+                                drcur["pa05829"] = Convert.ToDouble(m_Object.MyGrid2.Rows[i].Cells["pa05829"].Value);
                                 drcur["px00803"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["px00803"].Value);
                                 drcur["px00804"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["px0080401"].Value);
                                 drcur["px00805"] = Convert.ToDecimal(m_Object.MyGrid2.Rows[i].Cells["px00805"].Value);
@@ -1268,6 +1271,7 @@ namespace Octopus.SaleMgr
                             }
                             catch
                             {
+                                FMyMessageBox("货品[" + Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整，未能引用!", 0);
                             }
                         }
                     }
