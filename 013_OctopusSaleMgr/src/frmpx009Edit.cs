@@ -831,8 +831,9 @@ namespace Octopus.SaleMgr
                         }
                         catch (Exception)
                         {
-                            MyGrid.Rows[i].ErrorText = "数量不能大于引用代销单可用数量[" + Convert.ToInt32(tmpDS.Tables[0].Rows[0]["Count"].ToString()) + "]!";
-                            FMyMessageBox("数量不能大于引用代销单可用数量[" + Convert.ToInt32(tmpDS.Tables[0].Rows[0]["Count"].ToString()) + "]!", 0);           
+                            int m_Count = tmpDS.Tables[0].Rows.Count > 0 ? Convert.ToInt32(tmpDS.Tables[0].Rows[0]["Count"].ToString()) : 0;
+                            MyGrid.Rows[i].ErrorText = "数量不能大于引用代销单可用数量[" + m_Count + "]!";
+                            FMyMessageBox("数量不能大于引用代销单可用数量[" + m_Count + "]!", 0);           
                             MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px01004"];
                             throw new Exception();
                         }
@@ -1188,8 +1189,7 @@ namespace Octopus.SaleMgr
             try
             {
                 // Choosing the VAT invoice shows the tax columns and overwrites each line's rate
-                // with SellVAT; amounts, tax and totals are not recomputed here but on cell leave
-                // or at save.
+                // with SellVAT; each line's tax and total are recomputed from it.
                 if (edpx00905.SelectedIndex == 2)//是否使用增票
                 {
 
@@ -1200,6 +1200,11 @@ namespace Octopus.SaleMgr
                     for (int i = 0; i < MyGrid.RowCount - 1; i++)
                     {
                         MyGrid.Rows[i].Cells["px01008"].Value = Convert.ToInt32(FGeneralSysPrefer("SellVAT", "ps00204"));
+                        if (MyGrid.Rows[i].Cells["px01009"].Value != DBNull.Value && MyGrid.Rows[i].Cells["px01009"].Value != null)
+                        {
+                            MyGrid.Rows[i].Cells["px01010"].Value = Convert.ToInt32(MyGrid.Rows[i].Cells["px01008"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px01009"].Value) * 0.01;
+                            MyGrid.Rows[i].Cells["px01011"].Value = Convert.ToDouble(MyGrid.Rows[i].Cells["px01009"].Value) + Convert.ToDouble(MyGrid.Rows[i].Cells["px01010"].Value);
+                        }
                     }
                 }
                 else
@@ -1336,12 +1341,14 @@ namespace Octopus.SaleMgr
                                 Dr["pc00505"] = Convert.ToString(frm.MyGrid2.Rows[i].Cells["pc00505"].Value);
                                 Dr["px01018"] = Convert.ToString(frm.MyGrid2.Rows[i].Cells["px00819"].Value);
                                 Dr["px01019"] = 0;
-                                // A row whose values fail to convert is left out without a
+                                // A row whose values fail to convert is left out with a
                                 // message, and the loop continues with the next picker row.
                                 base.PMasterds.Tables[PDetailTableName].Rows.Add(Dr);
                             }
                             catch (Exception)
-                            {}
+                            {
+                                FMyMessageBox("委托代销单[" + Convert.ToString(frm.MyGrid2.Rows[i].Cells["CodeNo"].Value) + "]明细数据有误，该行未导入!", 0);
+                            }
                         }
                     }
                 }
