@@ -663,8 +663,9 @@ namespace Octopus.SaleMgr
                             }
                             catch (Exception)
                             {
-                                MyGrid.Rows[i].ErrorText = "数量不能大于引用销售订单可用数量[" + Convert.ToInt32(runDS.Tables[0].Rows[0]["Count"].ToString()) + "]!";
-                                this.FMyMessageBox("数量不能大于引用销售订单可用数量[" + Convert.ToInt32(runDS.Tables[0].Rows[0]["Count"].ToString()) + "]!", 0);
+                                int m_Count = runDS.Tables[0].Rows.Count > 0 ? Convert.ToInt32(runDS.Tables[0].Rows[0]["Count"].ToString()) : 0;
+                                MyGrid.Rows[i].ErrorText = "数量不能大于引用销售订单可用数量[" + m_Count + "]!";
+                                this.FMyMessageBox("数量不能大于引用销售订单可用数量[" + m_Count + "]!", 0);
                                 MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px01604"];
                                 throw new Exception();
                             }
@@ -985,6 +986,11 @@ namespace Octopus.SaleMgr
                     for (int i = 0; i < MyGrid.RowCount - 1; i++)
                     {
                         MyGrid.Rows[i].Cells["px01608"].Value = Convert.ToInt32(this.FGeneralSysPrefer("SellVAT", "ps00204"));
+                        if (MyGrid.Rows[i].Cells["px01609"].Value != DBNull.Value && MyGrid.Rows[i].Cells["px01609"].Value != null)
+                        {
+                            MyGrid.Rows[i].Cells["px01610"].Value = Convert.ToInt32(MyGrid.Rows[i].Cells["px01608"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px01609"].Value) * 0.01;
+                            MyGrid.Rows[i].Cells["px01611"].Value = Convert.ToDouble(MyGrid.Rows[i].Cells["px01609"].Value) + Convert.ToDouble(MyGrid.Rows[i].Cells["px01610"].Value);
+                        }
                     }
                 }
                 else
@@ -1074,7 +1080,11 @@ namespace Octopus.SaleMgr
                                 m_NewRow["px01618"] = Convert.ToString(MyForm.MyGrid2.Rows[i].Cells["px01213"].Value);
                                 PMasterds.Tables[this.PDetailTableName].Rows.Add(m_NewRow);
                             }
-                            catch (Exception) { }
+                            catch (Exception)
+                            {
+                                this.FMyMessageBox("引用单号[" + Convert.ToString(MyForm.MyGrid2.Rows[i].Cells["CodeNo"].Value) + "]中货品[" +
+                                    Convert.ToString(MyForm.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据有误，未能导入!", 0);
+                            }
                         }
                     }
                 }
