@@ -402,7 +402,7 @@ namespace Octopus.SaleMgr
             edpx01906ClearButton.Enabled = edpx01903.Enabled;
             // In browse status the amount inputs and the two bulk buttons are simply disabled. In
             // other statuses FSet opens them by type and also reapplies the type defaults: the
-            // user's default account for types 0 and 1, zero receivable for type 1, and zero
+            // user's default account for types 0 and 1 on add, zero receivable for type 1, and zero
             // advance for types 2 and 3.
             if (PMasterStatus == StatusPara.PStatus_Browse)
             {
@@ -572,7 +572,7 @@ namespace Octopus.SaleMgr
             {
                 #region 检查明细
                 //明细金额累加并与应收金额比较
-                double m_TempMoney = 0;
+                decimal m_TempMoney = 0;
                 // For each row, the settlement amount must be present and positive, no larger than
                 // the receivable, and no larger than the row's unsettled amount px02008. ErrorText
                 // is cleared after each passed test, so a row marked by an earlier failed save
@@ -617,12 +617,12 @@ namespace Octopus.SaleMgr
                     {
                         MyGrid.Rows[i].ErrorText = string.Empty;
                     }
-                    m_TempMoney += Convert.ToDouble(MyGrid.Rows[i].Cells["px02005"].Value);
+                    m_TempMoney += Convert.ToDecimal(MyGrid.Rows[i].Cells["px02005"].Value);
                 }
                 // The total must equal the receivable exactly. For example, with a receivable of
                 // 500, rows of 300 and 200 pass, while rows of 300 and 150 fail here even though
                 // each row passed on its own.
-                if (m_TempMoney != edpx01911.Value)
+                if (m_TempMoney != Convert.ToDecimal(edpx01911.Value))
                 {
                     FMyMessageBox("本次结算金额合计须等于应收金额!", GV.PI_Message);
                     throw new Exception();
@@ -814,7 +814,7 @@ namespace Octopus.SaleMgr
             // Type 0 opens everything, including the source pickers and the bulk buttons. Type 1
             // opens account and advance, but fixes receivable at 0, rate at 100 and closes the
             // pickers. Type 2 clears and closes account, mode and advance, and keeps receivable
-            // and pickers. Type 3 is like 2 without pickers and bulk buttons. Types 0 and 1 load
+            // and pickers. Type 3 is like 2 without pickers and bulk buttons. On add, types 0 and 1 load
             // the user's default account from pa00319, replacing any account shown.
             switch (edpx01904.SelectedIndex)
             {
@@ -824,8 +824,11 @@ namespace Octopus.SaleMgr
                     edpx01905.Enabled = true;
                     edpx01905Button.Enabled = true;
                     edpx01905ClearButton.Enabled = true;
-                    edpx01905.MyBar_ID = FGeneralUser(frmBaseForm.PUserCode, "pa00319");
-                    edpx01905.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00319name");
+                    if (PMasterStatus == StatusPara.PStatus_Add)
+                    {
+                        edpx01905.MyBar_ID = FGeneralUser(frmBaseForm.PUserCode, "pa00319");
+                        edpx01905.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00319name");
+                    }
                     edpx01906.Enabled = true;
                     edpx01906Button.Enabled = true;
                     edpx01906ClearButton.Enabled = true;
@@ -843,8 +846,11 @@ namespace Octopus.SaleMgr
                     edpx01905.Enabled = true;
                     edpx01905Button.Enabled = true;
                     edpx01905ClearButton.Enabled = true;
-                    edpx01905.MyBar_ID = FGeneralUser(frmBaseForm.PUserCode, "pa00319");
-                    edpx01905.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00319name");
+                    if (PMasterStatus == StatusPara.PStatus_Add)
+                    {
+                        edpx01905.MyBar_ID = FGeneralUser(frmBaseForm.PUserCode, "pa00319");
+                        edpx01905.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00319name");
+                    }
                     edpx01906.Enabled = true;
                     edpx01906Button.Enabled = true;
                     edpx01906ClearButton.Enabled = true;
