@@ -706,8 +706,9 @@ namespace Octopus.SaleMgr
                         }
                         catch (Exception)
                         {
-                            MyGrid.Rows[i].ErrorText = "数量不能大于引用销售订单可用数量[" + Convert.ToInt32(mydsTmp.Tables[0].Rows[0]["Count"].ToString()) + "]!";
-                            FMyMessageBox("数量不能大于引用销售订单可用数量[" + Convert.ToInt32(mydsTmp.Tables[0].Rows[0]["Count"].ToString()) + "]!", MessageBoxIcon.None);
+                            int m_Count = mydsTmp.Tables[0].Rows.Count > 0 ? Convert.ToInt32(mydsTmp.Tables[0].Rows[0]["Count"].ToString()) : 0;
+                            MyGrid.Rows[i].ErrorText = "数量不能大于引用销售订单可用数量[" + m_Count + "]!";
+                            FMyMessageBox("数量不能大于引用销售订单可用数量[" + m_Count + "]!", MessageBoxIcon.None);
                             MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px02404"];
                             throw new Exception();
                         }
@@ -1058,10 +1059,9 @@ namespace Octopus.SaleMgr
 
         /// <summary>
         /// Handles a change of invoice type. Index 2 (VAT invoice) shows the tax columns and
-        /// overwrites the rate of every line except the last grid row with the SellVAT preference.
-        /// Other types only hide the columns and keep the rates, which FVerifyFieldData later sets
-        /// to 0. Amounts are not recomputed here; that happens when a rate cell is left or during
-        /// verification.
+        /// overwrites the rate of every line except the last grid row with the SellVAT preference,
+        /// recomputing each line's tax and total from it. Other types only hide the columns and
+        /// keep the rates, which FVerifyFieldData later sets to 0.
         /// </summary>
         private void edpx02305_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1075,6 +1075,11 @@ namespace Octopus.SaleMgr
                     for (int i = 0; i < MyGrid.RowCount - 1; i++)
                     {
                         MyGrid.Rows[i].Cells["px02408"].Value = Convert.ToInt32(FGeneralSysPrefer("SellVAT", "ps00204"));
+                        if (MyGrid.Rows[i].Cells["px02409"].Value != DBNull.Value && MyGrid.Rows[i].Cells["px02409"].Value != null)
+                        {
+                            MyGrid.Rows[i].Cells["px02410"].Value = Convert.ToInt32(MyGrid.Rows[i].Cells["px02408"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px02409"].Value) * 0.01;
+                            MyGrid.Rows[i].Cells["px02411"].Value = Convert.ToDouble(MyGrid.Rows[i].Cells["px02409"].Value) + Convert.ToDouble(MyGrid.Rows[i].Cells["px02410"].Value);
+                        }
                     }
                 }
                 else
@@ -1112,7 +1117,7 @@ namespace Octopus.SaleMgr
                         // 判断是否已经存在该订单
                         if ((Boolean)MF.MyGrid2.Rows[i].Cells["选择"].Value)
                         {
-                            // A failure while building one line is swallowed, so that line is
+                            // A failure while building one line is reported, that line is
                             // skipped and the import goes on with the next one.
                             try
                             {
@@ -1142,7 +1147,7 @@ namespace Octopus.SaleMgr
                                 myrow["pa05825"] = Convert.ToString(MF.MyGrid2.Rows[i].Cells["pa05825"].Value);
                                 myrow["pa05824name"] = Convert.ToString(MF.MyGrid2.Rows[i].Cells["pa05824"].Value);
                                 myrow["pa05809"] = Convert.ToInt32(MF.MyGrid2.Rows[i].Cells["pa05809"].Value);
-                                myrow["pa05829"] = Convert.ToInt32(MF.MyGrid2.Rows[i].Cells["pa05829"].Value);
+                                myrow["pa05829"] = Convert.ToDouble(MF.MyGrid2.Rows[i].Cells["pa05829"].Value);
                                 myrow["px02403"] = Convert.ToString(MF.MyGrid2.Rows[i].Cells["px01203"].Value);//货品时间标识
                                 myrow["px02404"] = Convert.ToInt32(MF.MyGrid2.Rows[i].Cells["px0120401"].Value);
                                 myrow["px02405"] = Convert.ToDecimal(MF.MyGrid2.Rows[i].Cells["px01205"].Value);//销售单价
@@ -1189,6 +1194,7 @@ namespace Octopus.SaleMgr
                             }
                             catch (Exception)
                             {
+                                FMyMessageBox("货品[" + Convert.ToString(MF.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整，未能引用!", 0);
                             }
                         }
                     }
