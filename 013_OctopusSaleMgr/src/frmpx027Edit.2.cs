@@ -387,8 +387,8 @@ namespace Octopus.SaleMgr {
                                 }
                                 ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = string.Empty;
                             } catch (Exception) {
-                                ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = "数量不能大于引用销售开单可用数量[" + Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) + "]!";
-                                FMyMessageBox("数量不能大于引用销售开单可用数量[" + Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) + "]!");
+                                ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = "数量不能大于引用销售开单可用数量[" + (T.Tables[0].Rows.Count > 0 ? Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) : 0) + "]!";
+                                FMyMessageBox("数量不能大于引用销售开单可用数量[" + (T.Tables[0].Rows.Count > 0 ? Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) : 0) + "]!");
                                 ((System.Windows.Forms.DataGridView)MyGrid).CurrentCell = ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].Cells["px02804"];
                                 throw new Exception();
                             }
@@ -404,8 +404,8 @@ namespace Octopus.SaleMgr {
                                 }
                                 ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = string.Empty;
                             } catch (Exception) {
-                                ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = "数量不能大于引用现款销售单可用数量[" + Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) + "]!";
-                                FMyMessageBox("数量不能大于引用现款销售单可用数量[" + Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) + "]!");
+                                ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = "数量不能大于引用现款销售单可用数量[" + (T.Tables[0].Rows.Count > 0 ? Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) : 0) + "]!";
+                                FMyMessageBox("数量不能大于引用现款销售单可用数量[" + (T.Tables[0].Rows.Count > 0 ? Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) : 0) + "]!");
                                 ((System.Windows.Forms.DataGridView)MyGrid).CurrentCell = ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].Cells["px02804"];
                                 throw new Exception();
                             }
@@ -421,8 +421,8 @@ namespace Octopus.SaleMgr {
                                 }
                                 ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = string.Empty;
                             } catch (Exception) {
-                                ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = "数量不能大于引用代销结算单可用数量[" + Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) + "]!";
-                                FMyMessageBox("数量不能大于引用代销结算单可用数量[" + Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) + "]!");
+                                ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].ErrorText = "数量不能大于引用代销结算单可用数量[" + (T.Tables[0].Rows.Count > 0 ? Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) : 0) + "]!";
+                                FMyMessageBox("数量不能大于引用代销结算单可用数量[" + (T.Tables[0].Rows.Count > 0 ? Convert.ToInt32(T.Tables[0].Rows[0]["Count"].ToString()) : 0) + "]!");
                                 ((System.Windows.Forms.DataGridView)MyGrid).CurrentCell = ((System.Windows.Forms.DataGridView)MyGrid).Rows[j].Cells["px02804"];
                                 throw new Exception();
                             }
