@@ -230,11 +230,11 @@ namespace Octopus.SaleMgr
 							}
 							else
 							{
-								// Here the discount goes through Convert.ToInt32, as do quantity
-								// and rate in the lines below. A fractional discount or quantity
-								// is rounded to an integer before it is multiplied; for example, a
-								// discount of 92.5 counts as 92.
-								MyGrid.Rows[e.RowIndex].Cells["px02807"].Value = Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px02805"].Value) * Convert.ToInt32(MyGrid.Rows[e.RowIndex].Cells["px02806"].Value) * 0.01;
+								// Here the discount goes through Convert.ToDouble, as on the add
+								// path; quantity and rate in the lines below go through
+								// Convert.ToInt32. A fractional quantity is rounded to an integer
+								// before it is multiplied.
+								MyGrid.Rows[e.RowIndex].Cells["px02807"].Value = Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px02805"].Value) * Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px02806"].Value) * 0.01;
 								MyGrid.Rows[e.RowIndex].Cells["px02809"].Value = Convert.ToInt32(MyGrid.Rows[e.RowIndex].Cells["px02804"].Value) * Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px02807"].Value);
 								MyGrid.Rows[e.RowIndex].Cells["px02810"].Value = Convert.ToInt32(MyGrid.Rows[e.RowIndex].Cells["px02808"].Value) * Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px02809"].Value) * 0.01;
 								MyGrid.Rows[e.RowIndex].Cells["px02811"].Value = Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px02809"].Value) + Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px02810"].Value);
@@ -358,6 +358,11 @@ namespace Octopus.SaleMgr
 					for (int i = 0; i < MyGrid.RowCount - 1; i++)
 					{
 						MyGrid.Rows[i].Cells["px02808"].Value = Convert.ToInt32(base.FGeneralSysPrefer("SellVAT", "ps00204"));
+						if (MyGrid.Rows[i].Cells["px02809"].Value != DBNull.Value && MyGrid.Rows[i].Cells["px02809"].Value != null)
+						{
+							MyGrid.Rows[i].Cells["px02810"].Value = Convert.ToInt32(MyGrid.Rows[i].Cells["px02808"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px02809"].Value) * 0.01;
+							MyGrid.Rows[i].Cells["px02811"].Value = Convert.ToDouble(MyGrid.Rows[i].Cells["px02809"].Value) + Convert.ToDouble(MyGrid.Rows[i].Cells["px02810"].Value);
+						}
 					}
 				}
 				else
@@ -435,7 +440,7 @@ namespace Octopus.SaleMgr
 									dataRow["pa05825"] = Convert.ToString(frmDouGridSel.MyGrid2.Rows[i].Cells["pa05825"].Value);
 									dataRow["pa05824name"] = Convert.ToString(frmDouGridSel.MyGrid2.Rows[i].Cells["pa05824"].Value);
 									dataRow["pa05809"] = Convert.ToInt32(frmDouGridSel.MyGrid2.Rows[i].Cells["pa05809"].Value);
-									dataRow["pa05829"] = Convert.ToInt32(frmDouGridSel.MyGrid2.Rows[i].Cells["pa05829"].Value);
+									dataRow["pa05829"] = Convert.ToDouble(frmDouGridSel.MyGrid2.Rows[i].Cells["pa05829"].Value);
 									dataRow["px02803"] = Convert.ToString(frmDouGridSel.MyGrid2.Rows[i].Cells["px01603"].Value);
 									// Quantity and price come from the source line, not from goods
 									// defaults. The discount still comes from the header's
@@ -455,9 +460,9 @@ namespace Octopus.SaleMgr
 										dataRow["px02808"] = 0;
 									}
 									// These are the same price, amount, tax and total formulas
-									// used when goods are added by hand. Discount and quantity go
-									// through Convert.ToInt32 here as well.
-									dataRow["px02807"] = Convert.ToDouble(dataRow["px02805"].ToString()) * Convert.ToInt32(dataRow["px02806"].ToString()) * 0.01;
+									// used when goods are added by hand. Quantity goes through
+									// Convert.ToInt32 here as well.
+									dataRow["px02807"] = Convert.ToDouble(dataRow["px02805"].ToString()) * Convert.ToDouble(dataRow["px02806"].ToString()) * 0.01;
 									dataRow["px02809"] = Convert.ToInt32(dataRow["px02804"].ToString()) * Convert.ToDouble(dataRow["px02807"].ToString());
 									dataRow["px02810"] = Convert.ToInt32(dataRow["px02808"].ToString()) * Convert.ToDouble(dataRow["px02809"].ToString()) * 0.01;
 									dataRow["px02811"] = Convert.ToDouble(dataRow["px02809"].ToString()) + Convert.ToDouble(dataRow["px02810"].ToString());
@@ -483,6 +488,7 @@ namespace Octopus.SaleMgr
 							}
 							catch (Exception)
 							{
+								base.FMyMessageBox("货品[" + Convert.ToString(frmDouGridSel.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整，未能引用!", 0);
 							}
 						}
 					}
