@@ -57,7 +57,7 @@ namespace Octopus.SaleMgr
 								newRow["pa05825"] = Convert.ToString(frm2.MyGrid2.Rows[i].Cells["pa05825"].Value);
 								newRow["pa05824name"] = Convert.ToString(frm2.MyGrid2.Rows[i].Cells["pa05824"].Value);
 								newRow["pa05809"] = Convert.ToInt32(frm2.MyGrid2.Rows[i].Cells["pa05809"].Value);
-								newRow["pa05829"] = Convert.ToInt32(frm2.MyGrid2.Rows[i].Cells["pa05829"].Value);
+								newRow["pa05829"] = Convert.ToDouble(frm2.MyGrid2.Rows[i].Cells["pa05829"].Value);
 								newRow["px02803"] = Convert.ToString(frm2.MyGrid2.Rows[i].Cells["px02403"].Value);
 								newRow["px02804"] = Convert.ToInt32(frm2.MyGrid2.Rows[i].Cells["px0240401"].Value);
 								newRow["px02805"] = Convert.ToDecimal(frm2.MyGrid2.Rows[i].Cells["px02405"].Value);
@@ -92,6 +92,7 @@ namespace Octopus.SaleMgr
 							}
 							catch (Exception)
 							{
+								FMyMessageBox("货品[" + Convert.ToString(frm2.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整，未能引用!", 0);
 							}
 						}
 				}
@@ -155,7 +156,7 @@ namespace Octopus.SaleMgr
 								newRow["pa05825"] = Convert.ToString(frm2.MyGrid2.Rows[i].Cells["pa05825"].Value);
 								newRow["pa05824name"] = Convert.ToString(frm2.MyGrid2.Rows[i].Cells["pa05824"].Value);
 								newRow["pa05809"] = Convert.ToInt32(frm2.MyGrid2.Rows[i].Cells["pa05809"].Value);
-								newRow["pa05829"] = Convert.ToInt32(frm2.MyGrid2.Rows[i].Cells["pa05829"].Value);
+								newRow["pa05829"] = Convert.ToDouble(frm2.MyGrid2.Rows[i].Cells["pa05829"].Value);
 								newRow["px02803"] = Convert.ToString(frm2.MyGrid2.Rows[i].Cells["px01003"].Value);
 								newRow["px02804"] = Convert.ToInt32(frm2.MyGrid2.Rows[i].Cells["px0100401"].Value);
 								newRow["px02805"] = Convert.ToDecimal(frm2.MyGrid2.Rows[i].Cells["px01005"].Value);
@@ -190,6 +191,7 @@ namespace Octopus.SaleMgr
 							}
 							catch (Exception)
 							{
+								FMyMessageBox("货品[" + Convert.ToString(frm2.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整，未能引用!", 0);
 							}
 						}
 				}
