@@ -367,9 +367,9 @@ namespace Octopus.SaleMgr
             // untouched.
             if (d_Section == 1)
             {
-                // The assignments run in order inside one try. If a conversion fails, such as an
-                // empty or non-numeric px02705, px02709, px02714, px02716 or px02726, every
-                // control after that point keeps its previous value.
+                // The assignments run in order inside one try. An empty or non-numeric px02705,
+                // px02709, px02714, px02716 or px02726 takes the same default that
+                // FClearEditControl gives it.
                 try {
                     //送货单号
                     this.PMasterid = FMasterGetValue(PMasterKeyFields);
@@ -381,7 +381,7 @@ namespace Octopus.SaleMgr
                     this.edpx02704.MyBar_ID = FMasterGetValue("px02704");
                     this.edpx02704.Text = FMasterGetValue("px02704name");
                     //含税标记
-                    this.edpx02705.SelectedIndex = Convert.ToInt16(FMasterGetValue("px02705"));
+                    this.edpx02705.SelectedIndex = (int)FToNumber(FMasterGetValue("px02705"), 1);
                     //备用联系人
                     this.edpx02706.Text = FMasterGetValue("px02706");
                     //联系人电话
@@ -389,7 +389,7 @@ namespace Octopus.SaleMgr
                     //送货地址
                     this.edpx02708.Text = FMasterGetValue("px02708");
                     //折扣率
-                    this.edpx02709.Value = Convert.ToInt32(FMasterGetValue("px02709"));
+                    this.edpx02709.Value = (int)FToNumber(FMasterGetValue("px02709"), 100);
                     //价格类型
                     this.edpx02710.MyBar_ID = FMasterGetValue("px02710");
                     this.edpx02710.Text = FMasterGetValue("px02710name");
@@ -398,13 +398,13 @@ namespace Octopus.SaleMgr
                     this.edpx02711.Text = FMasterGetValue("px02711name");
                     //汇率类型
                     this.edpx02713.Text = FMasterGetValue("px02713");
-                    this.edpx02714.Value = Convert.ToDouble(FMasterGetValue("px02714"));
+                    this.edpx02714.Value = FToNumber(FMasterGetValue("px02714"), 0);
                     //汇率类型
                     this.edpx02715.MyBar_ID = FMasterGetValue("px02715");
                     this.edpx02715.Text = FMasterGetValue("px02715name");
                     this.edpx0271501.Text = FMasterGetValue("px0271501name");
                     //审核状态、审核人
-                    this.PMasterCheckStatus = Convert.ToInt16(FMasterGetValue("px02716"));
+                    this.PMasterCheckStatus = (short)FToNumber(FMasterGetValue("px02716"), 0);
                     // px02716 is the field set as PMasterCheckField. Only the value 1 ticks the
                     // check box; 0 or any other number leaves it unticked.
                     this.edCheckStatus.Checked = (this.PMasterCheckStatus == 1) ? true : false;
@@ -423,7 +423,7 @@ namespace Octopus.SaleMgr
                     this.edCodeDate.MyBar_Text = FMasterGetValue("px02721");
                     //备注
                     edpx02724.Text = FMasterGetValue("px02724");
-                    this.edpx02726.SelectedIndex = Convert.ToInt16(FMasterGetValue("px02726"));
+                    this.edpx02726.SelectedIndex = (int)FToNumber(FMasterGetValue("px02726"), 0);
                     this.edpx02727.Text = FMasterGetValue("px02727");
                     this.edpx02728.Text = FMasterGetValue("px02728");
                     this.edpx02729.Text = FMasterGetValue("px02729");
@@ -433,6 +433,11 @@ namespace Octopus.SaleMgr
                 }
             }
             
+        }
+        private static double FToNumber(string value, double defaultValue)
+        {
+            double result;
+            return double.TryParse(value, out result) ? result : defaultValue;
         }
         /// <summary>
         /// Resets the header controls for a new document. Most fields are emptied, and department,
@@ -461,6 +466,8 @@ namespace Octopus.SaleMgr
                 // The header discount rate starts at 100; FGetDataFromDataSet later reads px02709
                 // back into this same control as an integer.
                 this.edpx02709.Value = 100;
+                this.edpx02710.MyBar_ID = string.Empty;
+                this.edpx02710.Text = string.Empty;
                 this.edpx02711.MyBar_ID = string.Empty;
                 this.edpx02711.Text = string.Empty;
                 this.edpx02713.Text = string.Empty;
