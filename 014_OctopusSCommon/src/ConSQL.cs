@@ -111,8 +111,9 @@ namespace Octopus.SCommon
                 da.Fill(returnDs);
                 return returnDs;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.WriteLine(ex);
                 return null;
             }
             finally
@@ -195,9 +196,10 @@ namespace Octopus.SCommon
                 conn.Close();
                 return reVal;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 
+                System.Diagnostics.Trace.WriteLine(ex);
                 return -1;
             }
             finally
