@@ -61,6 +61,7 @@ namespace Octopus.SCommon
                     fileName = null;
                 }
             }
+            if (fileName == null) return;
             IFormatter formatter = new BinaryFormatter();
             using (MemoryStream ms = new MemoryStream())
             {
@@ -101,6 +102,7 @@ namespace Octopus.SCommon
                     fileName = null;
                 }
             }
+            if (fileName == null) return;
             IFormatter formatter = new BinaryFormatter();
             using (FileStream fs = File.Create(fileName))
             {
@@ -132,6 +134,7 @@ namespace Octopus.SCommon
                     fileName = null;
                 }
             }
+            if (fileName == null) return null;
             using (FileStream fs = File.OpenRead(fileName))
             {
                 fs.Position = 0;
@@ -190,6 +193,7 @@ namespace Octopus.SCommon
                     filename = null;
                 }
             }
+            if (filename == null) return null;
             using (FileStream fs = File.OpenRead(filename))
             {
                 fs.Position = 0;
@@ -239,14 +243,17 @@ namespace Octopus.SCommon
             {
                 filename = path;
             }
+            if (filename == null) return;
             DESCryptoServiceProvider des = new DESCryptoServiceProvider();
-            FileStream fs = new FileStream(filename, FileMode.OpenOrCreate, FileAccess.Write);
-            CryptoStream cryStream = new CryptoStream(fs, des.CreateEncryptor(DESKey, DESIV), CryptoStreamMode.Write);
-            objDataSet.RemotingFormat = SerializationFormat.Binary;
-            BinaryFormatter bf = new BinaryFormatter();
-            bf.Serialize(cryStream, objDataSet);
-            cryStream.Close();
-            fs.Close();
+            using (FileStream fs = new FileStream(filename, FileMode.Create, FileAccess.Write))
+            using (CryptoStream cryStream = new CryptoStream(fs, des.CreateEncryptor(DESKey, DESIV), CryptoStreamMode.Write))
+            {
+                objDataSet.RemotingFormat = SerializationFormat.Binary;
+                BinaryFormatter bf = new BinaryFormatter();
+                bf.Serialize(cryStream, objDataSet);
+                cryStream.Close();
+                fs.Close();
+            }
             
         }
         /// <summary>
