@@ -170,6 +170,7 @@ namespace Octopus.SCommon
             DataSet ds = null;
             MemoryStream stream = new MemoryStream(bArrayResult);
             System.Runtime.Serialization.IFormatter iFormat = new BinaryFormatter();
+            iFormat.Binder = new DataSetBinder();
             object obj = iFormat.Deserialize(stream);
 
             ds = (DataSet)obj;
@@ -178,6 +179,30 @@ namespace Octopus.SCommon
             stream.Dispose();
 
             return ds;
+        }
+        //只允许数据集相关类型参与反序列化
+        private sealed class DataSetBinder : System.Runtime.Serialization.SerializationBinder
+        {
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                Type t = Type.GetType(typeName + ", " + assemblyName, false);
+                if (t != null && IsAllowed(t))
+                {
+                    return t;
+                }
+                throw new System.Runtime.Serialization.SerializationException("不支持的类型: " + typeName);
+            }
+
+            private static bool IsAllowed(Type t)
+            {
+                while (t.IsArray)
+                {
+                    t = t.GetElementType();
+                }
+                return t.Assembly == typeof(DataSet).Assembly || t.IsPrimitive || t == typeof(string)
+                    || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(TimeSpan) || t == typeof(Guid)
+                    || t == typeof(System.Collections.ArrayList) || t == typeof(System.Collections.BitArray);
+            }
         }
         protected override void OnFormClosing(FormClosingEventArgs e)
         {
