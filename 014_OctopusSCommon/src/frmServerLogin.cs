@@ -39,7 +39,7 @@ namespace Octopus.SCommon
 
         private void btnLogin_Click(object sender, EventArgs e)
         {
-            if (this.txtUsername.Text.Trim() != "admin")
+            if (this.txtUsername.Text.Trim() != _xml.GetXmlFileValue(XMLPath, "Admin").Trim())
             {
                 this.FMyMessageBox("用户名不正确!", 0);
                 this.txtUsername.Focus();
