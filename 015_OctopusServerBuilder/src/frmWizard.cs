@@ -227,7 +227,7 @@ namespace Octopus.ServerBuilder
                 }
                 connectionString = "data source=" + this.txtServerIP.Text.Trim() + ";initial catalog=" + this.txtDBName.Text.Trim() + ";";
                 string connectionPrefix = connectionString;
-                connectionString = connectionPrefix + "User ID=" + this.txtUsername.Text.Trim() + ";Password=" + this.txtPassword.Text.Trim() + ";Connect Timeout=15;";
+                connectionString = new SqlConnectionStringBuilder(connectionPrefix) { UserID = this.txtUsername.Text.Trim(), Password = this.txtPassword.Text.Trim(), ConnectTimeout = 15 }.ConnectionString;
                 using (SqlConnection connection = new SqlConnection(connectionString))
                 {
                     try
@@ -300,7 +300,7 @@ namespace Octopus.ServerBuilder
                 query = " SELECT Top 1 Name FROM Master..SysDatabases where Name like '" + BakFileName + DateTime.Now.ToString("yyyyMMdd") + "%' ORDER BY Name desc ";
                 connectionString = "data source=" + this.txtServerIP.Text.Trim() + ";initial catalog=Master;";
                 string connectionPrefix = connectionString;
-                connectionString = connectionPrefix + "User ID=" + this.txtUsername.Text.Trim() + ";Password=" + this.txtPassword.Text.Trim() + ";Connect Timeout=15;";
+                connectionString = new SqlConnectionStringBuilder(connectionPrefix) { UserID = this.txtUsername.Text.Trim(), Password = this.txtPassword.Text.Trim(), ConnectTimeout = 15 }.ConnectionString;
                 using (ConSQL consql = new ConSQL(connectionString))
                 {
                     try
@@ -343,7 +343,7 @@ namespace Octopus.ServerBuilder
             string dbName;
             string connectionString = "data source=" + this.txtServerIP.Text.Trim() + ";initial catalog=" + this.txtDBName.Text.Trim() + ";";
             string connectionPrefix = connectionString;
-            connectionString = connectionPrefix + "User ID=" + this.txtUsername.Text.Trim() + ";Password=" + this.txtPassword.Text.Trim() + ";Connect Timeout=15;";
+            connectionString = new SqlConnectionStringBuilder(connectionPrefix) { UserID = this.txtUsername.Text.Trim(), Password = this.txtPassword.Text.Trim(), ConnectTimeout = 15 }.ConnectionString;
             using (ConSQL consql = new ConSQL(connectionString))
             {
                 string s = null;
@@ -373,7 +373,7 @@ namespace Octopus.ServerBuilder
                     s = " SELECT Top 1 Name FROM Master..SysDatabases where Name like '" + dbName + DateTime.Now.ToString("yyyyMMdd") + "%' ORDER BY Name desc ";
                     connectionString = "data source=" + this.txtServerIP.Text.Trim() + ";initial catalog=Master;";
                     string masterPrefix = connectionString;
-                    connectionString = masterPrefix + "User ID=" + this.txtUsername.Text.Trim() + ";Password=" + this.txtPassword.Text.Trim() + ";Connect Timeout=15;";
+                    connectionString = new SqlConnectionStringBuilder(masterPrefix) { UserID = this.txtUsername.Text.Trim(), Password = this.txtPassword.Text.Trim(), ConnectTimeout = 15 }.ConnectionString;
                     try
                     {
                         consql.conn.Close();
@@ -407,7 +407,7 @@ namespace Octopus.ServerBuilder
                             s = s + " ," + int.Parse(this.txtport.Text.Trim()) + ",1) ";
                             connectionString = "data source=" + this.txtServerIP.Text.Trim() + ";initial catalog=" + this.txtDBName.Text.Trim() + ";";
                             string systemPrefix = connectionString;
-                            connectionString = systemPrefix + "User ID=" + this.txtUsername.Text.Trim() + ";Password=" + this.txtPassword.Text.Trim() + ";Connect Timeout=15;";
+                            connectionString = new SqlConnectionStringBuilder(systemPrefix) { UserID = this.txtUsername.Text.Trim(), Password = this.txtPassword.Text.Trim(), ConnectTimeout = 15 }.ConnectionString;
                             consql.conn.Close();
                             consql.conn.ConnectionString = connectionString;
                             consql.QueryNonQuery(s);
@@ -431,7 +431,7 @@ namespace Octopus.ServerBuilder
                             }
                             connectionString = "data source=" + this.txtServerIP.Text.Trim() + ";initial catalog=" + this.txtztDBName.Text.Trim() + ";";
                             string accountPrefix = connectionString;
-                            connectionString = accountPrefix + "User ID=" + this.txtUsername.Text.Trim() + ";Password=" + this.txtPassword.Text.Trim() + ";Connect Timeout=15;";
+                            connectionString = new SqlConnectionStringBuilder(accountPrefix) { UserID = this.txtUsername.Text.Trim(), Password = this.txtPassword.Text.Trim(), ConnectTimeout = 15 }.ConnectionString;
                             consql.conn.Close();
                             consql.conn.ConnectionString = connectionString;
                             consql.QueryNonQuery(s);
@@ -454,6 +454,7 @@ namespace Octopus.ServerBuilder
             }
             catch (Exception)
             {
+                this.InitComboxDB(null, this.txtDBName);
                 base.FMyMessageBox("获取系统数据库列表失败!", 0);
             }
         }
@@ -501,7 +502,7 @@ namespace Octopus.ServerBuilder
             }
             catch (Exception)
             {
-                return null;
+                throw;
             }
             finally
             {
