@@ -89,14 +89,19 @@ namespace Octopus.ServerBuilder
                 };
 
                 try{
-                    var proc = Process.Start(startInfo);
-                    proc.WaitForExit();
-                    if(Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true).OpenSubKey("Microsoft\\Microsoft SQL Server\\IM2\\MSSQLServer\\CurrentVersion", true)==null)
+                    using(var proc = Process.Start(startInfo)){
+                        proc.WaitForExit();
+                    }
+                    using(var swKey = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE", true))
+                    using(var verKey = swKey.OpenSubKey("Microsoft\\Microsoft SQL Server\\IM2\\MSSQLServer\\CurrentVersion", true))
+                    {
+                    if(verKey==null)
                       {
                           PType=1;
                       }else{
                           PType=0;
                       }
+                    }
 
                 }catch{
                     FMyMessageBox("安装MS-SQL2005数据库失败!",0);
@@ -106,8 +111,13 @@ namespace Octopus.ServerBuilder
 
              
                 //测试口令
-                var connstr = "data source=" + m_ServerName + ";initial catalog=Master;";
-                connstr+="User ID=sa;Password=" + m_MSSQLpswd + ";Connect Timeout=15;";
+                var connstr = new SqlConnectionStringBuilder{
+                    DataSource=m_ServerName,
+                    InitialCatalog="Master",
+                    UserID="sa",
+                    Password=m_MSSQLpswd,
+                    ConnectTimeout=15
+                }.ConnectionString;
                 if(!FCheck(connstr)){
                     FMyMessageBox("数据库口令不正确,请重新输入!",0);
                     txtPassword.Focus();
@@ -169,7 +179,7 @@ namespace Octopus.ServerBuilder
         private bool ZhangTaoDBCreate(String m_ServerName,String m_PassWD,String m_DBName,String m_UserName,String zhangtaoName)
         {
             var m_ConStrNew="data source="+m_ServerName+";initial catalog="+m_DBName+";";
-                   m_ConStrNew=m_ConStrNew+"User ID="+m_UserName+";Password="+m_PassWD+";Connect Timeout=15;";
+                   m_ConStrNew=new SqlConnectionStringBuilder(m_ConStrNew){UserID=m_UserName,Password=m_PassWD,ConnectTimeout=15}.ConnectionString;
 
 
             using(ConSQL m_Common = new ConSQL(m_ConStrNew)){
@@ -180,7 +190,7 @@ namespace Octopus.ServerBuilder
                 var m_PrjNoLike="IM2PRJDB";
                 m_SqlStr = " SELECT Top 1 Name FROM Master..SysDatabases where Name like '" + m_PrjNoLike + DateTime.Now.ToString("yyyyMMdd") + "%' ORDER BY Name desc ";
                 m_ConStrNew="data source="+m_ServerName+";initial catalog=Master;";
-                     m_ConStrNew=m_ConStrNew+"User ID="+m_UserName+";Password="+m_PassWD+";Connect Timeout=15;";
+                     m_ConStrNew=new SqlConnectionStringBuilder(m_ConStrNew){UserID=m_UserName,Password=m_PassWD,ConnectTimeout=15}.ConnectionString;
                    
 
                 try {
@@ -195,7 +205,7 @@ namespace Octopus.ServerBuilder
                 } catch(Exception ){ m_PrjNoLike += DateTime.Now.ToString("yyyyMMdd") + "0001"; }
 
                 var m_ret = CreateDBWithBak(m_ServerName, m_UserName, m_PassWD, m_PrjNoLike, "prjdb");
-                if (m_ret == -1) {
+                if (m_ret != 0 && m_ret != 1) {
                     FMyMessageBox("创建帐套数据库失败!", 0);
                     return false;
                 }
@@ -221,7 +231,7 @@ namespace Octopus.ServerBuilder
 
                 //更新数据表
                  m_ConStrNew="data source="+m_ServerName+";initial catalog="+m_DBName+";";
-                     m_ConStrNew=m_ConStrNew+"User ID="+m_UserName+";Password="+m_PassWD+";Connect Timeout=15;";
+                     m_ConStrNew=new SqlConnectionStringBuilder(m_ConStrNew){UserID=m_UserName,Password=m_PassWD,ConnectTimeout=15}.ConnectionString;
                    
                    m_Common.conn.Close();
                    m_Common.conn.ConnectionString =m_ConStrNew ;
@@ -243,7 +253,7 @@ namespace Octopus.ServerBuilder
                 }
 
                 m_ConStrNew = "data source=" + m_ServerName + ";initial catalog=" + m_PrjNoLike + ";";
-                     m_ConStrNew=m_ConStrNew+"User ID="+m_UserName+";Password="+m_PassWD+";Connect Timeout=15;";
+                     m_ConStrNew=new SqlConnectionStringBuilder(m_ConStrNew){UserID=m_UserName,Password=m_PassWD,ConnectTimeout=15}.ConnectionString;
                    m_Common.conn.Close();
                    m_Common.conn.ConnectionString =m_ConStrNew ;
                    m_Common.QueryNonQuery(m_SqlStr);
