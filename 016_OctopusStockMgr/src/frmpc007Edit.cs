@@ -1081,7 +1081,7 @@ namespace Octopus.StockMgr
         /// <summary>
         /// Needs a supplier, then offers purchase-order lines of that supplier only. Each ticked
         /// line is copied once: a line whose ID already sits in some row's pc00808 is skipped. Any
-        /// error on one line is swallowed, so that line is dropped and the rest still import.
+        /// error on one line drops that line with a message, and the rest still import.
         /// </summary>
         private void SBGen1_Click(object sender, EventArgs e)
         {
@@ -1168,6 +1168,7 @@ namespace Octopus.StockMgr
                             }
                             catch (Exception)
                             {
+                                FMyMessageBox("第" + (i + 1) + "行所选数据不完整,未能导入!", 0);
                             }
                         }
                     }
@@ -1275,6 +1276,7 @@ namespace Octopus.StockMgr
                             }
                             catch (Exception)
                             {
+                                FMyMessageBox("第" + (i + 1) + "行所选数据不完整,未能导入!", 0);
                             }
                         }
                     }
