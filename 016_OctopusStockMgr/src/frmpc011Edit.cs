@@ -128,9 +128,9 @@ namespace Octopus.StockMgr
                             // tick that has not yet been committed.
                             if (((Boolean)(m_frmpa058.MyGrid.Rows[i].Cells["checkbox"]).EditedFormattedValue) == true)
                             {
-                                // A failure on one row is swallowed, so that row is skipped and
-                                // the loop goes on. Because Rows.Add is the last step, a
-                                // half-filled row is never added.
+                                // A failure on one row is reported to the user, that row is
+                                // skipped and the loop goes on. Because Rows.Add is the last
+                                // step, a half-filled row is never added.
                                 try
                                 {
                                     dr = PMasterds.Tables[PDetailTableName].NewRow();
@@ -170,6 +170,7 @@ namespace Octopus.StockMgr
                                 }
                                 catch (Exception)
                                 {
+                                    this.FMyMessageBox("货品[" + Convert.ToString(m_frmpa058.MyGrid.Rows[i].Cells["pa05802"].Value) + "]数据有误,未能添加!", 0);
                                 }
                             }
                         }
