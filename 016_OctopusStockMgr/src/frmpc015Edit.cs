@@ -25,6 +25,9 @@ namespace Octopus.StockMgr
     /// </summary>
     public class frmpc015Edit : frmFreeMasterForm
     {
+        // Set while FGetDataFromDataSet or FClearEditControl fills the header: the invoice type and
+        // whole-order discount handlers then leave the rates and discounts of the grid lines alone.
+        private bool m_Loading = false;
         //构造函数
         public frmpc015Edit()
         {
@@ -251,14 +254,17 @@ namespace Octopus.StockMgr
                     edpc01504.MyBar_ID = FMasterGetValue("pc01504");
                     edpc01504.Text = FMasterGetValue("pc01504name");
                     // The stored invoice type is a combo index: 0 普通发票, 1 收据, 2 增值税发票. Setting it
-                    // also fires edpc01505_SelectedIndexChanged.
+                    // fires edpc01505_SelectedIndexChanged, which shows or hides the tax columns;
+                    // with m_Loading set it keeps the stored line rates.
+                    m_Loading = true;
                     edpc01505.SelectedIndex = Convert.ToInt16(FMasterGetValue("pc01505"));
                     edpc01506.Text = FMasterGetValue("pc01506");
                     edpc01507.Text = FMasterGetValue("pc01507");
                     edpc01508.Text = FMasterGetValue("pc01508");
-                    // Setting the whole-order discount fires edpc01509_ValueChanged, which writes
-                    // this value into every grid line's discount and recomputes those lines.
+                    // Setting the whole-order discount fires edpc01509_ValueChanged, which with
+                    // m_Loading set keeps the stored line discounts and prices.
                     edpc01509.Value = Convert.ToInt32(FMasterGetValue("pc01509"));
+                    m_Loading = false;
                     edpc01510.MyBar_Text = FMasterGetValue("pc01510");
                     edpc01513.Text = FMasterGetValue("pc01513");
                     edpc01514.Value = Convert.ToDouble(FMasterGetValue("pc01514"));
@@ -286,7 +292,7 @@ namespace Octopus.StockMgr
                     edpc01527.Text = FMasterGetValue("pc01527");
                     edpc01528.Text = FMasterGetValue("pc01528");
                 }
-                catch (Exception) { }
+                catch (Exception) { m_Loading = false; }
             }
         }
         //新增时界面清空
@@ -308,9 +314,11 @@ namespace Octopus.StockMgr
                 edpc01506.Text = string.Empty;
                 edpc01507.Text = string.Empty;
                 edpc01508.Text = string.Empty;
-                // A whole-order discount of 100 means full price. This also fires
-                // edpc01509_ValueChanged over any lines still in the grid.
+                // A whole-order discount of 100 means full price. m_Loading keeps
+                // edpc01509_ValueChanged off the lines of the receipt still in the grid.
+                m_Loading = true;
                 edpc01509.Value = 100;
+                m_Loading = false;
                 try
                 {
                     // The payment date defaults to today plus CaiGouFK days. For "30" it is 30
@@ -1057,9 +1065,9 @@ namespace Octopus.StockMgr
         //发票类型处理
         private void edpc01505_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Switching to a VAT invoice shows the tax columns and overwrites every line's rate
-            // with StockVAT. Tax and total are not recomputed here. That happens on cell leave or
-            // in FVerifyFieldData.
+            // Switching to a VAT invoice shows the tax columns and, unless m_Loading is set,
+            // overwrites every line's rate with StockVAT. Tax and total are not recomputed here.
+            // That happens on cell leave or in FVerifyFieldData.
             try
             {
                 if (edpc01505.SelectedIndex == 2)
@@ -1069,7 +1077,7 @@ namespace Octopus.StockMgr
                     MyGrid.Columns["pc01611"].Visible = true;
                     // Stops one short of RowCount, like the validation loop, so the grid's last
                     // row keeps its rate.
-                    for (int i = 0; i < MyGrid.RowCount - 1; i++)
+                    for (int i = 0; !m_Loading && i < MyGrid.RowCount - 1; i++)
                     {
                         MyGrid.Rows[i].Cells["pc01608"].Value = Convert.ToInt32(FGeneralSysPrefer("StockVAT", "ps00204"));
                     }
@@ -1181,7 +1189,7 @@ namespace Octopus.StockMgr
                                 Row["pc01619"] = 0;
                                 PMasterds.Tables[PDetailTableName].Rows.Add(Row);
                             }
-                            catch (Exception) { }
+                            catch (Exception) { FMyMessageBox("第" + (i + 1) + "行数据不完整,未能导入!", 0); }
                         }
                     }
                 }
@@ -1285,7 +1293,7 @@ namespace Octopus.StockMgr
                                 Row["pc01619"] = 0;
                                 PMasterds.Tables[PDetailTableName].Rows.Add(Row);
                             }
-                            catch (Exception) { }
+                            catch (Exception) { FMyMessageBox("第" + (i + 1) + "行数据不完整,未能导入!", 0); }
                         }
                     }
                 }
@@ -1294,9 +1302,10 @@ namespace Octopus.StockMgr
         //整单折扣改变
         private void edpc01509_ValueChanged(object sender, EventArgs e)
         {
-            // Runs whenever the whole-order discount changes, including when a record is loaded or
-            // cleared. A value from 0 to 100 is copied to every line but the new row, and
-            // the lines are recomputed.
+            // Runs whenever the whole-order discount changes. When a record is loaded or cleared
+            // (m_Loading) the lines are left alone; otherwise a value from 0 to 100 is copied to
+            // every line but the new row, and the lines are recomputed.
+            if (m_Loading) return;
             if (edpc01509.Value <= 100 && edpc01509.Value >= 0)
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
