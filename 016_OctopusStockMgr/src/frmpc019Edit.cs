@@ -749,7 +749,7 @@ namespace Octopus.StockMgr {
             // total minus already settled. The sum must then equal payable exactly. Example:
             // payable 500 with rows 300 and 200 passes; rows 300 and 150 add to 450 and fail the
             // final check.
-            double sumNo = 0;
+            decimal sumNo = 0;
             for (int i = 0; i < MyGrid.RowCount; i++)
             {
                 // An empty (DBNull) or zero amount fails, so a row added by SBGen1/SBGen2 with its
@@ -783,7 +783,7 @@ namespace Octopus.StockMgr {
 
                 // The unsettled limit is recomputed as pc02009 − pc02007 rather than read from
                 // pc02008; for a row with total 1000 and 400 settled, 600 passes and 601 fails.
-                if (Convert.ToDouble(MyGrid.Rows[i].Cells["pc02005"].Value) > Convert.ToDouble(MyGrid.Rows[i].Cells["pc02009"].Value) - Convert.ToDouble(MyGrid.Rows[i].Cells["pc02007"].Value))
+                if (Convert.ToDecimal(MyGrid.Rows[i].Cells["pc02005"].Value) > Convert.ToDecimal(MyGrid.Rows[i].Cells["pc02009"].Value) - Convert.ToDecimal(MyGrid.Rows[i].Cells["pc02007"].Value))
                 {
                     MyGrid.Rows[i].ErrorText = "本次结算金额不能大于未结算金额!";
                     FMyMessageBox("本次结算金额不能大于未结算金额!", 0);
@@ -795,12 +795,12 @@ namespace Octopus.StockMgr {
                     MyGrid.Rows[i].ErrorText = string.Empty;
                 }
 
-                sumNo += Convert.ToDouble(MyGrid.Rows[i].Cells["pc02005"].Value);
+                sumNo += Convert.ToDecimal(MyGrid.Rows[i].Cells["pc02005"].Value);
             }
 
-            // Compared as doubles with exact equality, so the typed payable amount must match the
+            // Compared as decimals with exact equality, so the typed payable amount must match the
             // row sum to the last digit.
-            if (sumNo != this.edpc01911.Value)
+            if (sumNo != Convert.ToDecimal(this.edpc01911.Value))
             {
                 FMyMessageBox("本次结算金额合计须等于应付金额!", 0);
                 throw (new System.Exception());
@@ -1006,9 +1006,12 @@ namespace Octopus.StockMgr {
                     this.edpc01905Button.Enabled = true;
                     this.edpc01905ClearButton.Enabled = true;
                     // The account is reset to the user's default account each time type 0 or 1 is
-                    // applied, replacing any account picked before.
-                    this.edpc01905.MyBar_ID = FGeneralUser(PUserCode, "pa00319");
-                    this.edpc01905.Text = FGeneralUser(PUserCode, "pa00319name");
+                    // applied to a new payment, replacing any account picked before.
+                    if (base.PMasterStatus == 1)
+                    {
+                        this.edpc01905.MyBar_ID = FGeneralUser(PUserCode, "pa00319");
+                        this.edpc01905.Text = FGeneralUser(PUserCode, "pa00319name");
+                    }
                     this.edpc01906.Enabled = true;
                     this.edpc01906Button.Enabled = true;
                     this.edpc01906ClearButton.Enabled = true;
@@ -1028,8 +1031,11 @@ namespace Octopus.StockMgr {
                     this.edpc01905.Enabled = true;
                     this.edpc01905Button.Enabled = true;
                     this.edpc01905ClearButton.Enabled = true;
-                    this.edpc01905.MyBar_ID = FGeneralUser(PUserCode, "pa00319");
-                    this.edpc01905.Text = FGeneralUser(PUserCode, "pa00319name");
+                    if (base.PMasterStatus == 1)
+                    {
+                        this.edpc01905.MyBar_ID = FGeneralUser(PUserCode, "pa00319");
+                        this.edpc01905.Text = FGeneralUser(PUserCode, "pa00319name");
+                    }
                     this.edpc01906.Enabled = true;
                     this.edpc01906Button.Enabled = true;
                     this.edpc01906ClearButton.Enabled = true;
@@ -1162,6 +1168,7 @@ namespace Octopus.StockMgr {
                         }
                         catch (Exception)
                         {
+                            FMyMessageBox("第" + (i + 1) + "行所选数据不完整,未能导入!", 0);
                         }
                     }
                 }
@@ -1222,6 +1229,7 @@ namespace Octopus.StockMgr {
                         }
                         catch (Exception)
                         {
+                            FMyMessageBox("第" + (i + 1) + "行所选数据不完整,未能导入!", 0);
                         }
                     }
                 }
