@@ -23,6 +23,10 @@ namespace Octopus.StockMgr
 {
     public partial class frmpc027Edit : frmFreeMasterForm
     {
+        // Set while FGetDataFromDataSet or FClearEditControl fills the header: the invoice type,
+        // whole-note discount and refund type handlers then leave the lines' rates and discounts
+        // and the stored account alone.
+        private bool m_Loading = false;
         /// <summary>
         /// Builds the controls only; no table names, queries or data set are assigned, so this form
         /// loads nothing unless the id constructor is used.
@@ -280,15 +284,16 @@ namespace Octopus.StockMgr
                 edpc02704.MyBar_ID = this.FMasterGetValue("pc02704");
                 edpc02704.Text = this.FMasterGetValue("pc02704name");
                 // Assigning SelectedIndex raises edpc02705_SelectedIndexChanged when the index
-                // changes. For index 2, that handler writes the StockVAT preference into every
-                // grid line's tax rate, replacing rates already in the grid.
+                // changes. That handler shows or hides the tax columns; with m_Loading set it
+                // keeps the rates already in the grid.
+                m_Loading = true;
                 this.edpc02705.SelectedIndex = System.Convert.ToInt16(this.FMasterGetValue("pc02705"));
                 edpc02706.Text = this.FMasterGetValue("pc02706");
                 edpc02707.Text = this.FMasterGetValue("pc02707");
                 edpc02708.Text = this.FMasterGetValue("pc02708");
                 // pc02709 is the whole-note discount. A change of value runs
-                // edpc02709_ValueChanged, which copies it into every line's discount and
-                // recomputes the line.
+                // edpc02709_ValueChanged, which with m_Loading set keeps every line's own
+                // discount and price.
                 edpc02709.Value = System.Convert.ToInt32(this.FMasterGetValue("pc02709"));
                 edpc02710.MyBar_ID = this.FMasterGetValue("pc02710");
                 edpc02710.Text = this.FMasterGetValue("pc02710name");
@@ -315,15 +320,16 @@ namespace Octopus.StockMgr
                 edpc02724.Text = this.FMasterGetValue("pc02724");//备注
 
                 // Setting the refund type raises edpc02726_SelectedIndexChanged on change. In
-                // state 0 that handler returns at once; otherwise index 1 replaces the account
-                // with the user's default pa00319.
+                // state 0 that handler returns at once; otherwise it enables or clears the refund
+                // fields, and with m_Loading set index 1 keeps the stored account.
                 edpc02726.SelectedIndex = System.Convert.ToInt16(this.FMasterGetValue("pc02726"));//退款类型
+                m_Loading = false;
                 edpc02727.Text = this.FMasterGetValue("pc02727");//联系手机
                 edpc02728.Text = this.FMasterGetValue("pc02728");//退货地址
                 edpc02729.Text = this.FMasterGetValue("pc02729");     //供应商地址
                 }
                 catch (System.Exception ex)
-                { }
+                { m_Loading = false; }
             }
         }
         #endregion
@@ -353,8 +359,11 @@ namespace Octopus.StockMgr
                 this.edpc02707.Text = string.Empty;  //--联系电话
                 this.edpc02708.Text = string.Empty;  //--传真号码
                 // 100 means no discount: each line price equals its original price (price × 100 ×
-                // 0.01).
+                // 0.01). m_Loading keeps edpc02709_ValueChanged off the lines of the note still in
+                // the grid.
+                m_Loading = true;
                 this.edpc02709.Value = 100;          //--整单折扣
+                m_Loading = false;
                 this.edpc02711.MyBar_ID = string.Empty;//--收款方式
                 this.edpc02711.Text = string.Empty;
                 this.edpc02713.Text = string.Empty;      //票号
@@ -1213,17 +1222,18 @@ namespace Octopus.StockMgr
         {
             try
             {
-                // Switching to VAT shows the tax columns and sets every line's rate to StockVAT,
-                // replacing rates copied from source documents. Tax and total are recomputed on
-                // the next cell leave or at validation, not here. Other types hide the columns and
-                // keep the rates, which FVerifyFieldData then sets to 0.
+                // Switching to VAT shows the tax columns and, unless m_Loading is set, sets every
+                // line's rate to StockVAT, replacing rates copied from source documents. Tax and
+                // total are recomputed on the next cell leave or at validation, not here. Other
+                // types hide the columns and keep the rates, which FVerifyFieldData then sets to 0.
                 if (this.edpc02705.SelectedIndex == 2)
                 {
                     MyGrid.Columns["pc02808"].Visible = true;
                     MyGrid.Columns["pc02810"].Visible = true;
                     MyGrid.Columns["pc02811"].Visible = true;
-                    // Like FVerifyFieldData, this loop stops before the last grid row.
-                    for (int i = 0; i < MyGrid.RowCount - 1; i++)
+                    // Like FVerifyFieldData, this loop stops before the last grid row. While
+                    // m_Loading is set no line rate is changed.
+                    for (int i = 0; !m_Loading && i < MyGrid.RowCount - 1; i++)
                     {
                         MyGrid.Rows[i].Cells["pc02808"].Value = System.Convert.ToInt32(this.FGeneralSysPrefer("StockVAT", "ps00204"));
                     }
@@ -1350,7 +1360,9 @@ namespace Octopus.StockMgr
                                 this.PMasterds.Tables[this.PDetailTableName].Rows.Add(drow);
                             }
                             catch (System.Exception ex)
-                            { }
+                            {
+                                FMyMessageBox("货品[" + System.Convert.ToString(frm.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整,未能引入!", 0);
+                            }
                         }
                     }
                 }
@@ -1447,7 +1459,9 @@ namespace Octopus.StockMgr
                                 this.PMasterds.Tables[this.PDetailTableName].Rows.Add(drow);
                             }
                             catch (System.Exception ex)
-                            { }
+                            {
+                                FMyMessageBox("货品[" + System.Convert.ToString(frm.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整,未能引入!", 0);
+                            }
                         }
                     }
                 }
@@ -1456,11 +1470,13 @@ namespace Octopus.StockMgr
         #endregion
         #region 整单折扣
         /// <summary>
-        /// Applies a new whole-note discount to every line, overwriting discounts typed per line,
+        /// Unless m_Loading is set, applies a new whole-note discount to every line, overwriting discounts typed per line,
         /// and recomputes each. Example: 90 on an original price of 50 gives price 45.
         /// </summary>
         private void edpc02709_ValueChanged(object sender, EventArgs e)
         {
+            if (m_Loading)
+                return;
             // Accepts 0 to 100, while InitializeComponent limits the control to 1 to 100.
             if (edpc02709.Value <= 100 && edpc02709.Value >= 0)
             {
@@ -1590,10 +1606,14 @@ namespace Octopus.StockMgr
                 edpc02710Button.Enabled = true;
                 edpc02710ClearButton.Enabled = true;
 
-                // This replaces any account chosen before the switch; if pa00319 is empty,
-                // FVerifyFieldData asks for an account on save.
-                edpc02710.MyBar_ID = this.FGeneralUser(frmBaseForm.PUserCode, "pa00319");
-                edpc02710.Text = this.FGeneralUser(frmBaseForm.PUserCode, "pa00319name");
+                // This replaces any account chosen before the switch, but not the stored account
+                // of a note being shown (m_Loading); if pa00319 is empty, FVerifyFieldData asks
+                // for an account on save.
+                if (!m_Loading)
+                {
+                    edpc02710.MyBar_ID = this.FGeneralUser(frmBaseForm.PUserCode, "pa00319");
+                    edpc02710.Text = this.FGeneralUser(frmBaseForm.PUserCode, "pa00319name");
+                }
                 edpc02711.Enabled = true;
                 edpc02711Button.Enabled = true;
                 edpc02711ClearButton.Enabled = true;
