@@ -910,7 +910,10 @@ namespace Octopus.StockMgr
 
                                 PMasterds.Tables[PDetailTableName].Rows.Add(dataRow);
                             }
-                            catch (Exception) { }
+                            catch (Exception)
+                            {
+                                FMyMessageBox("单据[" + Convert.ToString(vSelectDialog.MyGrid2.Rows[j].Cells["CodeNo"].Value) + "]货品[" + Convert.ToString(vSelectDialog.MyGrid2.Rows[j].Cells["pa05802"].Value) + "]数据有误，未导入!", 0);
+                            }
                         }
                     }
                 }
@@ -974,7 +977,10 @@ namespace Octopus.StockMgr
 
                                 PMasterds.Tables[PDetailTableName].Rows.Add(dataRow);
                             }
-                            catch (Exception) { }
+                            catch (Exception)
+                            {
+                                FMyMessageBox("单据[" + Convert.ToString(vSelectDialog.MyGrid2.Rows[j].Cells["CodeNo"].Value) + "]货品[" + Convert.ToString(vSelectDialog.MyGrid2.Rows[j].Cells["pa05802"].Value) + "]数据有误，未导入!", 0);
+                            }
                         }
                     }
                 }
