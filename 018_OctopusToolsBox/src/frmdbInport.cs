@@ -239,11 +239,15 @@ namespace Octopus.ToolsBox
         }
 
         /// <summary>
-        /// Switching the data type drops the pairings and the region choice, then rebuilds
-        /// PMasterds and lbDB for the new target table.
+        /// Switching the data type drops the pairings (their sheet columns go back to lBExecl) and
+        /// the region choice, then rebuilds PMasterds and lbDB for the new target table.
         /// </summary>
         private void edDB_SelectedIndexChanged(object sender, EventArgs e)
         {
+            for (int i = 0; i < this.lBPiPei.Items.Count; i++)
+            {
+                this.lBExecl.Items.Add(this.lBPiPei.Items[i].ToString().Split('<')[1].Trim());
+            }
             this.lBPiPei.Items.Clear();
             this.edAddress.Text = string.Empty;
             edAddress.MyBar_ID = string.Empty;
@@ -573,17 +577,19 @@ namespace Octopus.ToolsBox
                 string _ConnectString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path + ";Extended Properties=Excel 8.0";
 
                 //取Sheet1中所有数据
-                OleDbConnection conn = new OleDbConnection(_ConnectString);
-                string sql = "SELECT * FROM [Sheet1$]  ";
+                using (OleDbConnection conn = new OleDbConnection(_ConnectString))
+                {
+                    string sql = "SELECT * FROM [Sheet1$]  ";
 
-                conn.Open();
-                OleDbDataAdapter odda = new OleDbDataAdapter(sql, conn);
-                //执行
-                odda.Fill(ds, "Execl");
+                    conn.Open();
+                    using (OleDbDataAdapter odda = new OleDbDataAdapter(sql, conn))
+                    {
+                        //执行
+                        odda.Fill(ds, "Execl");
 
-                conn.Close();
-                odda.Dispose();
-                conn.Dispose();
+                        conn.Close();
+                    }
+                }
                 return ds;
             }
             catch
