@@ -695,7 +695,7 @@ namespace Octopus.Common.BaseForm
             {
                 MyGrid.DisplayedColumnCount(true);
                 m_myTable = new DataTable();
-                m_myTable.Columns.Add("index");
+                m_myTable.Columns.Add("index", typeof(int));
                 m_myTable.Columns.Add("value");
 
                 DataRow m_myRow = null;
@@ -1230,8 +1230,8 @@ namespace Octopus.Common.BaseForm
 
                 string m_value = FMasterGetValue(PMasterCheckField);
                 // A blank check value counts as 0, not approved, so approve stays enabled and
-                // revoke is disabled.
-                PMasterCheckStatus = int.Parse(string.IsNullOrEmpty(m_value) ? "0" : m_value);
+                // revoke is disabled; the texts 未审核 and 已审核 count as 0 and 1.
+                PMasterCheckStatus = int.Parse(string.IsNullOrEmpty(m_value) || m_value == "未审核" ? "0" : m_value == "已审核" ? "1" : m_value);
                 if (FGetSystemRight("SystemCheck") < 1)
                 {
                     SBCheckOne.Enabled = false;
