@@ -40,6 +40,7 @@ namespace Octopus.BaseDoc
             if (PMasterStatus == 1)
             {
                 string parentId = FMasterGetValue(PMasterKeyFields);
+                string parentName = FMasterGetValue("pa05302");
                 PMasterid = edpa05305.Text.Trim();
                 FMasterSetValue("pa05301", PMasterid);
                 FMasterSetValue("pa05302", edpa05302.Text.Trim());
@@ -52,7 +53,7 @@ namespace Octopus.BaseDoc
                 else
                 {
                     FMasterSetValue("pa05303", parentId);
-                    FMasterSetValue("pa05303name", edpa05303.Text.Trim());
+                    FMasterSetValue("pa05303name", parentName);
                     FMasterSetValue("pa05304", FMasterGetValue("pa05304") + PMasterid);
                 }
                 FMasterSetValue("pa05305", edpa05305.Text.Trim());
