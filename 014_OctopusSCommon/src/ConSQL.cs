@@ -20,15 +20,14 @@ namespace Octopus.SCommon
         {
             using (rwXML SearchRWXML = new rwXML())
             {
-                constring = "data source="
-                    + SearchRWXML.GetXmlFileValue(this.XMLPath, "ServerIP")
-                    + ";initial catalog="
-                    + SearchRWXML.GetXmlFileValue(this.XMLPath, "DbName") + ";"
-                    + "User ID="
-                    + SearchRWXML.GetXmlFileValue(this.XMLPath, "LogUser")
-                    + ";Password="
-                    + SearchRWXML.GetXmlFileValue(this.XMLPath, "LogPassword")
-                    + ";Connect Timeout=15;";
+                constring = new SqlConnectionStringBuilder
+                {
+                    DataSource = SearchRWXML.GetXmlFileValue(this.XMLPath, "ServerIP"),
+                    InitialCatalog = SearchRWXML.GetXmlFileValue(this.XMLPath, "DbName"),
+                    UserID = SearchRWXML.GetXmlFileValue(this.XMLPath, "LogUser"),
+                    Password = SearchRWXML.GetXmlFileValue(this.XMLPath, "LogPassword"),
+                    ConnectTimeout = 15
+                }.ConnectionString;
             }
             conn = new SqlConnection(constring); 
         }

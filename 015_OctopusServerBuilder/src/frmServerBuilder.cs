@@ -232,11 +232,8 @@ namespace Octopus.ServerBuilder
                     string _ConPW = XMLConf.GetXmlFileValue(strXMLPath, "LogPassword");
 
                     //连接字符串
-                    PconStudioStr = " Data Source=" + PserverIp +
-                                    ";Persist Security Info=False;Initial Catalog=" + _ConDB + "; ";
-
-                    PconStudioStr += " User ID=" + _ConUser + ";Password=" + _ConPW +
-                                        ";Pooling=true;Connect Timeout=15; ";
+                    PconStudioStr = new System.Data.SqlClient.SqlConnectionStringBuilder { DataSource = PserverIp, PersistSecurityInfo = false, InitialCatalog = _ConDB,
+                                        UserID = _ConUser, Password = _ConPW, Pooling = true, ConnectTimeout = 15 }.ConnectionString;
 
                     lbip.Text = PserverIp;
                     lbport.Text = PserverPort;
