@@ -107,18 +107,24 @@ namespace Octopus.TorviRo
                 this.edOrderDept.Text = this.FMasterGetValue("pt02405name");
                 this.edOrderDate.Text = this.FMasterGetValue("pt02407");
                 this.edpt02404.Text = this.FMasterGetValue("pt02404name");
-                this.edpt02406.Value = Convert.ToDouble(this.FMasterGetValue("pt02406"));
+                this.edpt02406.Value = ToDoubleOrZero(this.FMasterGetValue("pt02406"));
                 // N2 adds group separators and two decimals, so 12345.6 shows as 12,345.60, in the
                 // current culture's format.
-                this.edpt0240601.Text = "累计结算金额:【"+string.Format("{0:N2}", Convert.ToDouble(this.FMasterGetValue("allmoney")))+"元】 ";
-                this.edpt0240602.Text = "累计已缴金额:【" + string.Format("{0:N2}", Convert.ToDouble(this.FMasterGetValue("paymoney"))) + "元】 ";
-                this.edpt0240603.Text = "累计未缴金额:【" + string.Format("{0:N2}", Convert.ToDouble(this.FMasterGetValue("willmoney"))) + "元】 ";
+                this.edpt0240601.Text = "累计结算金额:【"+string.Format("{0:N2}", ToDoubleOrZero(this.FMasterGetValue("allmoney")))+"元】 ";
+                this.edpt0240602.Text = "累计已缴金额:【" + string.Format("{0:N2}", ToDoubleOrZero(this.FMasterGetValue("paymoney"))) + "元】 ";
+                this.edpt0240603.Text = "累计未缴金额:【" + string.Format("{0:N2}", ToDoubleOrZero(this.FMasterGetValue("willmoney"))) + "元】 ";
             }
             catch (Exception)
             {
             }
             this.PTitleName = "POS收银员入款单";
             this.PReportField = "POS收银员入款单";
+        }
+
+        private static double ToDoubleOrZero(string s)
+        {
+            double d;
+            return double.TryParse(s, out d) ? d : 0;
         }
 
         protected override void FClearEditControl(int d_Section)
