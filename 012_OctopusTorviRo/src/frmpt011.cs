@@ -247,7 +247,7 @@ namespace Octopus.TorviRo
 			{
 				PFilterStr = "1=1";
 			}
-			this.PMasterSelectString=" exec oppt011_select '" + PFilterStr +"' ";
+			this.PMasterSelectString=" exec oppt011_select '" + PFilterStr.Replace("'", "''") +"' ";
 			//标题
 			this.PTitleName="零售店资料";
 			//查询字段

@@ -251,7 +251,7 @@ namespace Octopus.TorviRo
 			{
 				PFilterStr = "1=1";
 			}
-			this.PMasterSelectString=" exec oppt014_select '" + PFilterStr +"' ";
+			this.PMasterSelectString=" exec oppt014_select '" + PFilterStr.Replace("'", "''") +"' ";
 			//标题
 			this.PTitleName="会员卡类别";
 			//查询字段

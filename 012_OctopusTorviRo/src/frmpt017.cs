@@ -247,7 +247,7 @@ namespace Octopus.TorviRo
 			{
 				PFilterStr = "1=1";
 			}
-			this.PMasterSelectString=" exec oppt017_select '" + PFilterStr +"' ";
+			this.PMasterSelectString=" exec oppt017_select '" + PFilterStr.Replace("'", "''") +"' ";
 			//标题
 			this.PTitleName="会员卡充值";
 			//查询字段
