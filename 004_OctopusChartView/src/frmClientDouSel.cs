@@ -282,34 +282,26 @@ namespace Octopus.ChartView
         #region ==========================================内部方法
         private void FViewTreeOne(DevComponents.AdvTree.Node clnNode)
         {
-
-            // The foreach over clnNode.Nodes stays valid because only the children of cln are
-            // moved, never cln itself.
-            foreach (DevComponents.AdvTree.Node cln in clnNode.Nodes)
+            // Each child is judged by its own Tag. A leaf (non-empty Tag) moves to Snode, replacing
+            // any node of the same Name already in treeTwo; a category is recursed into. Moving
+            // cln relies on Nodes.Add detaching it from clnNode, so the same index then holds the
+            // next child.
+            int i = 0;
+            while (i < clnNode.Nodes.Count)
             {
-                // Only the first child's Tag is tested. If it is non-empty, all children of cln
-                // move as a group; otherwise the method recurses into cln, which does nothing for
-                // a node without children.
-                if (cln.HasChildNodes && cln.Nodes[0].Tag.ToString()!="")
+                DevComponents.AdvTree.Node cln = clnNode.Nodes[i];
+                if (cln.Tag.ToString() != "")
                 {
-                    // This loop ends only because adding cln.Nodes[0] to Snode detaches it from
-                    // cln, so the child count drops by one on each pass.
-                    while (cln.HasChildNodes)
+                    if (treeTwo.FindNodeByName(cln.Name) != null)
                     {
-                        if (treeTwo.FindNodeByName(cln.Nodes[0].Tag.ToString()) == null)
-                        {
-                            Snode.Nodes.Add(cln.Nodes[0]);
-                        }
-                        else
-                        {
-                            treeTwo.FindNodeByName(cln.Nodes[0].Tag.ToString()).Remove();
-                            Snode.Nodes.Add(cln.Nodes[0]);                            
-                        }
+                        treeTwo.FindNodeByName(cln.Name).Remove();
                     }
+                    Snode.Nodes.Add(cln);
                 }
                 else
                 {
                     FViewTreeOne(cln);
+                    i++;
                 }
             }
         }

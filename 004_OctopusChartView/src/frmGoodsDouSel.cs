@@ -645,35 +645,26 @@ namespace Octopus.ChartView
         /// </summary>
         private void FViewTreeOne(DevComponents.AdvTree.Node clnNode)
         {
-
-            // A child whose first child has a non-empty Tag has all of its children moved to
-            // Snode. Any other child is searched one level deeper. Only grandchildren move here,
-            // so the collection being enumerated is never changed.
-            foreach (DevComponents.AdvTree.Node tNode in clnNode.Nodes)
+            // Each child is judged by its own Tag. A leaf (non-empty Tag) moves to Snode, replacing
+            // any node of the same Name already in treeTwo; a category is recursed into. Moving
+            // tNode relies on Nodes.Add detaching it from clnNode, so the same index then holds the
+            // next child.
+            int i = 0;
+            while (i < clnNode.Nodes.Count)
             {
-                if (tNode.HasChildNodes && tNode.Nodes[0].Tag.ToString() != "")
+                DevComponents.AdvTree.Node tNode = clnNode.Nodes[i];
+                if (tNode.Tag.ToString() != "")
                 {
-                    // The loop relies on each Add taking Nodes[0] out of tNode. Otherwise
-                    // HasChildNodes would stay true.
-                    while (tNode.HasChildNodes)
+                    if (treeTwo.FindNodeByName(tNode.Name) != null)
                     {
-                        // The lookup name is the child's Tag, which is its parent's NodeID. So a
-                        // treeTwo node named after that parent is dropped before the child is
-                        // added.
-                        if (treeTwo.FindNodeByName(tNode.Nodes[0].Tag.ToString()) == null)
-                        {
-                            Snode.Nodes.Add(tNode.Nodes[0]);
-                        }
-                        else
-                        {
-                            treeTwo.FindNodeByName(tNode.Nodes[0].Tag.ToString()).Remove();
-                            Snode.Nodes.Add(tNode.Nodes[0]);
-                        }
+                        treeTwo.FindNodeByName(tNode.Name).Remove();
                     }
+                    Snode.Nodes.Add(tNode);
                 }
                 else
                 {
                     FViewTreeOne(tNode);
+                    i++;
                 }
             }
         }
