@@ -287,9 +287,10 @@ namespace Octopus.InvestQuery
                 }
                 MyGrid.Columns[PMasterKeyFields].Visible = false;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 MyGrid.BindData(null, null);
+                FMyMessageBox("加载数据失败!" + ex.Message, 0);
             }
         }
 

@@ -237,9 +237,10 @@ namespace Octopus.InvestQuery
 
                 MyGrid.Columns[this.PMasterKeyFields].Visible = false;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 this.MyGrid.BindData(null, null);
+                FMyMessageBox("加载数据失败!" + ex.Message, 0);
             }
         }
 
