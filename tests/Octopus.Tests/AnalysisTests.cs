@@ -198,6 +198,29 @@ namespace Octopus.Tests
         }
 
         [Fact]
+        public void Supplier_picker_adds_all_suppliers_and_no_region()
+        {
+            Sql("insert into oppa050 (pa05001,pa05002,pa05003) values ('T04R2',N'分析子地区','T04R')");
+            Sql("insert into oppa057 (pa05701,pa05702,pa05703,pa05706,pa05725,pa05727,pa05728) values ('T04S2','T04S2',N'分析子供应商','T04R2',1,0,0)");
+            try
+            {
+                using (frmSupplierDouSel f = new frmSupplierDouSel())
+                {
+                    f.Show();
+                    Call(f, "btnAddAll_Click", null, EventArgs.Empty);
+                    Assert.Contains(f.Snode.Nodes, n => n.Name == "T04S");
+                    Assert.Contains(f.Snode.Nodes, n => n.Name == "T04S2");
+                    Assert.DoesNotContain(f.Snode.Nodes, n => n.Tag.ToString() == "");
+                }
+            }
+            finally
+            {
+                Sql("delete from oppa057 where pa05701='T04S2'");
+                Sql("delete from oppa050 where pa05001='T04R2'");
+            }
+        }
+
+        [Fact]
         public void Chart_prints_only_for_a_licensed_server()
         {
             frmChartViewForm f = new frmYearTimeSale();

@@ -198,6 +198,22 @@ namespace Octopus.Tests
             Assert.Equal(new object[] { "改名货品", 500, 20 }, g.ItemArray);
         }
 
+        // 核算客户 (pa05724) has no visible box on the supplier edit form; an edit keeps what is stored, an unset flag saves as 0.
+        [Theory]
+        [InlineData("T11S1", "1", 1)]
+        [InlineData("T11S0", "null", 0)]
+        public void Supplier_edit_keeps_its_stored_settlement_flag(string id, string stored, int saved)
+        {
+            Sql("delete from oppa057 where pa05701='" + id + "' insert into oppa057 (pa05701,pa05702,pa05703,pa05724,pa05725,pa05729) values ('" + id + "','" + id + "',N'核算供应商'," + stored + ",1,0)");
+            using (frmpa057WithTree f = Open(new frmpa057WithTree()))
+            {
+                f.MyTree.SelectedNode = f.Pnode;
+                f.PMasterBS.Position = f.PMasterBS.Find("pa05701", id);
+                Answering(() => Call(f, "FEditData"), e => { Set(e, "edpa05703", "改名供应商"); Call(e, "FSaveData", false); return DialogResult.OK; });
+            }
+            Assert.Equal(new object[] { "改名供应商", saved }, Sql("select pa05703,pa05724 from oppa057 where pa05701='" + id + "'").Rows[0].ItemArray);
+        }
+
         [Theory]
         [InlineData(typeof(frmpa056), "edpa05606")]
         [InlineData(typeof(frmpa057WithTree), "edpa05729")]

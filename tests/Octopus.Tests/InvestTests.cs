@@ -237,6 +237,23 @@ namespace Octopus.Tests
             }
         }
 
+        // Batch approval of the ticked bill while the list shows it alone (as a query leaves it): that bill is approved, no other.
+        [Fact]
+        public void Batch_approval_in_a_filtered_list_approves_the_ticked_bill()
+        {
+            using (frmpjListForm f = Open(new frmpj011()))
+            {
+                string one = Save(f, 1, 7m), two = Save(f, 1, 8m);
+                string id = one.Equals(f.PMasterds.Tables[f.PMasterTableName].Rows[0][f.PMasterKeyFields]) ? two : one, other = id == one ? two : one;
+                f.PMasterBS.Filter = f.PMasterKeyFields + "='" + id + "'";
+                f.MyGrid.Rows[0].Cells["checkbox"].Value = true;
+                Dialogs(() => Call(f, "btniCheckSel_Click", null, EventArgs.Empty));
+                Func<string, int> status = b => Convert.ToInt32(Scalar("select " + f.PMasterCheckField + " from " + f.PMasterTableName + " where " + f.PMasterKeyFields + "='" + b + "'"));
+                Assert.Equal(1, status(id));
+                Assert.NotEqual(1, status(other));
+            }
+        }
+
         [Theory]
         [InlineData(typeof(frmpj011), "1520201", "")]
         [InlineData(typeof(frmpj015), "1520202", "")]

@@ -374,6 +374,22 @@ namespace Octopus.Tests
             finally { AdminCheck(false); Done(f); }
         }
 
+        [Fact]
+        public void ItemPrice_SavesTheRateAsThePercentagePaid_AsTheScanDoes()
+        {
+            frmPOSBuilder f = Till();
+            try
+            {
+                Scan(f);
+                string no = Text(f, "edCodeNo");
+                Pick(f);
+                using (new Dialogs()) Key(f, Keys.Oemtilde, "6");
+                Pay(f, Keys.F2);
+                Assert.Equal(60m, Convert.ToDecimal(Scalar("select pt02106 from oppt021 where pt02102='" + Bill(no)["pt02001"] + "'")));
+            }
+            finally { Done(f); }
+        }
+
         // ---- payment
 
         [Fact]
@@ -672,6 +688,34 @@ namespace Octopus.Tests
                 Assert.Equal(10m, Convert.ToDecimal(Bill(no)["pt02011"]));
                 Assert.DoesNotContain(no, File.ReadAllText(temp + "POSDataSet.Xml"));
                 Assert.Equal("", File.ReadAllText(temp + "POSDataSet1.Xml"));
+            }
+            finally { Done(f); frmBaseForm.PConnectionString = fx.ConnectionString("IM2PRJDB"); }
+        }
+
+        [Fact]
+        public void Offline_SaleStaysQueued_WhenTheUploadFails_AndGoesUpOnTheNextTry()
+        {
+            frmPOSBuilder f = Till(0);
+            try
+            {
+                Scan(f);
+                string no = Text(f, "edCodeNo");
+                Pay(f, Keys.F2);
+                Set(f, "PSqlCon", fx.ConnectionString("IM2NODB")); // the server's database is not reachable
+                frmBaseForm.PConn = null;
+                using (Dialogs d = new Dialogs())
+                {
+                    Key(f, Keys.Insert);
+                    Assert.True(d.Said("数据提交失败!"));
+                }
+                frmBaseForm.PConn = null;
+                frmBaseForm.PConnectionString = fx.ConnectionString("IM2PRJDB");
+                using (Dialogs d = new Dialogs())
+                {
+                    Key(f, Keys.Insert);
+                    Assert.True(d.Said("数据提交成功!"));
+                }
+                Assert.Equal(10m, Convert.ToDecimal(Bill(no)["pt02011"]));
             }
             finally { Done(f); frmBaseForm.PConnectionString = fx.ConnectionString("IM2PRJDB"); }
         }

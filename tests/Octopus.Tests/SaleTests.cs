@@ -526,5 +526,39 @@ namespace Octopus.Tests
                 Assert.IsType<frmActiveBox>(gate);
             }
         }
+
+        [Fact]
+        public void Receipt_edited_keeps_its_own_account()
+        {
+            using (frmSaleListForm p = Open(new frmpx019()))
+            {
+                string id = Enter(p, 0, "px01904", 1, "px01905", Acct, "px01910", 20m, "px01911", 0m, "px01912", 100, "px01913", 0m, "px01914", 20m, "px01929", 0m);
+                using (frmFreeMasterForm e = EditForm(p, id))
+                {
+                    Call(e, "FGetDataFromDataSet", 1);
+                    Dialogs(() => Call(e, "FEditData"));
+                    Assert.Equal(Acct, Field<myTextBoxXWithButton>(e, "edpx01905").MyBar_ID);
+                    using (global::Octopus.Tests.Dialogs d = new global::Octopus.Tests.Dialogs())
+                        Assert.True((bool)Call(e, "FSaveData", false), string.Join("|", d.Messages));
+                }
+                Assert.Equal(Acct, Scalar("select px01905 from oppx019 where px01901='" + id + "'"));
+            }
+        }
+
+        [Fact]
+        public void New_return_does_not_keep_the_price_type_of_the_return_shown_before()
+        {
+            using (frmSaleListForm f = Open(new frmpx027()))
+            {
+                string id = Enter(f, 1, "px02705", 1, "px02709", 100, "px02710", "T13P");
+                using (frmFreeMasterForm e = EditForm(f, id))
+                {
+                    Call(e, "FGetDataFromDataSet", 1);
+                    Assert.Equal("T13P", Field<myTextBoxXWithButton>(e, "edpx02710").MyBar_ID);
+                    Call(e, "FClearEditControl", 1);
+                    Assert.Equal("", Field<myTextBoxXWithButton>(e, "edpx02710").MyBar_ID);
+                }
+            }
+        }
     }
 }

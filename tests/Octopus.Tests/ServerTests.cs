@@ -393,6 +393,88 @@ namespace Octopus.Tests
             }
         }
 
+        // The user clicks one book, then moves to another with the keyboard: edit and delete take the highlighted one.
+        [Fact]
+        public void AgentMgr_EditsAndDeletesTheHighlightedBook_NotTheOneClickedBefore()
+        {
+            ConSQL con = SysDb();
+            con.QueryNonQuery("insert into sdey001 values ('S96','先点帐套','1','127.0.0.1',0,'IM2PRJDB','sa','sa',168,1)");
+            con.QueryNonQuery("insert into sdey001 values ('S97','后移帐套','1','127.0.0.1',0,'IM2PRJDB','sa','sa',168,1)");
+            string edited = null;
+            try
+            {
+                WithSettings(() =>
+                {
+                    using (Dialogs d = new Dialogs())
+                    {
+                        d.On<frmServerLogin>(Login);
+                        d.On<frmAgentMgr>(m =>
+                        {
+                            SelectBook(m, "S96");
+                            DataGridView grid = (DataGridView)Get(m, "MyGrid");
+                            grid.CurrentCell = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ey00101"].Value.Equals("S97")).Cells["ey00101"];
+                            d.On<frmAgentMgrEdit>(e =>
+                            {
+                                edited = Ctl(e, "txtAgentName").Text;
+                                e.Close();
+                            });
+                            Click(m, "SBEdit_Click");
+                            Click(m, "SBDel_Click");
+                            m.Close();
+                        });
+                        using (frmAgentMgr mgr = new frmAgentMgr())
+                            mgr.ShowDialog();
+                        Assert.Equal(new[] { "数据未保存，您是否确定退出?", "您是否确定删除帐套[后移帐套]?" }, d.Messages);
+                    }
+                });
+                Assert.Equal("后移帐套", edited);
+                Assert.Equal(new[] { "S96" }, SysDb().QueryDataset("select ey00101 from sdey001 where ey00101 in ('S96','S97')").Tables[0].Rows.Cast<DataRow>().Select(r => r[0]));
+            }
+            finally
+            {
+                con.QueryNonQuery("delete from sdey001 where ey00101 in ('S96','S97')");
+            }
+        }
+
+        // Without the bundled prjdb.bak no database is made: the save stops there and writes no book row.
+        [Fact]
+        public void AgentMgr_AddWithoutTheBookBackup_SavesNoBook()
+        {
+            string bak = (Base + @"IM2ServerDB\prjdb.bak").Replace('\\', '/');
+            bool moved = File.Exists(bak);
+            if (moved) File.Move(bak, bak + ".aside");
+            try
+            {
+                WithSettings(() =>
+                {
+                    using (Dialogs d = new Dialogs())
+                    {
+                        d.On<frmServerLogin>(Login);
+                        d.On<frmAgentMgr>(m =>
+                        {
+                            d.On<frmAgentMgrEdit>(e =>
+                            {
+                                Ctl(e, "txtAgentName").Text = "无备份帐套";
+                                Click(e, "btnSave_Click");
+                                e.Close();
+                            });
+                            Click(m, "SBAdd_Click");
+                            m.Close();
+                        });
+                        using (frmAgentMgr mgr = new frmAgentMgr())
+                            mgr.ShowDialog();
+                        Assert.Equal(new[] { "新帐套创建失败!", "数据未保存，您是否确定退出?" }, d.Messages);
+                    }
+                });
+                Assert.Equal(0, SysDb().QueryDataset("select * from sdey001 where ey00102='无备份帐套'").Tables[0].Rows.Count);
+            }
+            finally
+            {
+                SysDb().QueryNonQuery("delete from sdey001 where ey00102='无备份帐套'");
+                if (moved) File.Move(bak + ".aside", bak);
+            }
+        }
+
         [Fact]
         public void AgentMgr_BacksUpRestoresAndEmptiesABook()
         {
