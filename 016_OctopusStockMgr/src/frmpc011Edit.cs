@@ -21,6 +21,9 @@ namespace Octopus.StockMgr
 {
     public partial class frmpc011Edit : frmFreeMasterForm
     {
+        // Set while FGetDataFromDataSet or FClearEditControl fills the header: the order-wide
+        // discount handler then leaves the discounts and prices of the grid lines alone.
+        private bool m_Loading = false;
         public bool isAddNew;
         /// <summary>
         /// Finished flag read from the loaded master row, and -1 until FGetDataFromDataSet runs.
@@ -319,7 +322,9 @@ namespace Octopus.StockMgr
                     edpc01106.Text = this.FMasterGetValue("pc01106");
                     edpc01107.MyBar_Text = this.FMasterGetValue("pc01107");
                     edpc01108.Text = this.FMasterGetValue("pc01108");
+                    m_Loading = true;
                     edpc01109.Value = Convert.ToInt32(this.FMasterGetValue("pc01109"));
+                    m_Loading = false;
                     // A stored 0 means terminated, so the box is ticked for 0 and cleared for any
                     // other value. FSendDataToDataSet writes the same mapping back.
                     edpc01110.Checked = Convert.ToInt16(this.FMasterGetValue("pc01110")) == 0 ? true : false;
@@ -359,6 +364,7 @@ namespace Octopus.StockMgr
                 }
                 catch (Exception)
                 {
+                    m_Loading = false;
                 }
             }
         }
@@ -393,8 +399,10 @@ namespace Octopus.StockMgr
 
                 edpc01108.Text = string.Empty;
                 // A discount of 100 leaves prices unchanged, since unit price = original price ×
-                // discount / 100.
+                // discount / 100. m_Loading keeps the lines of the order still in the grid.
+                m_Loading = true;
                 edpc01109.Value = 100;
+                m_Loading = false;
                 edpc01110.Checked = false;
                 // The current user becomes the salesperson only when their pa00609 value is "1"
                 // after trimming. Otherwise the salesperson fields are emptied.
@@ -586,12 +594,13 @@ namespace Octopus.StockMgr
 
         /// <summary>
         /// Pushes the order-wide discount into every grid line and recomputes that line's amounts,
-        /// replacing any per-line discount. Values outside 0 to 100 change nothing. For example,
-        /// price 50, quantity 4, tax 13 and discount 80 give unit price 40, amount 160, tax 20.8
-        /// and total 180.8.
+        /// replacing any per-line discount. Values outside 0 to 100, and any value set while
+        /// m_Loading is set, change nothing. For example, price 50, quantity 4, tax 13 and
+        /// discount 80 give unit price 40, amount 160, tax 20.8 and total 180.8.
         /// </summary>
         private void edpc01109_ValueChanged(object sender, EventArgs e)
         {
+            if (m_Loading) return;
             if (edpc01109.Value <=100 && edpc01109.Value>=0)
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)

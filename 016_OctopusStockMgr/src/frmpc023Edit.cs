@@ -22,6 +22,9 @@ namespace Octopus.StockMgr
 {
     public partial class frmpc023Edit : frmFreeMasterForm
     {
+        // Set while FGetDataFromDataSet or FClearEditControl fills the header: the invoice type and
+        // discount handlers then leave the rates and discounts of the grid lines alone.
+        private bool m_Loading = false;
         /// <summary>
         /// Only builds the controls; none of the table names, keys or query strings that the id
         /// constructor sets are assigned here.
@@ -316,8 +319,9 @@ namespace Octopus.StockMgr
                     edpc02304.Text = FMasterGetValue("pc02304name");
 
                     // Assigning SelectedIndex raises edpc02305_SelectedIndexChanged when the index
-                    // actually changes. That handler shows or hides the tax columns and, for index
-                    // 2, writes the StockVAT rate into every grid row but the last.
+                    // actually changes. That handler shows or hides the tax columns; with m_Loading
+                    // set it keeps the rates of the grid rows.
+                    m_Loading = true;
                     edpc02305.SelectedIndex = Convert.ToInt16(FMasterGetValue("pc02305"));
                     
                     edpc02306.Text = FMasterGetValue("pc02306");
@@ -325,6 +329,7 @@ namespace Octopus.StockMgr
                     edpc02308.Text = FMasterGetValue("pc02308");
                     
                     edpc02309.Value = Convert.ToInt32(FMasterGetValue("pc02309"));
+                    m_Loading = false;
                     
                     edpc02310.MyBar_ID = FMasterGetValue("pc02310");
                     edpc02310.Text = FMasterGetValue("pc02310name");
@@ -360,7 +365,7 @@ namespace Octopus.StockMgr
                     edpc02327.Text = FMasterGetValue("pc02327");
                     edpc02328.Text = FMasterGetValue("pc02328");
                 }
-                catch (Exception) { }
+                catch (Exception) { m_Loading = false; }
             }
             #endregion
         }
@@ -398,7 +403,10 @@ namespace Octopus.StockMgr
                 
                 // A discount of 100 makes unit price equal original price, since price × 100 ×
                 // 0.01 = price. It also satisfies the 1–100 range that FVerifyFieldData enforces.
+                // m_Loading keeps the lines of the receipt still in the grid.
+                m_Loading = true;
                 edpc02309.Value = 100;
+                m_Loading = false;
                 
                 edpc02310.MyBar_ID = FGeneralUser(frmBaseForm.PUserCode, "pa00319");
                 edpc02310.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00319name");
@@ -1300,11 +1308,11 @@ namespace Octopus.StockMgr
         #endregion
 
         /// <summary>
-        /// Switching to index 2 shows the tax columns and writes the StockVAT preference into the
-        /// rate of every row but the last. Tax and total are recomputed only later, by
-        /// FGridCellLeave on an input cell or by FVerifyFieldData. Switching away only hides the
-        /// columns, and FVerifyFieldData sets the rates to 0 at save. A StockVAT value that is not
-        /// an integer throws into the empty catch.
+        /// Switching to index 2 shows the tax columns and, unless m_Loading is set, writes the
+        /// StockVAT preference into the rate of every row but the last. Tax and total are
+        /// recomputed only later, by FGridCellLeave on an input cell or by FVerifyFieldData.
+        /// Switching away only hides the columns, and FVerifyFieldData sets the rates to 0 at save.
+        /// A StockVAT value that is not an integer throws into the empty catch.
         /// </summary>
         private void edpc02305_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1316,7 +1324,7 @@ namespace Octopus.StockMgr
                     MyGrid.Columns["pc02410"].Visible = true;
                     MyGrid.Columns["pc02411"].Visible = true;
 
-                    for (int i = 0; i < MyGrid.RowCount - 1; i++)
+                    for (int i = 0; !m_Loading && i < MyGrid.RowCount - 1; i++)
                     {
                         MyGrid.Rows[i].Cells["pc02408"].Value = Convert.ToInt32(FGeneralSysPrefer("StockVAT", "ps00204")); 
                         
@@ -1365,7 +1373,7 @@ namespace Octopus.StockMgr
                             m_isIn = false;
 
                             // The try covers both the duplicate scan and the row build. A picked
-                            // row whose cells fail to convert is skipped with no message, while
+                            // row whose cells fail to convert is skipped with a message, while
                             // the other picked rows are still processed.
                             try
                             {
@@ -1445,7 +1453,7 @@ namespace Octopus.StockMgr
 
 
                             }
-                            catch (System.Exception) { }
+                            catch (System.Exception) { FMyMessageBox("第" + (n + 1) + "行所选数据不完整,未能导入!", 0); }
 
                         }
                     }
@@ -1569,7 +1577,7 @@ namespace Octopus.StockMgr
 
 
                             }
-                            catch (System.Exception) { }
+                            catch (System.Exception) { FMyMessageBox("第" + (n + 1) + "行所选数据不完整,未能导入!", 0); }
 
                         }
                     }
@@ -1581,13 +1589,14 @@ namespace Octopus.StockMgr
 
         /// <summary>
         /// Copies the header discount into every line and recomputes unit price, amount, tax and
-        /// total with the chain FVerifyFieldData uses. Values outside 0–100 leave the lines
-        /// untouched. All RowCount rows but the new row are walked. A row whose values fail to
-        /// convert keeps the new discount but its old amounts. Example: changing 100 to 90 turns a
-        /// price of 20 into a unit price of 18.
+        /// total with the chain FVerifyFieldData uses. Values outside 0–100, and values set while
+        /// m_Loading is set, leave the lines untouched. All RowCount rows but the new row are
+        /// walked. A row whose values fail to convert keeps the new discount but its old amounts.
+        /// Example: changing 100 to 90 turns a price of 20 into a unit price of 18.
         /// </summary>
         private void edpc02309_ValueChanged(object sender, EventArgs e)
         {
+            if (m_Loading) return;
             if (edpc02309.Value <= 100 && edpc02309.Value >= 0)
             {
                 for (int i = 0; i < MyGrid.RowCount; i++)
