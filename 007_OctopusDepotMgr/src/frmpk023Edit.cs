@@ -796,7 +796,7 @@ namespace Octopus.DepotMgr
                             // existing grid rows, so an earlier duplicate cannot suppress a later,
                             // different requisition line.
                             blFlag = false;
-                            // Errors while reading or adding one ticked row are swallowed. That
+                            // Errors while reading or adding one ticked row are reported. That
                             // row is skipped and the loop goes on with the next one.
                             try
                             {
@@ -840,7 +840,7 @@ namespace Octopus.DepotMgr
                                 dr["pk02411"] = Convert.ToString(TempOctopusForm.MyGrid2.Rows[i].Cells["pk02009"].Value);
                                 PMasterds.Tables[PDetailTableName].Rows.Add(dr);
                             }
-                            catch (Exception) { ;}
+                            catch (Exception) { FMyMessageBox("第" + (i + 1) + "行所选数据不完整,未能导入!", 0); }
                         }                        
                     }
                 }

@@ -922,9 +922,9 @@ namespace Octopus.DepotMgr
                         if ((bool)_frm.MyGrid2.Rows[i].Cells["选择"].Value == true)
                         {
                             _isExist = false;
-                            // Any failure while checking or copying one row lands in the empty
-                            // catch, so that row is skipped and the loop moves on to the next
-                            // selection.
+                            // Any failure while checking or copying one row lands in the catch,
+                            // which reports it; that row is skipped and the loop moves on to the
+                            // next selection.
                             try
                             {
                                 // A source line already referenced by a grid row through pk04008
@@ -974,7 +974,7 @@ namespace Octopus.DepotMgr
                                 this.PMasterds.Tables[this.PDetailTableName].Rows.Add(_dr);
                             }
                             catch (Exception)
-                            { }
+                            { this.FMyMessageBox("第" + (i + 1) + "行所选数据不完整,未能导入!", 0); }
                         }
                     }
                 }
