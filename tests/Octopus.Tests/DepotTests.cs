@@ -316,6 +316,26 @@ namespace Octopus.Tests
             }
         }
 
+        // A stock count of 0 for one goods (its whole book quantity lost) is saved with that loss.
+        [Fact]
+        public void Stock_count_of_zero_is_saved_as_the_loss_of_the_book_quantity()
+        {
+            using (frmpkListForm f = List(typeof(frmpk015), 0))
+            {
+                string id = Enter(f, "edpk01503=" + D1, L("pk016", "pk01604=10;pk01605=0"), e =>
+                {
+                    DataRow r = e.PMasterds.Tables[e.PDetailTableName].NewRow();
+                    r[e.PDetailKeyFields] = Guid.NewGuid().ToString();
+                    r[e.PDetailFKey] = e.PMasterid;
+                    foreach (DataColumn c in r.Table.Columns) if (c.DataType == typeof(bool)) r[c] = false;
+                    Set(r, "pk01603=" + G2 + ";pk01604=5;pk01605=5");
+                    r.Table.Rows.Add(r);
+                });
+                Assert.Equal(-10, Convert.ToInt32(Scalar("select pk01606 from oppk016 where pk01602='" + id + "' and pk01603='" + G1 + "'")));
+                Dialogs(() => Assert.True(f.FDelData()));
+            }
+        }
+
         [Fact]
         public void Assembly_takes_its_lines_from_the_assembly_list_and_turns_components_into_the_goods()
         {

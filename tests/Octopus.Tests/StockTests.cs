@@ -285,6 +285,56 @@ namespace Octopus.Tests
             }
         }
 
+        // A payment of type 0 saved with an account other than the user's default keeps it when opened for 修改.
+        [Fact]
+        public void Payment_opened_for_editing_keeps_its_account()
+        {
+            Sql("if not exists (select 1 from oppa056 where pa05601='T16A') insert into oppa056 (pa05601,pa05602,pa05603) values ('T16A','T16A',N'付款账户')");
+            using (frmpcListForm f = Open(new frmpc019()))
+            {
+                Enter(f, "pc01924", new object[] { "pc01904", 0, "pc01905", "T16A" }, new object[] { "pc02004", 3 });
+                string shown = null;
+                using (Dialogs d = new Dialogs())
+                {
+                    d.On<frmpc019Edit>(e => { shown = e.PMasterStatus + " " + ((myTextBoxXWithButton)e.GetType().GetField("edpc01905", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(e)).MyBar_ID; e.Close(); });
+                    Call(f, "FShowEditForm", 2);
+                }
+                Assert.Equal("2 T16A", shown);
+            }
+        }
+
+        // A VAT bill (rate 5 on its line, the line at discount 70 under a whole-bill 90): the invoice type and the
+        // whole-bill discount changed in 修改 and then cancelled leave the line's rate and discount as stored.
+        [Theory]
+        [InlineData(typeof(frmpc015), "pc01521", "pc016")]
+        [InlineData(typeof(frmpc027), "pc02721", "pc028")]
+        public void Cancelled_edit_leaves_the_lines_rate_and_discount(Type list, string dateCol, string p)
+        {
+            DataTable pref = Sql("select * from sdps002").Copy();
+            pref.TableName = "SysPrefer";
+            pref.PrimaryKey = new[] { pref.Columns["ps00202"] };
+            frmBaseForm.PSystemDS.Tables.Add(pref);
+            using (frmpcListForm f = Open((frmpcListForm)Activator.CreateInstance(list)))
+            {
+                string m = f.PMasterKeyFields.Substring(0, 5);
+                string id = Enter(f, dateCol, new object[] { m + "04", Depot, m + "05", 2, m + "09", 90 },
+                    new object[] { p + "03", Goods, p + "04", 2, p + "05", 2m, p + "06", 70, p + "07", 1.4m, p + "08", 5, p + "09", 2.8m, p + "10", 0.14m, p + "11", 2.94m });
+                using (Dialogs d = new Dialogs())
+                {
+                    d.On<frmFreeMasterForm>(e =>
+                    {
+                        ((ComboBox)e.GetType().GetField("ed" + m + "05", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(e)).SelectedIndex = 0;
+                        ((myTextBoxInteger)e.GetType().GetField("ed" + m + "09", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(e)).Value = 50;
+                        Call(e, "FCancelChange");
+                        e.Close();
+                    });
+                    Call(f, "FShowEditForm", 2);
+                }
+                DataRow l = f.PMasterds.Tables[f.PDetailTableName].Select(f.PDetailFKey + "='" + id + "'")[0];
+                Assert.Equal("70 5", Convert.ToInt32(l[p + "06"]) + " " + Convert.ToInt32(l[p + "08"]));
+            }
+        }
+
         [Theory]
         [InlineData(typeof(frmpc011QueryGoods))]
         [InlineData(typeof(frmpc011QueryGoodsDetail))]
