@@ -1,1032 +1,1308 @@
-#pragma warning disable 1591
+using System;
+using System.ComponentModel;
+using System.Data;
+using System.Windows.Forms;
+using Octopus.Common.BaseForm;
+using Octopus.Common;
+using Octopus.BaseDoc;
 
 namespace Octopus.SaleMgr
 {
-    partial class frmpx007Edit
+    public partial class frmpx007Edit : frmFreeMasterForm
     {
-        /// <summary>
-        /// 必需的设计器变量。
-        /// </summary>
-        private System.ComponentModel.IContainer components = null;
 
+        #region 初始化委托代销单数据
+        int PisInit;
         /// <summary>
-        /// 清理所有正在使用的资源。
+        /// 初始化委托代销单数据
         /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
+        public frmpx007Edit()
         {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
+            InitializeComponent();
+            PisInit = Convert.ToInt16(FGeneralBookInfo(frmBaseForm.PBookCode, "ps02329"));
         }
-
-        #region Windows 窗体设计器生成的代码
-
-        /// <summary>
-        /// 设计器支持所需的方法 - 不要
-        /// 使用代码编辑器修改此方法的内容。
-        /// </summary>
-        private void InitializeComponent()
-        {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmpx007Edit));
-            this.myLabelofBlueColor4 = new Octopus.MyBar.myLabelofBlueColor();
-            this.myLabelofBlueColor3 = new Octopus.MyBar.myLabelofBlueColor();
-            this.myLabel13 = new Octopus.MyBar.myLabel();
-            this.edpx00706ClearButton = new Octopus.MyBar.myLabelWithClearButton();
-            this.edpx00706Button = new Octopus.MyBar.myLabelWithButton();
-            this.edpx00706 = new Octopus.MyBar.myTextBoxXWithButton();
-            this.myLabel12 = new Octopus.MyBar.myLabel();
-            this.myLabel11 = new Octopus.MyBar.myLabel();
-            this.edpx00705 = new Octopus.MyBar.myComboBoxAddItems();
-            this.comboItem1 = new DevComponents.Editors.ComboItem();
-            this.comboItem2 = new DevComponents.Editors.ComboItem();
-            this.myLabel10 = new Octopus.MyBar.myLabel();
-            this.edpx00704ClearButton = new Octopus.MyBar.myLabelWithClearButton();
-            this.edpx00704Button = new Octopus.MyBar.myLabelWithButton();
-            this.edpx00704 = new Octopus.MyBar.myTextBoxXWithButton();
-            this.edpx00703ClearButton = new Octopus.MyBar.myLabelWithClearButton();
-            this.edpx00703Button = new Octopus.MyBar.myLabelWithButton();
-            this.edpx00703 = new Octopus.MyBar.myTextBoxXWithButton();
-            this.edpx00718 = new Octopus.MyBar.myTextBoxXOfCharWithBottom();
-            this.SBGen1 = new DevComponents.DotNetBar.ButtonItem();
-            this.SBGen2 = new DevComponents.DotNetBar.ButtonItem();
-            this.LbisFinish = new Octopus.MyBar.myLabelofBlueColor();
-            this.edpx00717 = new Octopus.MyBar.myTextBoxXOfChar();
-            this.myLabel6 = new Octopus.MyBar.myLabel();
-            this.edpx00716 = new Octopus.MyBar.myTextBoxXOfChar();
-            this.myLabel7 = new Octopus.MyBar.myLabel();
-            this.edpx00715 = new Octopus.MyBar.myTextBoxXOfChar();
-            this.myLabel8 = new Octopus.MyBar.myLabel();
-            this.edpx00720 = new Octopus.MyBar.myTextBoxInteger();
-            this.myLabel9 = new Octopus.MyBar.myLabel();
-            this.edpx00721 = new Octopus.MyBar.myTextBoxXOfCharWithBottom();
-            this.myLabel14 = new Octopus.MyBar.myLabel();
-            this.edpx0070601 = new Octopus.MyBar.myTextBoxXOfCharUnEnabledWithButton();
-            this.edpx00722 = new Octopus.MyBar.myTextBoxXOfChar();
-            this.myLabel15 = new Octopus.MyBar.myLabel();
-            this.edpx00723 = new Octopus.MyBar.myTextBoxXOfCharWithBottom();
-            this.myLabel16 = new Octopus.MyBar.myLabel();
-            ((System.ComponentModel.ISupportInitialize)(this.MyTab)).BeginInit();
-            this.MyTab.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.MyTopTool)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.contextMenuBar1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.contextMenuBar2)).BeginInit();
-            this.MyDask1.SuspendLayout();
-            this.MyTopPanel.SuspendLayout();
-            this.MyTitlePanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.edCodeDate)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.edpx00720)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // MyTab
-            // 
-            this.MyTab.Controls.SetChildIndex(this.MyDask2, 0);
-            this.MyTab.Controls.SetChildIndex(this.MyDask1, 0);
-            // 
-            // MyDask2
-            // 
-            // 
-            // 
-            // 
-            this.MyDask2.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(253)))), ((int)(((byte)(253)))), ((int)(((byte)(254)))));
-            this.MyDask2.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(188)))), ((int)(((byte)(227)))));
-            this.MyDask2.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            this.MyDask2.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(165)))), ((int)(((byte)(199)))));
-            this.MyDask2.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
-            | DevComponents.DotNetBar.eBorderSide.Top)));
-            this.MyDask2.Style.GradientAngle = -90;
-            // 
-            // 
-            // 
-            this.MyDask2.StyleMouseDown.BackColor1.Color = System.Drawing.Color.White;
-            this.MyDask2.StyleMouseDown.BackColor2.Color = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.MyDask2.StyleMouseOver.BackColor1.Color = System.Drawing.Color.White;
-            this.MyDask2.StyleMouseOver.BackColor2.Color = System.Drawing.Color.White;
-            // 
-            // SBAdd
-            // 
-            this.SBAdd.Enabled = false;
-            // 
-            // SBEdit
-            // 
-            this.SBEdit.Enabled = false;
-            // 
-            // SBDel
-            // 
-            this.SBDel.Enabled = false;
-            // 
-            // SBSave
-            // 
-            this.SBSave.Enabled = false;
-            // 
-            // SBSaveAdd
-            // 
-            this.SBSaveAdd.Enabled = false;
-            // 
-            // SBCanel
-            // 
-            this.SBCanel.Enabled = false;
-            // 
-            // SBFirst
-            // 
-            this.SBFirst.Enabled = false;
-            // 
-            // SBPrior
-            // 
-            this.SBPrior.Enabled = false;
-            // 
-            // SBNext
-            // 
-            this.SBNext.Enabled = false;
-            // 
-            // SBLast
-            // 
-            this.SBLast.Enabled = false;
-            // 
-            // SBCheck
-            // 
-            this.SBCheck.Enabled = false;
-            // 
-            // SBUnCheck
-            // 
-            this.SBUnCheck.Enabled = false;
-            // 
-            // SBReportRead
-            // 
-            this.SBReportRead.Enabled = false;
-            // 
-            // SBReportEdit
-            // 
-            this.SBReportEdit.Enabled = false;
-            // 
-            // SBGen
-            // 
-            this.SBGen.Enabled = false;
-            this.SBGen.SubItems.AddRange(new DevComponents.DotNetBar.BaseItem[] {
-            this.SBGen1,
-            this.SBGen2});
-            // 
-            // btnDelDetail
-            // 
-            this.btnDelDetail.Enabled = false;
-            // 
-            // btnClearDetail
-            // 
-            this.btnClearDetail.Enabled = false;
-            // 
-            // edOrderDept
-            // 
-            this.edOrderDept.Location = new System.Drawing.Point(259, 552);
-            // 
-            // edOrderDate
-            // 
-            this.edOrderDate.Location = new System.Drawing.Point(417, 552);
-            // 
-            // edOrderMan
-            // 
-            this.edOrderMan.Location = new System.Drawing.Point(107, 553);
-            // 
-            // myLabel2
-            // 
-            this.myLabel2.Location = new System.Drawing.Point(199, 552);
-            // 
-            // myLabel3
-            // 
-            this.myLabel3.Location = new System.Drawing.Point(357, 552);
-            // 
-            // myLabel1
-            // 
-            this.myLabel1.Location = new System.Drawing.Point(44, 553);
-            // 
-            // edCheckDate
-            // 
-            this.edCheckDate.Location = new System.Drawing.Point(932, 552);
-            // 
-            // myLabel5
-            // 
-            this.myLabel5.Location = new System.Drawing.Point(872, 552);
-            // 
-            // edCheckMan
-            // 
-            this.edCheckMan.Location = new System.Drawing.Point(801, 552);
-            // 
-            // myLabel4
-            // 
-            this.myLabel4.Location = new System.Drawing.Point(741, 552);
-            // 
-            // edCheckStatus
-            // 
-            this.edCheckStatus.Location = new System.Drawing.Point(968, 551);
-            // 
-            // CheckImage
-            // 
-            // 
-            // 
-            // 
-            this.CheckImage.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.CheckImage.BackgroundStyle.BorderBottomWidth = 3;
-            this.CheckImage.BackgroundStyle.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(130)))), ((int)(((byte)(132)))));
-            this.CheckImage.BackgroundStyle.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.CheckImage.BackgroundStyle.BorderLeftWidth = 3;
-            this.CheckImage.BackgroundStyle.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.CheckImage.BackgroundStyle.BorderRightWidth = 3;
-            this.CheckImage.BackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.CheckImage.BackgroundStyle.BorderTopWidth = 3;
-            // 
-            // MyDask1
-            // 
-            this.MyDask1.Size = new System.Drawing.Size(1084, 578);
-            // 
-            // 
-            // 
-            this.MyDask1.Style.BackColor1.Color = System.Drawing.Color.FromArgb(((int)(((byte)(253)))), ((int)(((byte)(253)))), ((int)(((byte)(254)))));
-            this.MyDask1.Style.BackColor2.Color = System.Drawing.Color.FromArgb(((int)(((byte)(157)))), ((int)(((byte)(188)))), ((int)(((byte)(227)))));
-            this.MyDask1.Style.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("MyDask1.Style.BackgroundImage")));
-            this.MyDask1.Style.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Center;
-            this.MyDask1.Style.Border = DevComponents.DotNetBar.eBorderType.SingleLine;
-            this.MyDask1.Style.BorderColor.Color = System.Drawing.Color.FromArgb(((int)(((byte)(146)))), ((int)(((byte)(165)))), ((int)(((byte)(199)))));
-            this.MyDask1.Style.BorderSide = ((DevComponents.DotNetBar.eBorderSide)(((DevComponents.DotNetBar.eBorderSide.Left | DevComponents.DotNetBar.eBorderSide.Right) 
-            | DevComponents.DotNetBar.eBorderSide.Top)));
-            this.MyDask1.Style.GradientAngle = -90;
-            // 
-            // 
-            // 
-            this.MyDask1.StyleMouseDown.BackColor1.Color = System.Drawing.Color.White;
-            this.MyDask1.StyleMouseDown.BackColor2.Color = System.Drawing.Color.White;
-            this.MyDask1.StyleMouseDown.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("MyDask1.StyleMouseDown.BackgroundImage")));
-            this.MyDask1.StyleMouseDown.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Center;
-            // 
-            // 
-            // 
-            this.MyDask1.StyleMouseOver.BackColor1.Color = System.Drawing.Color.White;
-            this.MyDask1.StyleMouseOver.BackColor2.Color = System.Drawing.Color.White;
-            this.MyDask1.StyleMouseOver.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("MyDask1.StyleMouseOver.BackgroundImage")));
-            this.MyDask1.StyleMouseOver.BackgroundImagePosition = DevComponents.DotNetBar.eBackgroundImagePosition.Center;
-            // 
-            // labelX24
-            // 
-            this.labelX24.BackgroundStyle.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.labelX24.BackgroundStyle.BorderBottomColor = System.Drawing.SystemColors.ControlDark;
-            this.labelX24.BackgroundStyle.BorderBottomWidth = 1;
-            this.labelX24.Location = new System.Drawing.Point(0, 536);
-            // 
-            // MyTopPanel
-            // 
-            this.contextMenuBar1.SetContextMenuEx(this.MyTopPanel, this.bContextMenu1);
-            this.MyTopPanel.Controls.Add(this.edpx00723);
-            this.MyTopPanel.Controls.Add(this.myLabel16);
-            this.MyTopPanel.Controls.Add(this.edpx00722);
-            this.MyTopPanel.Controls.Add(this.myLabel15);
-            this.MyTopPanel.Controls.Add(this.edpx0070601);
-            this.MyTopPanel.Controls.Add(this.edpx00721);
-            this.MyTopPanel.Controls.Add(this.myLabel14);
-            this.MyTopPanel.Controls.Add(this.edpx00720);
-            this.MyTopPanel.Controls.Add(this.myLabel9);
-            this.MyTopPanel.Controls.Add(this.edpx00717);
-            this.MyTopPanel.Controls.Add(this.myLabel6);
-            this.MyTopPanel.Controls.Add(this.edpx00716);
-            this.MyTopPanel.Controls.Add(this.myLabel7);
-            this.MyTopPanel.Controls.Add(this.edpx00715);
-            this.MyTopPanel.Controls.Add(this.myLabel8);
-            this.MyTopPanel.Controls.Add(this.edpx00718);
-            this.MyTopPanel.Controls.Add(this.myLabelofBlueColor4);
-            this.MyTopPanel.Controls.Add(this.myLabelofBlueColor3);
-            this.MyTopPanel.Controls.Add(this.myLabel13);
-            this.MyTopPanel.Controls.Add(this.edpx00706ClearButton);
-            this.MyTopPanel.Controls.Add(this.edpx00706Button);
-            this.MyTopPanel.Controls.Add(this.edpx00706);
-            this.MyTopPanel.Controls.Add(this.myLabel12);
-            this.MyTopPanel.Controls.Add(this.myLabel11);
-            this.MyTopPanel.Controls.Add(this.edpx00705);
-            this.MyTopPanel.Controls.Add(this.myLabel10);
-            this.MyTopPanel.Controls.Add(this.edpx00704ClearButton);
-            this.MyTopPanel.Controls.Add(this.edpx00704Button);
-            this.MyTopPanel.Controls.Add(this.edpx00704);
-            this.MyTopPanel.Controls.Add(this.edpx00703ClearButton);
-            this.MyTopPanel.Controls.Add(this.edpx00703Button);
-            this.MyTopPanel.Controls.Add(this.edpx00703);
-            this.MyTopPanel.Location = new System.Drawing.Point(10, 42);
-            // 
-            // MyTitlePanel
-            // 
-            this.MyTitlePanel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
-            this.MyTitlePanel.Controls.Add(this.LbisFinish);
-            this.MyTitlePanel.Location = new System.Drawing.Point(10, 5);
-            this.MyTitlePanel.Size = new System.Drawing.Size(1064, 35);
-            this.MyTitlePanel.Controls.SetChildIndex(this.myLabelofBlueColor1, 0);
-            this.MyTitlePanel.Controls.SetChildIndex(this.myLabelofBlueColor2, 0);
-            this.MyTitlePanel.Controls.SetChildIndex(this.edCodeDate, 0);
-            this.MyTitlePanel.Controls.SetChildIndex(this.edCodeNum, 0);
-            this.MyTitlePanel.Controls.SetChildIndex(this.CheckImage, 0);
-            this.MyTitlePanel.Controls.SetChildIndex(this.LbisFinish, 0);
-            // 
-            // SBReportPrint
-            // 
-            this.SBReportPrint.Enabled = false;
-            // 
-            // SBCheckOne
-            // 
-            this.SBCheckOne.Enabled = false;
-            // 
-            // SBUnCheckOne
-            // 
-            this.SBUnCheckOne.Enabled = false;
-            // 
-            // SBReport
-            // 
-            this.SBReport.Enabled = false;
-            // 
-            // edCodeDate
-            // 
-            // 
-            // 
-            // 
-            this.edCodeDate.BackgroundStyle.Class = "TreeColumnsHeaderKey";
-            this.edCodeDate.ButtonDropDown.Visible = true;
-            this.edCodeDate.Location = new System.Drawing.Point(766, 13);
-            // 
-            // 
-            // 
-            this.edCodeDate.MonthCalendar.AnnuallyMarkedDates = new System.DateTime[0];
-            // 
-            // 
-            // 
-            this.edCodeDate.MonthCalendar.BackgroundStyle.BackColor = System.Drawing.SystemColors.Window;
-            this.edCodeDate.MonthCalendar.ClearButtonVisible = true;
-            // 
-            // 
-            // 
-            this.edCodeDate.MonthCalendar.CommandsBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground2;
-            this.edCodeDate.MonthCalendar.CommandsBackgroundStyle.BackColorGradientAngle = 90;
-            this.edCodeDate.MonthCalendar.CommandsBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.PanelBackground;
-            this.edCodeDate.MonthCalendar.CommandsBackgroundStyle.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edCodeDate.MonthCalendar.CommandsBackgroundStyle.BorderTopColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarDockedBorder;
-            this.edCodeDate.MonthCalendar.CommandsBackgroundStyle.BorderTopWidth = 1;
-            this.edCodeDate.MonthCalendar.DisplayMonth = new System.DateTime(2010, 4, 1, 0, 0, 0, 0);
-            this.edCodeDate.MonthCalendar.MarkedDates = new System.DateTime[0];
-            this.edCodeDate.MonthCalendar.MonthlyMarkedDates = new System.DateTime[0];
-            // 
-            // 
-            // 
-            this.edCodeDate.MonthCalendar.NavigationBackgroundStyle.BackColor2SchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground2;
-            this.edCodeDate.MonthCalendar.NavigationBackgroundStyle.BackColorGradientAngle = 90;
-            this.edCodeDate.MonthCalendar.NavigationBackgroundStyle.BackColorSchemePart = DevComponents.DotNetBar.eColorSchemePart.BarBackground;
-            this.edCodeDate.MonthCalendar.ShowWeekNumbers = true;
-            this.edCodeDate.MonthCalendar.TodayButtonVisible = true;
-            this.edCodeDate.Size = new System.Drawing.Size(159, 21);
-            // 
-            // edCodeNum
-            // 
-            // 
-            // 
-            // 
-            this.edCodeNum.Border.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(247)))), ((int)(((byte)(219)))));
-            this.edCodeNum.Border.BackColor2 = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(247)))), ((int)(((byte)(219)))));
-            this.edCodeNum.Border.BackgroundImagePosition = DevComponents.DotNetBar.eStyleBackgroundImage.Tile;
-            this.edCodeNum.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edCodeNum.Border.BorderBottomWidth = 1;
-            this.edCodeNum.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edCodeNum.Border.BorderLeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(247)))), ((int)(((byte)(219)))));
-            this.edCodeNum.Border.BorderLeftWidth = 2;
-            this.edCodeNum.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edCodeNum.Border.BorderRightColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(247)))), ((int)(((byte)(219)))));
-            this.edCodeNum.Border.BorderRightWidth = 2;
-            this.edCodeNum.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edCodeNum.Border.BorderTopColor = System.Drawing.Color.FromArgb(((int)(((byte)(224)))), ((int)(((byte)(247)))), ((int)(((byte)(219)))));
-            this.edCodeNum.Border.BorderTopWidth = 2;
-            this.edCodeNum.Border.Class = "RibbonGalleryContainer";
-            this.edCodeNum.Border.CornerType = DevComponents.DotNetBar.eCornerType.Diagonal;
-            // 
-            // myLabelofBlueColor4
-            // 
-            this.myLabelofBlueColor4.AutoSize = true;
-            this.myLabelofBlueColor4.BackColor = System.Drawing.Color.Transparent;
-            this.myLabelofBlueColor4.ForeColor = System.Drawing.Color.Blue;
-            this.myLabelofBlueColor4.Location = new System.Drawing.Point(303, 18);
-            this.myLabelofBlueColor4.Name = "myLabelofBlueColor4";
-            this.myLabelofBlueColor4.Size = new System.Drawing.Size(59, 12);
-            this.myLabelofBlueColor4.TabIndex = 1000110;
-            this.myLabelofBlueColor4.Text = "仓    库:";
-            // 
-            // myLabelofBlueColor3
-            // 
-            this.myLabelofBlueColor3.AutoSize = true;
-            this.myLabelofBlueColor3.BackColor = System.Drawing.Color.Transparent;
-            this.myLabelofBlueColor3.ForeColor = System.Drawing.Color.Blue;
-            this.myLabelofBlueColor3.Location = new System.Drawing.Point(50, 18);
-            this.myLabelofBlueColor3.Name = "myLabelofBlueColor3";
-            this.myLabelofBlueColor3.Size = new System.Drawing.Size(59, 12);
-            this.myLabelofBlueColor3.TabIndex = 1000109;
-            this.myLabelofBlueColor3.Text = "客    户:";
-            // 
-            // myLabel13
-            // 
-            this.myLabel13.AutoSize = true;
-            this.myLabel13.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel13.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel13.Location = new System.Drawing.Point(50, 121);
-            this.myLabel13.MyBar_Value = null;
-            this.myLabel13.Name = "myLabel13";
-            this.myLabel13.Size = new System.Drawing.Size(59, 12);
-            this.myLabel13.TabIndex = 1000107;
-            this.myLabel13.Text = "备    注:";
-            // 
-            // edpx00706ClearButton
-            // 
-            this.edpx00706ClearButton.BackColor = System.Drawing.Color.Transparent;
-            this.edpx00706ClearButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.edpx00706ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.edpx00706ClearButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.edpx00706ClearButton.Image = ((System.Drawing.Image)(resources.GetObject("edpx00706ClearButton.Image")));
-            this.edpx00706ClearButton.Location = new System.Drawing.Point(492, 69);
-            this.edpx00706ClearButton.Name = "edpx00706ClearButton";
-            this.edpx00706ClearButton.Size = new System.Drawing.Size(15, 17);
-            this.edpx00706ClearButton.TabIndex = 1000106;
-            this.edpx00706ClearButton.Click += new System.EventHandler(this.edpx00706ClearButton_Click);
-            // 
-            // edpx00706Button
-            // 
-            this.edpx00706Button.BackColor = System.Drawing.Color.Transparent;
-            this.edpx00706Button.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.edpx00706Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.edpx00706Button.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.edpx00706Button.Image = ((System.Drawing.Image)(resources.GetObject("edpx00706Button.Image")));
-            this.edpx00706Button.Location = new System.Drawing.Point(509, 69);
-            this.edpx00706Button.Name = "edpx00706Button";
-            this.edpx00706Button.Size = new System.Drawing.Size(15, 17);
-            this.edpx00706Button.TabIndex = 1000105;
-            this.edpx00706Button.Click += new System.EventHandler(this.edpx00706Button_Click);
-            // 
-            // edpx00706
-            // 
-            this.edpx00706.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00706.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00706.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00706.Border.Class = "TextBoxBorder";
-            this.edpx00706.FocusHighlightEnabled = true;
-            this.edpx00706.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00706.Location = new System.Drawing.Point(368, 67);
-            this.edpx00706.MaxLength = 40;
-            this.edpx00706.MyBar_ID = "";
-            this.edpx00706.Name = "edpx00706";
-            this.edpx00706.ReadOnly = true;
-            this.edpx00706.Size = new System.Drawing.Size(158, 21);
-            this.edpx00706.TabIndex = 10;
-            // 
-            // myLabel12
-            // 
-            this.myLabel12.AutoSize = true;
-            this.myLabel12.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel12.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel12.Location = new System.Drawing.Point(303, 70);
-            this.myLabel12.MyBar_Value = null;
-            this.myLabel12.Name = "myLabel12";
-            this.myLabel12.Size = new System.Drawing.Size(59, 12);
-            this.myLabel12.TabIndex = 1000103;
-            this.myLabel12.Text = "业 务 员:";
-            // 
-            // myLabel11
-            // 
-            this.myLabel11.AutoSize = true;
-            this.myLabel11.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel11.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel11.Location = new System.Drawing.Point(50, 70);
-            this.myLabel11.MyBar_Value = null;
-            this.myLabel11.Name = "myLabel11";
-            this.myLabel11.Size = new System.Drawing.Size(59, 12);
-            this.myLabel11.TabIndex = 1000102;
-            this.myLabel11.Text = "业务部门:";
-            // 
-            // edpx00705
-            // 
-            this.edpx00705.DisabledBackColor = System.Drawing.Color.White;
-            this.edpx00705.DisplayMember = "Text";
-            this.edpx00705.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
-            this.edpx00705.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.edpx00705.FocusHighlightEnabled = true;
-            this.edpx00705.FormattingEnabled = true;
-            this.edpx00705.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00705.ItemHeight = 15;
-            this.edpx00705.Items.AddRange(new object[] {
-            this.comboItem1,
-            this.comboItem2});
-            this.edpx00705.Location = new System.Drawing.Point(624, 13);
-            this.edpx00705.Name = "edpx00705";
-            this.edpx00705.Size = new System.Drawing.Size(132, 21);
-            this.edpx00705.TabIndex = 4;
-            this.edpx00705.SelectedIndexChanged += new System.EventHandler(this.edpx00705_SelectedIndexChanged);
-            // 
-            // comboItem1
-            // 
-            this.comboItem1.Text = "委托代销";
-            // 
-            // comboItem2
-            // 
-            this.comboItem2.Text = "委托退货";
-            // 
-            // myLabel10
-            // 
-            this.myLabel10.AutoSize = true;
-            this.myLabel10.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel10.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel10.Location = new System.Drawing.Point(559, 18);
-            this.myLabel10.MyBar_Value = null;
-            this.myLabel10.Name = "myLabel10";
-            this.myLabel10.Size = new System.Drawing.Size(59, 12);
-            this.myLabel10.TabIndex = 1000101;
-            this.myLabel10.Text = "委托类型:";
-            // 
-            // edpx00704ClearButton
-            // 
-            this.edpx00704ClearButton.BackColor = System.Drawing.Color.Transparent;
-            this.edpx00704ClearButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.edpx00704ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.edpx00704ClearButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.edpx00704ClearButton.Image = ((System.Drawing.Image)(resources.GetObject("edpx00704ClearButton.Image")));
-            this.edpx00704ClearButton.Location = new System.Drawing.Point(492, 15);
-            this.edpx00704ClearButton.Name = "edpx00704ClearButton";
-            this.edpx00704ClearButton.Size = new System.Drawing.Size(15, 17);
-            this.edpx00704ClearButton.TabIndex = 1000099;
-            this.edpx00704ClearButton.Click += new System.EventHandler(this.edpx00704ClearButton_Click);
-            // 
-            // edpx00704Button
-            // 
-            this.edpx00704Button.BackColor = System.Drawing.Color.Transparent;
-            this.edpx00704Button.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.edpx00704Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.edpx00704Button.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.edpx00704Button.Image = ((System.Drawing.Image)(resources.GetObject("edpx00704Button.Image")));
-            this.edpx00704Button.Location = new System.Drawing.Point(509, 15);
-            this.edpx00704Button.Name = "edpx00704Button";
-            this.edpx00704Button.Size = new System.Drawing.Size(15, 17);
-            this.edpx00704Button.TabIndex = 1000098;
-            this.edpx00704Button.Click += new System.EventHandler(this.edpx00704Button_Click);
-            // 
-            // edpx00704
-            // 
-            this.edpx00704.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00704.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00704.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00704.Border.Class = "TextBoxBorder";
-            this.edpx00704.FocusHighlightEnabled = true;
-            this.edpx00704.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00704.Location = new System.Drawing.Point(368, 13);
-            this.edpx00704.MaxLength = 40;
-            this.edpx00704.MyBar_ID = "";
-            this.edpx00704.Name = "edpx00704";
-            this.edpx00704.ReadOnly = true;
-            this.edpx00704.Size = new System.Drawing.Size(158, 21);
-            this.edpx00704.TabIndex = 3;
-            // 
-            // edpx00703ClearButton
-            // 
-            this.edpx00703ClearButton.BackColor = System.Drawing.Color.Transparent;
-            this.edpx00703ClearButton.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.edpx00703ClearButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.edpx00703ClearButton.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.edpx00703ClearButton.Image = ((System.Drawing.Image)(resources.GetObject("edpx00703ClearButton.Image")));
-            this.edpx00703ClearButton.Location = new System.Drawing.Point(239, 16);
-            this.edpx00703ClearButton.Name = "edpx00703ClearButton";
-            this.edpx00703ClearButton.Size = new System.Drawing.Size(15, 17);
-            this.edpx00703ClearButton.TabIndex = 1000096;
-            this.edpx00703ClearButton.Click += new System.EventHandler(this.edpx00703ClearButton_Click);
-            // 
-            // edpx00703Button
-            // 
-            this.edpx00703Button.BackColor = System.Drawing.Color.Transparent;
-            this.edpx00703Button.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.edpx00703Button.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.edpx00703Button.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.edpx00703Button.Image = ((System.Drawing.Image)(resources.GetObject("edpx00703Button.Image")));
-            this.edpx00703Button.Location = new System.Drawing.Point(256, 16);
-            this.edpx00703Button.Name = "edpx00703Button";
-            this.edpx00703Button.Size = new System.Drawing.Size(15, 17);
-            this.edpx00703Button.TabIndex = 1000095;
-            this.edpx00703Button.Click += new System.EventHandler(this.edpx00703Button_Click);
-            // 
-            // edpx00703
-            // 
-            this.edpx00703.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00703.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00703.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00703.Border.Class = "TextBoxBorder";
-            this.edpx00703.FocusHighlightEnabled = true;
-            this.edpx00703.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00703.Location = new System.Drawing.Point(115, 14);
-            this.edpx00703.MaxLength = 40;
-            this.edpx00703.MyBar_ID = "";
-            this.edpx00703.Name = "edpx00703";
-            this.edpx00703.ReadOnly = true;
-            this.edpx00703.Size = new System.Drawing.Size(158, 21);
-            this.edpx00703.TabIndex = 2;
-            // 
-            // edpx00718
-            // 
-            this.edpx00718.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00718.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00718.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00718.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00718.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00718.Border.BorderLeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.edpx00718.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00718.Border.BorderRightColor = System.Drawing.Color.White;
-            this.edpx00718.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00718.Border.BorderTopColor = System.Drawing.Color.White;
-            this.edpx00718.Border.Class = "RibbonGalleryContainer";
-            this.edpx00718.Border.CornerType = DevComponents.DotNetBar.eCornerType.Diagonal;
-            this.edpx00718.FocusHighlightEnabled = true;
-            this.edpx00718.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00718.Location = new System.Drawing.Point(115, 119);
-            this.edpx00718.MaxLength = 100;
-            this.edpx00718.MyBar_Value = null;
-            this.edpx00718.Name = "edpx00718";
-            this.edpx00718.Size = new System.Drawing.Size(641, 18);
-            this.edpx00718.TabIndex = 13;
-            // 
-            // SBGen1
-            // 
-            this.SBGen1.ImagePaddingHorizontal = 8;
-            this.SBGen1.Name = "SBGen1";
-            this.SBGen1.Text = "选择销售订单";
-            this.SBGen1.Click += new System.EventHandler(this.SBGen1_Click);
-            // 
-            // SBGen2
-            // 
-            this.SBGen2.ImagePaddingHorizontal = 8;
-            this.SBGen2.Name = "SBGen2";
-            this.SBGen2.Text = "选择委托代销单";
-            this.SBGen2.Click += new System.EventHandler(this.SBGen2_Click);
-            // 
-            // LbisFinish
-            // 
-            this.LbisFinish.AutoSize = true;
-            this.LbisFinish.BackColor = System.Drawing.Color.Transparent;
-            this.LbisFinish.Font = new System.Drawing.Font("黑体", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.LbisFinish.ForeColor = System.Drawing.Color.Red;
-            this.LbisFinish.Location = new System.Drawing.Point(617, 8);
-            this.LbisFinish.Name = "LbisFinish";
-            this.LbisFinish.Size = new System.Drawing.Size(128, 16);
-            this.LbisFinish.TabIndex = 1000123;
-            this.LbisFinish.Text = "[估价单已冲红]";
-            this.LbisFinish.Visible = false;
-            // 
-            // edpx00717
-            // 
-            this.edpx00717.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00717.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00717.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00717.Border.Class = "TextBoxBorder";
-            this.edpx00717.FocusHighlightEnabled = true;
-            this.edpx00717.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00717.Location = new System.Drawing.Point(856, 40);
-            this.edpx00717.MaxLength = 40;
-            this.edpx00717.MyBar_IsAllowEmpty = true;
-            this.edpx00717.MyBar_IsDisplayError = true;
-            this.edpx00717.MyBar_IsVerifySuccess = true;
-            this.edpx00717.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\\']";
-            this.edpx00717.MyBar_ToVerify = true;
-            this.edpx00717.MyBar_Value = null;
-            this.edpx00717.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!\'";
-            this.edpx00717.Name = "edpx00717";
-            this.edpx00717.Size = new System.Drawing.Size(139, 21);
-            this.edpx00717.TabIndex = 9;
-            // 
-            // myLabel6
-            // 
-            this.myLabel6.AutoSize = true;
-            this.myLabel6.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel6.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel6.Location = new System.Drawing.Point(791, 43);
-            this.myLabel6.MyBar_Value = null;
-            this.myLabel6.Name = "myLabel6";
-            this.myLabel6.Size = new System.Drawing.Size(59, 12);
-            this.myLabel6.TabIndex = 1000134;
-            this.myLabel6.Text = "传真号码:";
-            // 
-            // edpx00716
-            // 
-            this.edpx00716.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00716.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00716.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00716.Border.Class = "TextBoxBorder";
-            this.edpx00716.FocusHighlightEnabled = true;
-            this.edpx00716.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00716.Location = new System.Drawing.Point(624, 41);
-            this.edpx00716.MaxLength = 40;
-            this.edpx00716.MyBar_IsAllowEmpty = true;
-            this.edpx00716.MyBar_IsDisplayError = true;
-            this.edpx00716.MyBar_IsVerifySuccess = true;
-            this.edpx00716.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\\']";
-            this.edpx00716.MyBar_ToVerify = true;
-            this.edpx00716.MyBar_Value = null;
-            this.edpx00716.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!\'";
-            this.edpx00716.Name = "edpx00716";
-            this.edpx00716.Size = new System.Drawing.Size(132, 21);
-            this.edpx00716.TabIndex = 8;
-            // 
-            // myLabel7
-            // 
-            this.myLabel7.AutoSize = true;
-            this.myLabel7.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel7.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel7.Location = new System.Drawing.Point(559, 44);
-            this.myLabel7.MyBar_Value = null;
-            this.myLabel7.Name = "myLabel7";
-            this.myLabel7.Size = new System.Drawing.Size(59, 12);
-            this.myLabel7.TabIndex = 1000133;
-            this.myLabel7.Text = "联系电话:";
-            // 
-            // edpx00715
-            // 
-            this.edpx00715.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00715.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00715.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00715.Border.Class = "TextBoxBorder";
-            this.edpx00715.FocusHighlightEnabled = true;
-            this.edpx00715.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00715.Location = new System.Drawing.Point(115, 41);
-            this.edpx00715.MaxLength = 40;
-            this.edpx00715.MyBar_IsAllowEmpty = true;
-            this.edpx00715.MyBar_IsDisplayError = true;
-            this.edpx00715.MyBar_IsVerifySuccess = true;
-            this.edpx00715.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\\']";
-            this.edpx00715.MyBar_ToVerify = true;
-            this.edpx00715.MyBar_Value = null;
-            this.edpx00715.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!\'";
-            this.edpx00715.Name = "edpx00715";
-            this.edpx00715.Size = new System.Drawing.Size(158, 21);
-            this.edpx00715.TabIndex = 6;
-            // 
-            // myLabel8
-            // 
-            this.myLabel8.AutoSize = true;
-            this.myLabel8.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel8.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel8.Location = new System.Drawing.Point(50, 45);
-            this.myLabel8.MyBar_Value = null;
-            this.myLabel8.Name = "myLabel8";
-            this.myLabel8.Size = new System.Drawing.Size(59, 12);
-            this.myLabel8.TabIndex = 1000132;
-            this.myLabel8.Text = "联 系 人:";
-            // 
-            // edpx00720
-            // 
-            this.edpx00720.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00720.BackgroundStyle.Class = "DateTimeInputBackground";
-            this.edpx00720.DisabledBackColor = System.Drawing.Color.White;
-            this.edpx00720.FocusHighlightEnabled = true;
-            this.edpx00720.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00720.Location = new System.Drawing.Point(856, 13);
-            this.edpx00720.MaxValue = 100;
-            this.edpx00720.MinValue = 1;
-            this.edpx00720.Name = "edpx00720";
-            this.edpx00720.Size = new System.Drawing.Size(139, 21);
-            this.edpx00720.TabIndex = 5;
-            this.edpx00720.Value = 100;
-            this.edpx00720.ValueChanged += new System.EventHandler(this.edpx01509_ValueChanged);
-            // 
-            // myLabel9
-            // 
-            this.myLabel9.AutoSize = true;
-            this.myLabel9.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel9.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel9.Location = new System.Drawing.Point(791, 18);
-            this.myLabel9.MyBar_Value = null;
-            this.myLabel9.Name = "myLabel9";
-            this.myLabel9.Size = new System.Drawing.Size(59, 12);
-            this.myLabel9.TabIndex = 1000136;
-            this.myLabel9.Text = "整单折扣:";
-            // 
-            // edpx00721
-            // 
-            this.edpx00721.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00721.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00721.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00721.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00721.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00721.Border.BorderLeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.edpx00721.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00721.Border.BorderRightColor = System.Drawing.Color.White;
-            this.edpx00721.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00721.Border.BorderTopColor = System.Drawing.Color.White;
-            this.edpx00721.Border.Class = "RibbonGalleryContainer";
-            this.edpx00721.Border.CornerType = DevComponents.DotNetBar.eCornerType.Diagonal;
-            this.edpx00721.FocusHighlightEnabled = true;
-            this.edpx00721.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00721.Location = new System.Drawing.Point(115, 95);
-            this.edpx00721.MaxLength = 100;
-            this.edpx00721.MyBar_Value = null;
-            this.edpx00721.Name = "edpx00721";
-            this.edpx00721.Size = new System.Drawing.Size(641, 18);
-            this.edpx00721.TabIndex = 12;
-            // 
-            // myLabel14
-            // 
-            this.myLabel14.AutoSize = true;
-            this.myLabel14.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel14.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel14.Location = new System.Drawing.Point(50, 97);
-            this.myLabel14.MyBar_Value = null;
-            this.myLabel14.Name = "myLabel14";
-            this.myLabel14.Size = new System.Drawing.Size(59, 12);
-            this.myLabel14.TabIndex = 1000138;
-            this.myLabel14.Text = "送货地址:";
-            // 
-            // edpx0070601
-            // 
-            this.edpx0070601.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx0070601.Border.BackColor = System.Drawing.Color.White;
-            this.edpx0070601.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx0070601.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx0070601.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx0070601.Border.BorderLeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.edpx0070601.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx0070601.Border.BorderRightColor = System.Drawing.Color.White;
-            this.edpx0070601.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx0070601.Border.BorderTopColor = System.Drawing.Color.White;
-            this.edpx0070601.Border.Class = "RibbonGalleryContainer";
-            this.edpx0070601.Border.CornerType = DevComponents.DotNetBar.eCornerType.Diagonal;
-            this.edpx0070601.Enabled = false;
-            this.edpx0070601.FocusHighlightEnabled = true;
-            this.edpx0070601.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx0070601.Location = new System.Drawing.Point(115, 68);
-            this.edpx0070601.MaxLength = 200;
-            this.edpx0070601.MyBar_Value = null;
-            this.edpx0070601.Name = "edpx0070601";
-            this.edpx0070601.Size = new System.Drawing.Size(159, 18);
-            this.edpx0070601.TabIndex = 1000139;
-            this.edpx0070601.TabStop = false;
-            // 
-            // edpx00722
-            // 
-            this.edpx00722.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00722.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00722.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00722.Border.Class = "TextBoxBorder";
-            this.edpx00722.FocusHighlightEnabled = true;
-            this.edpx00722.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00722.Location = new System.Drawing.Point(368, 40);
-            this.edpx00722.MaxLength = 40;
-            this.edpx00722.MyBar_IsAllowEmpty = true;
-            this.edpx00722.MyBar_IsDisplayError = true;
-            this.edpx00722.MyBar_IsVerifySuccess = true;
-            this.edpx00722.MyBar_RegexString = "[^-|;|,|\\/|%|@|\\*|!|\\\']";
-            this.edpx00722.MyBar_ToVerify = true;
-            this.edpx00722.MyBar_Value = null;
-            this.edpx00722.MyBar_VerifyErrorString = "输入包含非法字符 ,-;/%@*!\'";
-            this.edpx00722.Name = "edpx00722";
-            this.edpx00722.Size = new System.Drawing.Size(158, 21);
-            this.edpx00722.TabIndex = 7;
-            // 
-            // myLabel15
-            // 
-            this.myLabel15.AutoSize = true;
-            this.myLabel15.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel15.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel15.Location = new System.Drawing.Point(303, 43);
-            this.myLabel15.MyBar_Value = null;
-            this.myLabel15.Name = "myLabel15";
-            this.myLabel15.Size = new System.Drawing.Size(59, 12);
-            this.myLabel15.TabIndex = 1000141;
-            this.myLabel15.Text = "联系手机:";
-            // 
-            // edpx00723
-            // 
-            this.edpx00723.BackColor = System.Drawing.Color.White;
-            // 
-            // 
-            // 
-            this.edpx00723.Border.BackColor = System.Drawing.Color.White;
-            this.edpx00723.Border.BackColor2 = System.Drawing.Color.White;
-            this.edpx00723.Border.BorderBottom = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00723.Border.BorderLeft = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00723.Border.BorderLeftColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
-            this.edpx00723.Border.BorderRight = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00723.Border.BorderRightColor = System.Drawing.Color.White;
-            this.edpx00723.Border.BorderTop = DevComponents.DotNetBar.eStyleBorderType.Solid;
-            this.edpx00723.Border.BorderTopColor = System.Drawing.Color.White;
-            this.edpx00723.Border.Class = "RibbonGalleryContainer";
-            this.edpx00723.Border.CornerType = DevComponents.DotNetBar.eCornerType.Diagonal;
-            this.edpx00723.FocusHighlightEnabled = true;
-            this.edpx00723.ImeMode = System.Windows.Forms.ImeMode.KatakanaHalf;
-            this.edpx00723.Location = new System.Drawing.Point(624, 70);
-            this.edpx00723.MaxLength = 100;
-            this.edpx00723.MyBar_Value = null;
-            this.edpx00723.Name = "edpx00723";
-            this.edpx00723.Size = new System.Drawing.Size(371, 18);
-            this.edpx00723.TabIndex = 11;
-            // 
-            // myLabel16
-            // 
-            this.myLabel16.AutoSize = true;
-            this.myLabel16.BackColor = System.Drawing.Color.Transparent;
-            this.myLabel16.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.myLabel16.Location = new System.Drawing.Point(559, 72);
-            this.myLabel16.MyBar_Value = null;
-            this.myLabel16.Name = "myLabel16";
-            this.myLabel16.Size = new System.Drawing.Size(59, 12);
-            this.myLabel16.TabIndex = 1000143;
-            this.myLabel16.Text = "客户地址:";
-            // 
-            // frmpx007Edit
-            // 
-            this.ClientSize = new System.Drawing.Size(1084, 664);
-            this.Name = "frmpx007Edit";
-            this.PTabVisible = true;
-            ((System.ComponentModel.ISupportInitialize)(this.MyTab)).EndInit();
-            this.MyTab.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.MyTopTool)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.contextMenuBar1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.contextMenuBar2)).EndInit();
-            this.MyDask1.ResumeLayout(false);
-            this.MyDask1.PerformLayout();
-            this.MyTopPanel.ResumeLayout(false);
-            this.MyTopPanel.PerformLayout();
-            this.MyTitlePanel.ResumeLayout(false);
-            this.MyTitlePanel.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.edCodeDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.edpx00720)).EndInit();
-            this.ResumeLayout(false);
-
-        }
-
         #endregion
 
-        private Octopus.MyBar.myLabelofBlueColor myLabelofBlueColor4;
-        private Octopus.MyBar.myLabelofBlueColor myLabelofBlueColor3;
-        private Octopus.MyBar.myLabel myLabel13;
-        private Octopus.MyBar.myLabelWithClearButton edpx00706ClearButton;
-        private Octopus.MyBar.myLabelWithButton edpx00706Button;
-        private Octopus.MyBar.myTextBoxXWithButton edpx00706;
-        private Octopus.MyBar.myLabel myLabel12;
-        private Octopus.MyBar.myLabel myLabel11;
-        private Octopus.MyBar.myComboBoxAddItems edpx00705;
-        private DevComponents.Editors.ComboItem comboItem1;
-        private DevComponents.Editors.ComboItem comboItem2;
-        private Octopus.MyBar.myLabel myLabel10;
-        private Octopus.MyBar.myLabelWithClearButton edpx00704ClearButton;
-        private Octopus.MyBar.myLabelWithButton edpx00704Button;
-        private Octopus.MyBar.myTextBoxXWithButton edpx00704;
-        private Octopus.MyBar.myLabelWithClearButton edpx00703ClearButton;
-        private Octopus.MyBar.myLabelWithButton edpx00703Button;
-        private Octopus.MyBar.myTextBoxXWithButton edpx00703;
-        private Octopus.MyBar.myTextBoxXOfCharWithBottom edpx00718;
-        private DevComponents.DotNetBar.ButtonItem SBGen1;
-        private DevComponents.DotNetBar.ButtonItem SBGen2;
-        private Octopus.MyBar.myLabelofBlueColor LbisFinish;
-        private Octopus.MyBar.myTextBoxXOfChar edpx00717;
-        private Octopus.MyBar.myLabel myLabel6;
-        private Octopus.MyBar.myTextBoxXOfChar edpx00716;
-        private Octopus.MyBar.myLabel myLabel7;
-        private Octopus.MyBar.myTextBoxXOfChar edpx00715;
-        private Octopus.MyBar.myLabel myLabel8;
-        private Octopus.MyBar.myTextBoxInteger edpx00720;
-        private Octopus.MyBar.myLabel myLabel9;
-        private Octopus.MyBar.myTextBoxXOfCharWithBottom edpx00721;
-        private Octopus.MyBar.myLabel myLabel14;
-        private Octopus.MyBar.myTextBoxXOfCharUnEnabledWithButton edpx0070601;
-        private Octopus.MyBar.myTextBoxXOfCharWithBottom edpx00723;
-        private Octopus.MyBar.myLabel myLabel16;
-        private Octopus.MyBar.myTextBoxXOfChar edpx00722;
-        private Octopus.MyBar.myLabel myLabel15;
+        #region 初始化委托代销单数据
+        /// <summary>
+        /// 初始化委托代销单数据
+        /// </summary>
+        /// <param name="id">单据编号</param>
+        public frmpx007Edit(string id)
+        {
+            //初始化
+            InitializeComponent();
+
+            PisInit = Convert.ToInt16(FGeneralBookInfo(frmBaseForm.PBookCode, "ps02329"));
+
+            PMasterTableName = "oppx007";
+            PMasterKeyFields = "px00701";
+            PMasterCheckField = "px00707";
+            PMasterSelectString = " exec oppx007_select ";
+            PMasterWhereString = " '1111-01-01','9999-01-01','" + PMasterKeyFields + "=''" + Convert.ToString(id).Replace("'", "''''") + "''' ";
+
+            PTitleName = "委托代销单<编辑>";
+            PReportField = "委托代销单";
+
+            PDataSetType = 2;
+            PDetailTableName = "oppx008";
+            PDetailKeyFields = "px00801";
+            PDetailFKey = "px00802";
+            PDetailSelectString = " exec oppx008_select ";
+            PDetailWhereString = PMasterWhereString;
+
+            PMasterds = new DataSet();
+            PMasterBS = new BindingSource();
+
+            FRefreshDataSet();
+
+            PMasterBS.DataSource = PMasterds;
+            PMasterBS.DataMember = PMasterTableName;
+
+            PMasterBS.Position = PMasterBS.Find(PMasterKeyFields, id);
+        }
+        #endregion
+
+        #region 初始化系统数据
+        /// <summary>
+        /// 初始化系统数据
+        /// </summary>
+        protected override void FInitMasterBaseForm()
+        {
+            //锁定字段名称
+            PLockCol = "pa05802";
+
+            //设置Tab栏不显示
+            PTabVisible = false;
+
+        }
+        #endregion
+                
+        #region 初始化表格列数据
+        /// <summary>
+        /// 初始化表格列数据
+        /// </summary>
+        protected override void FAftFillControlData()
+        {
+            try
+            {
+                MyGrid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
+
+                MyGrid.Columns["px00803"].Visible = false;
+                MyGrid.Columns["pa05809"].Visible = false;
+                MyGrid.Columns["pa05829"].Visible = false;
+
+                MyGrid.Columns["pa05802"].HeaderText = "货品编号";
+                MyGrid.Columns["pa05803"].HeaderText = "货品名称";
+                MyGrid.Columns["pa05804"].HeaderText = "规格";
+                MyGrid.Columns["pa05825"].HeaderText = "条形码";
+                MyGrid.Columns["pa05824name"].HeaderText = "单位";
+                MyGrid.Columns["px00804"].HeaderText = "数量";
+                MyGrid.Columns["px00804"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00805"].HeaderText = "原始单价";
+                MyGrid.Columns["px00805"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00805"].DefaultCellStyle.Format = "N0" + FGeneralSysPrefer("SaleDecimalPlace", "ps00204").Trim();
+                MyGrid.Columns["px00806"].HeaderText = "折扣率(%)";
+                MyGrid.Columns["px00806"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00807"].HeaderText = "单价";
+                MyGrid.Columns["px00807"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00807"].DefaultCellStyle.Format = "N0" + FGeneralSysPrefer("SaleDecimalPlace", "ps00204").Trim();
+
+                if (FGeneralSysPrefer("Usezhekou", "ps00204").Trim() == "0")
+                {
+                    MyGrid.Columns["px00805"].HeaderText = "单价";
+                    MyGrid.Columns["px00806"].Visible = false;
+                    MyGrid.Columns["px00807"].Visible = false;
+                }
+
+                MyGrid.Columns["px00808"].HeaderText = "税率(%)";
+                MyGrid.Columns["px00808"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00809"].HeaderText = "金额";
+                MyGrid.Columns["px00809"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00809"].DefaultCellStyle.Format = "N0" + FGeneralSysPrefer("SaleDecimalPlace", "ps00204").Trim();
+                MyGrid.Columns["px00810"].HeaderText = "税额";
+                MyGrid.Columns["px00810"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00810"].DefaultCellStyle.Format = "N0" + FGeneralSysPrefer("SaleDecimalPlace", "ps00204").Trim();
+                MyGrid.Columns["px00811"].HeaderText = "合计";
+                MyGrid.Columns["px00811"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00811"].DefaultCellStyle.Format = "N0" + FGeneralSysPrefer("SaleDecimalPlace", "ps00204").Trim();
+                MyGrid.Columns["px00812"].Visible = false;
+                MyGrid.Columns["px00813"].Visible = false;
+                MyGrid.Columns["px00814"].HeaderText = "引用单号";
+                MyGrid.Columns["px00815"].Visible = false;
+                MyGrid.Columns["px00816"].HeaderText = "退货数量";
+                MyGrid.Columns["px00816"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                MyGrid.Columns["px00817"].HeaderText = "结算数量";
+                MyGrid.Columns["px00817"].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+
+                if (FGeneralSysPrefer("isUsePiHao", "ps00204").Trim() == "0")
+                {
+                    MyGrid.Columns["px00818name"].Visible = false;
+                    MyGrid.Columns["px00818"].Visible = false;
+                    MyGrid.Columns["pc00504"].Visible = false;
+                    MyGrid.Columns["pc00505"].Visible = false;
+                }
+                else
+                {
+                    MyGrid.Columns["px00818name"].HeaderText = "批号管理";
+                    MyGrid.Columns["px00818"].HeaderText = "批号";
+                    MyGrid.Columns["pc00504"].HeaderText = "生产日期";
+                    MyGrid.Columns["pc00505"].HeaderText = "有效日期";
+                }
+
+                MyGrid.Columns["px00819"].HeaderText = "备注";
+
+                MyGrid.Columns["pa05803"].DefaultCellStyle.BackColor = GV.FColorPink();
+                MyGrid.Columns["px00812"].DefaultCellStyle.BackColor = GV.FColorPink();
+                MyGrid.Columns["px00818"].DefaultCellStyle.BackColor = GV.FColorPink();
+
+                MyGrid.Columns["px00804"].DefaultCellStyle.BackColor = GV.FColorYellow();
+                MyGrid.Columns["px00805"].DefaultCellStyle.BackColor = GV.FColorYellow();
+                MyGrid.Columns["px00806"].DefaultCellStyle.BackColor = GV.FColorYellow();
+                MyGrid.Columns["px00819"].DefaultCellStyle.BackColor = GV.FColorYellow();
+
+
+                MyGrid.Columns["pa05802"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["pa05804"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["pa05825"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["pa05824name"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00807"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00808"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00809"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00810"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00811"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00814"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00816"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00817"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["px00818name"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["pc00504"].DefaultCellStyle.BackColor = GV.FColorGreen();
+                MyGrid.Columns["pc00505"].DefaultCellStyle.BackColor = GV.FColorGreen();
+
+                MyGrid.Columns["pa05803"].Frozen = true;
+            }
+            catch
+            {
+            }
+        }
+        #endregion
+
+        #region 从表格类型设置信息
+        /// <summary>
+        /// 从表格类型设置信息
+        /// </summary>
+        /// <param name="m_status">类型</param>
+        protected override void FColumnsStatus(int m_status)
+        {
+            switch (m_status)
+            {
+                case 0:
+                    {
+                        break;
+                    }
+                case 1:
+                    {
+                        MyGrid.Columns["pa05802"].ReadOnly = true;
+                        MyGrid.Columns["pa05803"].ReadOnly = true;
+                        MyGrid.Columns["pa05804"].ReadOnly = true;
+                        MyGrid.Columns["pa05825"].ReadOnly = true;
+                        MyGrid.Columns["pa05824name"].ReadOnly = true;
+                        MyGrid.Columns["px00807"].ReadOnly = true;
+                        MyGrid.Columns["px00808"].ReadOnly = true;
+                        MyGrid.Columns["px00809"].ReadOnly = true;
+                        MyGrid.Columns["px00810"].ReadOnly = true;
+                        MyGrid.Columns["px00811"].ReadOnly = true;
+                        MyGrid.Columns["px00814"].ReadOnly = true;
+                        MyGrid.Columns["px00816"].ReadOnly = true;
+                        MyGrid.Columns["px00817"].ReadOnly = true;
+                        MyGrid.Columns["px00818"].ReadOnly = true;
+                        MyGrid.Columns["px00818name"].ReadOnly = true;
+                        MyGrid.Columns["pc00504"].ReadOnly = true;
+                        MyGrid.Columns["pc00505"].ReadOnly = true;
+                        break;
+                    }
+                case 2:
+                    {
+                        MyGrid.Columns["pa05802"].ReadOnly = true;
+                        MyGrid.Columns["pa05803"].ReadOnly = true;
+                        MyGrid.Columns["pa05804"].ReadOnly = true;
+                        MyGrid.Columns["pa05825"].ReadOnly = true;
+                        MyGrid.Columns["pa05824name"].ReadOnly = true;
+                        MyGrid.Columns["px00807"].ReadOnly = true;
+                        MyGrid.Columns["px00808"].ReadOnly = true;
+                        MyGrid.Columns["px00809"].ReadOnly = true;
+                        MyGrid.Columns["px00810"].ReadOnly = true;
+                        MyGrid.Columns["px00811"].ReadOnly = true;
+                        MyGrid.Columns["px00814"].ReadOnly = true;
+                        MyGrid.Columns["px00816"].ReadOnly = true;
+                        MyGrid.Columns["px00817"].ReadOnly = true;
+                        MyGrid.Columns["px00818"].ReadOnly = true;
+                        MyGrid.Columns["px00818name"].ReadOnly = true;
+                        MyGrid.Columns["pc00504"].ReadOnly = true;
+                        MyGrid.Columns["pc00505"].ReadOnly = true;
+                        break;
+                    }
+            }
+        }
+        #endregion
+
+        #region 从数据集中获取数据
+        /// <summary>
+        /// 从数据集中获取数据
+        /// </summary>
+        /// <param name="d_Section">获取界面位置</param>
+        protected override void FGetDataFromDataSet(int d_Section)
+        {
+            if (d_Section == 1)
+            {
+                try
+                {
+                    PMasterid = FMasterGetValue(PMasterKeyFields);
+
+                    edCodeNum.Text = FMasterGetValue("px00702");
+                    edpx00703.MyBar_ID = FMasterGetValue("px00703");
+                    edpx00703.Text = FMasterGetValue("px00703name");
+                    edpx00704.MyBar_ID = FMasterGetValue("px00704");
+                    edpx00704.Text = FMasterGetValue("px00704name");
+                    edpx00705.SelectedIndex = Convert.ToInt16(FMasterGetValue("px00705"));
+
+                    edpx00706.MyBar_ID = FMasterGetValue("px00706");
+                    edpx00706.Text = FMasterGetValue("px00706name");
+                    edpx0070601.Text = FMasterGetValue("px0070601name");
+                    
+                    PMasterCheckStatus = Convert.ToInt16(FMasterGetValue("px00707"));
+
+                    if (PMasterCheckStatus == 1)
+                    {
+                        edCheckStatus.Checked = true;
+                    }
+                    else
+                    {
+                        edCheckStatus.Checked = false;
+                    }
+                    edCheckMan.MyBar_Value = FMasterGetValue("px00708");
+                    edCheckMan.Text = FMasterGetValue("px00708name");
+                    edCheckDate.Text = FMasterGetValue("px00709");
+
+                    edOrderMan.MyBar_Value = FMasterGetValue("px00710");
+                    edOrderMan.Text = FMasterGetValue("px00710name");
+                    edOrderDept.MyBar_Value = FMasterGetValue("px00711");
+                    edOrderDept.Text = FMasterGetValue("px00711name");
+                    edOrderDate.Text = FMasterGetValue("px00713");
+                    edCodeDate.MyBar_Text = FMasterGetValue("px00712");
+
+                    edpx00715.Text = FMasterGetValue("px00715");
+                    edpx00716.Text = FMasterGetValue("px00716");
+                    edpx00717.Text = FMasterGetValue("px00717");
+                    edpx00718.Text = FMasterGetValue("px00718");
+                    edpx00720.Value = Convert.ToInt32(FMasterGetValue("px00720"));
+                    edpx00721.Text = FMasterGetValue("px00721");
+                    edpx00722.Text = FMasterGetValue("px00722");
+                    edpx00723.Text = FMasterGetValue("px00723");
+                }
+                catch
+                {
+                }
+            }
+        }
+        #endregion
+
+        #region 执行数据集主表清除时内容清理
+        /// <summary>
+        /// 执行数据集主表清除时内容清理
+        /// </summary>
+        /// <param name="d_Section">清理界面位置</param>
+        protected override void FClearEditControl(int d_Section)
+        {
+            if (d_Section == 1)
+            {
+                PMasterid = String.Empty;
+                edCodeNum.Text = String.Empty;
+                edpx00703.MyBar_ID = String.Empty;
+                edpx00703.Text = String.Empty;
+
+                edpx00704.MyBar_ID = FGeneralUser(frmBaseForm.PUserCode, "pa00318");  //发货仓库
+                edpx00704.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00318name");  //发货仓库
+                edpx00705.SelectedIndex = 0;
+
+                if (FGeneralUser(frmBaseForm.PUserCode, "pa00609").Trim() == "1")
+                {
+                    edpx00706.MyBar_ID = FGeneralUser(frmBaseForm.PUserCode, "pa00601");
+                    edpx00706.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00603");
+                    edpx0070601.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00402"); 
+                }
+                else
+                {
+                    edpx00706.MyBar_ID = String.Empty;
+                    edpx00706.Text = String.Empty;
+                    edpx0070601.Text = String.Empty; 
+                }
+ 
+                PMasterCheckStatus = 0;
+                edCheckStatus.Checked = false;
+                edCheckMan.MyBar_Value = String.Empty;
+                edCheckMan.Text = String.Empty;
+                edCheckDate.Text = String.Empty;
+
+                edOrderMan.MyBar_Value = FGeneralUser(frmBaseForm.PUserCode, "pa00601");
+                edOrderMan.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00603");
+                edOrderDept.MyBar_Value = FGeneralUser(frmBaseForm.PUserCode, "pa00301");
+                edOrderDept.Text = FGeneralUser(frmBaseForm.PUserCode, "pa00302");
+                edOrderDate.Text = String.Empty;
+                edCodeDate.MyBar_Text = DateTime.Now.ToShortDateString();
+                edpx00715.Text = String.Empty;
+                edpx00716.Text = String.Empty;
+                edpx00717.Text = String.Empty;
+                edpx00718.Text = String.Empty;
+                edpx00720.Value = 100;
+                edpx00721.Text = String.Empty;
+                edpx00722.Text = String.Empty;
+                edpx00723.Text = String.Empty;
+            }
+        }
+        #endregion
+
+        #region 传送主表和从表数据至数据集中
+        /// <summary>
+        /// 传送主表和从表数据至数据集中
+        /// </summary>
+        /// <param name="Section">传送内容界面位置</param>
+        protected override void FSendDataToDataSet(int Section)
+        {
+            // 传送主表数据设置
+            if (Section == 1)
+            {
+                if (PMasterStatus == 1)//插入时
+                {
+                    FMasterSetValue("px00702", edCodeNum.Text.Trim());
+                    FMasterSetValue("px00703", edpx00703.MyBar_ID.Trim());
+                    FMasterSetValue("px00703name", edpx00703.Text.Trim());
+                    FMasterSetValue("px00704", edpx00704.MyBar_ID.Trim());
+                    FMasterSetValue("px00704name", edpx00704.Text.Trim());
+                    FMasterSetValue("px00705", edpx00705.SelectedIndex);
+                    FMasterSetValue("px00705name", edpx00705.SelectedItem.ToString());
+                    FMasterSetValue("px00706", edpx00706.MyBar_ID.Trim());
+                    FMasterSetValue("px00706name", edpx00706.Text.Trim());
+                    FMasterSetValue("px0070601name", edpx0070601.Text.Trim());
+
+                    FMasterSetValue("px00707", 0);
+                    FMasterSetValue("px00708", "");
+                    FMasterSetValue("px00708name", "");
+                    FMasterSetValue("px00709", "");
+
+                    FMasterSetValue("px00710", edOrderMan.MyBar_Value);
+                    FMasterSetValue("px00710name", edOrderMan.Text);
+                    FMasterSetValue("px00711", edOrderDept.MyBar_Value);
+                    FMasterSetValue("px00711name", edOrderDept.Text);
+                    FMasterSetValue("px00712", edCodeDate.MyBar_Text);
+                    FMasterSetValue("px00713", DateTime.Now.ToString());
+                    FMasterSetValue("px00714", "");
+
+                    FMasterSetValue("px00715", edpx00715.Text.Trim());
+                    FMasterSetValue("px00716", edpx00716.Text.Trim());
+                    FMasterSetValue("px00717", edpx00717.Text.Trim());
+                    FMasterSetValue("px00718", edpx00718.Text.Trim());
+                    FMasterSetValue("px00719", PisInit);
+                    FMasterSetValue("px00720", edpx00720.Value);
+                    FMasterSetValue("px00721", edpx00721.Text.Trim());
+                    FMasterSetValue("px00722", edpx00722.Text.Trim());
+                    FMasterSetValue("px00723", edpx00723.Text.Trim());
+                }
+                else
+                {
+                    FMasterSetValue("px00703", edpx00703.MyBar_ID.Trim());
+                    FMasterSetValue("px00703name", edpx00703.Text.Trim());
+                    FMasterSetValue("px00704", edpx00704.MyBar_ID.Trim());
+                    FMasterSetValue("px00704name", edpx00704.Text.Trim());
+                    FMasterSetValue("px00705", edpx00705.SelectedIndex);
+                    FMasterSetValue("px00705name", edpx00705.SelectedItem.ToString());
+                    FMasterSetValue("px00706", edpx00706.MyBar_ID.Trim());
+                    FMasterSetValue("px00706name", edpx00706.Text.Trim());
+                    FMasterSetValue("px0070601name", edpx0070601.Text.Trim());
+                    
+                    FMasterSetValue("px00707", 0);
+                    FMasterSetValue("px00712", edCodeDate.MyBar_Text);
+                    FMasterSetValue("px00714", DateTime.Now.ToString());
+
+                    FMasterSetValue("px00715", edpx00715.Text.Trim());
+                    FMasterSetValue("px00716", edpx00716.Text.Trim());
+                    FMasterSetValue("px00717", edpx00717.Text.Trim());
+                    FMasterSetValue("px00718", edpx00718.Text.Trim());
+                    FMasterSetValue("px00720", edpx00720.Value);
+                    FMasterSetValue("px00721", edpx00721.Text.Trim());
+                    FMasterSetValue("px00722", edpx00722.Text.Trim());
+                    FMasterSetValue("px00723", edpx00723.Text.Trim());
+                }
+            }
+          
+        }
+        #endregion
+
+        #region 设置控件使用状态
+        /// <summary>
+        /// 设置控件使用状态
+        /// </summary>
+        protected override void FSetUserCtrlStatus()
+        {
+            if (FGeneralSysCode("AutoCodeWD", "ps02208") == "1")
+            {
+                FLockControl(PMasterStatus, edCodeNum, false, false, false);
+            }
+            else
+            {
+                FLockControl(PMasterStatus, edCodeNum, false, true, false);
+            }
+            edCodeDate.Enabled = PMasterStatus == 1;
+            FLockControl(PMasterStatus, edpx00703, false, true, true);
+            edpx00703Button.Enabled = edpx00703.Enabled;
+            edpx00703ClearButton.Enabled = edpx00703.Enabled;
+            edpx00704.Enabled = edpx00703.Enabled;
+            edpx00704Button.Enabled = edpx00703.Enabled;
+            edpx00704ClearButton.Enabled = edpx00703.Enabled;
+
+            if (PisInit == 0)
+            {
+                SBGen.Visible = false;
+                edpx00705.Visible = false;
+            }
+            else
+            {
+                SBGen.Visible = true;
+                edpx00705.Visible = true;
+                FLockControl(PMasterStatus, edpx00705, false, true, false);
+            }
+            
+            edpx00706.Enabled = edpx00703.Enabled;
+            edpx00706Button.Enabled = edpx00703.Enabled;
+            edpx00706ClearButton.Enabled = edpx00703.Enabled;
+
+            edpx00715.Enabled = edpx00703.Enabled;
+            edpx00716.Enabled = edpx00703.Enabled;
+            edpx00717.Enabled = edpx00703.Enabled;
+            edpx00718.Enabled = edpx00703.Enabled;
+
+            edpx00720.Enabled = edpx00703.Enabled;
+            edpx00721.Enabled = edpx00703.Enabled;
+            edpx00722.Enabled = edpx00703.Enabled;
+            edpx00723.Enabled = edpx00703.Enabled;
+
+            //默认光标定位
+            FWaitInputControl(edpx00703);
+        }
+        #endregion
+
+        #region 保存数据操作前操作
+        /// <summary>
+        /// 保存数据操作前操作
+        /// </summary>
+        /// <param name="m_OperatorType">操作类型</param>
+        protected override bool FBeforeUpdateData(int m_OperatorType)
+        {
+            bool resultValue = true;
+
+            switch (m_OperatorType)
+            {
+                case 0: // 确定操作
+                    {
+                        break;
+                    }
+                case 1: // 插入操作
+                    {
+                        break;
+                    }
+                case 2: // 修改操作
+                    {
+                        break;
+                    }
+                case 3: // 删除操作
+                    {
+
+                        break;
+                    }
+                case 4: // 主界面保存操作
+                    {
+
+                        break;
+                    }
+                case 5:
+                    {
+
+                        break;
+                    }
+                case 6:// 主界面保存并新增操作
+                    {
+
+                        break;
+                    }
+                case 7:
+                    {
+
+                        break;
+                    }
+            }
+
+            return resultValue;
+        }
+        #endregion
+
+        #region 字段有效性验证
+        /// <summary>
+        /// 字段有效性验证
+        /// </summary>
+        /// <param name="Section">界面位置</param>
+        protected override void FVerifyFieldData(int Section, int status)
+        {
+            if (Section == 1)
+            {
+                // 验证主界面输入内容
+                if (String.IsNullOrEmpty(edCodeDate.MyBar_Text))
+                {
+                    FMyMessageBox("请填写开单日期!", 0);
+                    edCodeDate.Focus();
+                    throw new Exception();
+                }
+
+                DateTime ID1 = edCodeDate.Value;
+
+                if (ID1.Date < Convert.ToDateTime(FGeneralBookInfo(frmBaseForm.PBookCode, "ps02316")).Date)
+                {
+                    FMyMessageBox("开单日期不能早于帐套启用日期!", 0);
+                    edCodeDate.Focus();
+                    throw new Exception();
+                }
+
+                if (FGeneralSysCode("AutoCodeWD", "ps02208") == "0")
+                {
+                    if (FIsExist(PMasterStatus, PMasterTableName, "px00702", edCodeNum.Text.Trim()) == true)
+                    {
+                        FMyMessageBox("单据编号[" + edCodeNum.Text.Trim() + "]已存在!", 0);
+                        edCodeNum.Focus();
+                        throw new Exception();
+                    }
+                }
+
+
+                if (String.IsNullOrEmpty(edpx00703.MyBar_ID.Trim()))
+                {
+                    FMyMessageBox("请选择客户!", 0);
+                    edpx00703.Focus();
+                    throw new Exception();
+                }
+
+                if (PisInit == 1 && String.IsNullOrEmpty(edpx00704.MyBar_ID.Trim()))
+                {
+                    FMyMessageBox("请选择仓库!", 0);
+                    edpx00704.Focus();
+                    throw new Exception();
+                }
+
+                if (edpx00720.Value < 1)
+                {
+                    FMyMessageBox("整单折扣不能小于1!", 0);
+                    edpx00720.Focus();
+                    throw new Exception();
+                }
+
+                if (edpx00720.Value > 100)
+                {
+                    FMyMessageBox("整单折扣不能大于100!", 0);
+                    edpx00720.Focus();
+                    throw new Exception();
+                }
+
+            }
+            else
+            {
+                if (MyGrid.RowCount < 1)
+                    return;
+
+                int RowCount = 0;
+                if (edpx00705.SelectedIndex == 0)
+                {
+                    RowCount = MyGrid.RowCount - 1;
+                }
+                else
+                {
+                    RowCount = MyGrid.RowCount;
+                }
+
+                int AlarmForSaleCount = 0;
+                // 验证从表输入内容
+                for (int i = 0; i < RowCount; i++)
+                {
+
+                    if (String.IsNullOrEmpty(Convert.ToString(MyGrid.Rows[i].Cells["px00803"].Value).Trim()))
+                    {
+                        MyGrid.Rows[i].ErrorText = "请双击选择货品!";
+                        FMyMessageBox("请双击选择货品!", 0);
+                        MyGrid.CurrentCell = MyGrid.Rows[i].Cells["pa05803"];
+                        throw new Exception();
+                    }
+                    else
+                    {
+                        MyGrid.Rows[i].ErrorText = String.Empty;
+                    }
+
+                    //检查是管理批号
+                    if (String.IsNullOrEmpty(Convert.ToString(MyGrid.Rows[i].Cells["px00818"].Value).Trim())
+                        && (Boolean)MyGrid.Rows[i].Cells["px00818name"].EditedFormattedValue == true)
+                    {
+                        MyGrid.Rows[i].ErrorText = "请双击选择批号!";
+                        FMyMessageBox("请双击选择批号!", 0);
+                        MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px00818"];
+                        throw new Exception();
+                    }
+                    else
+                    {
+                        MyGrid.Rows[i].ErrorText = String.Empty;
+                    }
+
+                    if (MyGrid.Rows[i].Cells["px00804"].Value == System.DBNull.Value || Convert.ToInt32(MyGrid.Rows[i].Cells["px00804"].Value) < 1)
+                    {
+                        MyGrid.Rows[i].ErrorText = "请填写货品数量!";
+                        FMyMessageBox("请填写货品数量!", 0);
+                        MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px00804"];
+                        throw new Exception();
+                    }
+                    else
+                    {
+                        MyGrid.Rows[i].ErrorText = String.Empty;
+                    }
+                    if (MyGrid.Rows[i].Cells["px00805"].Value == System.DBNull.Value || Convert.ToDouble(MyGrid.Rows[i].Cells["px00805"].Value) <= 0)
+                    {
+                        MyGrid.Rows[i].ErrorText = "请填写货品单价!";
+                        FMyMessageBox("请填写货品单价!", 0);
+                        MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px00805"];
+                        throw new Exception();
+                    }
+                    else
+                    {
+                        MyGrid.Rows[i].ErrorText = String.Empty;
+                    }
+
+                    if (MyGrid.Rows[i].Cells["px00806"].Value == System.DBNull.Value || Convert.ToInt32(MyGrid.Rows[i].Cells["px00806"].Value) < 1
+                        || Convert.ToInt32(MyGrid.Rows[i].Cells["px00806"].Value) > 100)
+                    {
+                        MyGrid.Rows[i].ErrorText = "请填写正确的折扣率(0-100)!";
+                        FMyMessageBox("请填写正确的折扣率(0-100)!", 0);
+                        MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px00806"];
+                        throw new Exception();
+                    }
+                    else
+                    {
+                        MyGrid.Rows[i].ErrorText = String.Empty;
+                    }
+
+                    if (MyGrid.Rows[i].Cells["px00815"].Value != System.DBNull.Value && Convert.ToInt16(MyGrid.Rows[i].Cells["px00815"].Value) != 0)
+                    {
+                        if (Convert.ToInt16(MyGrid.Rows[i].Cells["px00815"].Value) == 1)
+                        {
+                            //验证引用的销售订单的数量
+                            string strSql = " select Count=(isnull(px01204,0)-isnull(px01212,0)+isnull((select px00804 from oppx008 where px00801='" + Convert.ToString(MyGrid.Rows[i].Cells[PDetailKeyFields].Value).Replace("'", "''") + "'),0)) ";
+                            strSql = strSql + " from oppx012 where px01201='" + Convert.ToString(MyGrid.Rows[i].Cells["px00813"].Value).Replace("'", "''") + "' ";
+
+                            DataSet ds = FRunTextDS(strSql);
+                            try
+                            {
+                                if (Convert.ToInt32(MyGrid.Rows[i].Cells["px00804"].Value) > Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()))
+                                {
+                                    throw new Exception();
+                                }
+
+                                MyGrid.Rows[i].ErrorText = String.Empty;
+                            }
+                            catch
+                            {
+                                int m_Count = ds.Tables[0].Rows.Count > 0 ? Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()) : 0;
+                                MyGrid.Rows[i].ErrorText = "数量不能大于引用销售订单可用数量[" + m_Count + "]!";
+                                FMyMessageBox("数量不能大于引用销售订单可用数量[" + m_Count + "]!", 0);
+                                MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px00804"];
+                                throw new Exception();
+                            }
+                        }
+                        else if (Convert.ToInt16(MyGrid.Rows[i].Cells["px00815"].Value) == 2)
+                        {
+                            //验证占用的委托代销单的数量
+                            string strSql = " select Count=(isnull(px00804,0)-isnull(px00816,0)-isnull(px00817,0)+isnull((select px00804 from oppx008 where px00801='" + Convert.ToString(MyGrid.Rows[i].Cells[PDetailKeyFields].Value).Replace("'", "''") + "'),0)) ";
+                            strSql = strSql + " from oppx008 where px00801='" + Convert.ToString(MyGrid.Rows[i].Cells["px00813"].Value).Replace("'", "''") + "' ";
+
+                            DataSet ds = FRunTextDS(strSql);
+                            try
+                            {
+                                if (Convert.ToInt32(MyGrid.Rows[i].Cells["px00804"].Value) > Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()))
+                                {
+                                    throw new Exception();
+                                }
+
+                                MyGrid.Rows[i].ErrorText = String.Empty;
+                            }
+                            catch
+                            {
+                                int m_Count = ds.Tables[0].Rows.Count > 0 ? Convert.ToInt32(ds.Tables[0].Rows[0]["Count"].ToString()) : 0;
+                                MyGrid.Rows[i].ErrorText = "数量不能大于引用委托代销单可用数量[" + m_Count + "]!";
+                                FMyMessageBox("数量不能大于引用委托代销单可用数量[" + m_Count + "]!", 0);
+                                MyGrid.CurrentCell = MyGrid.Rows[i].Cells["px00804"];
+                                throw new Exception();
+                            }
+                        }
+                    }
+
+                    // 单价
+                    MyGrid.Rows[i].Cells["px00807"].Value = Convert.ToDouble(MyGrid.Rows[i].Cells["px00805"].Value) * Convert.ToInt32(MyGrid.Rows[i].Cells["px00806"].Value) * 0.01;
+                    // 金额
+                    MyGrid.Rows[i].Cells["px00809"].Value = Convert.ToInt32(MyGrid.Rows[i].Cells["px00804"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px00807"].Value);
+                    // 税额
+                    MyGrid.Rows[i].Cells["px00810"].Value = Convert.ToInt32(MyGrid.Rows[i].Cells["px00808"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px00809"].Value) * 0.01;
+                    // 合计
+                    MyGrid.Rows[i].Cells["px00811"].Value = Convert.ToDouble(MyGrid.Rows[i].Cells["px00809"].Value) + Convert.ToDouble(MyGrid.Rows[i].Cells["px00810"].Value);
+
+                    if (FGeneralSysPrefer("AlarmForSale", "ps00204").Trim() == "1" && Convert.ToDouble(MyGrid.Rows[i].Cells["px00807"].Value) < Convert.ToDouble(MyGrid.Rows[i].Cells["pa05829"].Value))
+                    {
+                        MyGrid.Rows[i].ErrorText = "货品单价小于最低售价!";
+                        AlarmForSaleCount = AlarmForSaleCount + 1;
+                    }
+                }
+
+                if (AlarmForSaleCount > 0)
+                {
+                    if (!FMyMessageBox("货品清单中存在单价低于最低售价的货品，您是否确定继续开单？"))
+                    {
+                        throw new Exception();
+                    }
+                }
+            }
+        }
+        #endregion
+
+        #region 表格控件双击操作
+        /// <summary>
+        /// 表格控件双击操作
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected override void FGridDoubleCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // 输入状态
+            try
+            {
+                if (PMasterStatus == 0)
+                    return;
+
+                if (MyGrid.RowCount < 1)
+                    return;
+
+                if (MyGrid.CurrentCell == null)
+                    return;
+
+                if (PisInit == 1 && String.IsNullOrEmpty(edpx00704.MyBar_ID))
+                {
+                    FMyMessageBox("请选择仓库!", 0);
+                    edpx00704.Focus();
+                    throw new Exception();
+                }
+            }
+            catch
+            {
+                return;
+            }
+
+            if (edpx00705.SelectedIndex == 1)
+            {
+                return;
+            }
+
+            if (MyGrid.CurrentCell.OwningColumn.Name == "pa05803")
+            {
+                //双击货品名称
+                string RunSql = null;
+                string Fiternt = null;
+                if (FGeneralSysPrefer("ZeroStock", "ps00204").Trim() == "1")
+                {
+                    RunSql = " pa05819=1 ";
+                    Fiternt = " and DepotID=''" + edpx00704.MyBar_ID + "'' ";
+                }
+                else
+                {
+                    RunSql = " pa05819=1 and DepotID=''" + edpx00704.MyBar_ID + "'' ";
+                    Fiternt = null;
+                }
+                using (frmGoodsSelect m_GoodsSelect = new frmGoodsSelect(RunSql, Fiternt, true, true))
+                {
+                    m_GoodsSelect.ShowDialog();
+                    if (m_GoodsSelect.DialogResult == DialogResult.Yes)
+                    {
+                        DataRow drcur;
+                        for (int i = 0; i < m_GoodsSelect.m_RunDT.Rows.Count; i++)
+                        {
+                            drcur = PMasterds.Tables[PDetailTableName].NewRow();
+                            drcur[PDetailKeyFields] = FGetLongGuid();
+                            drcur["px00802"] = PMasterid;
+                            drcur["pa05802"] = Convert.ToString(m_GoodsSelect.m_RunDT.Rows[i]["pa05802"]);
+                            drcur["px00803"] = Convert.ToString(m_GoodsSelect.m_RunDT.Rows[i]["pa05801"]);
+                            drcur["pa05803"] = Convert.ToString(m_GoodsSelect.m_RunDT.Rows[i]["pa05803"]);
+                            drcur["pa05804"] = Convert.ToString(m_GoodsSelect.m_RunDT.Rows[i]["pa05804"]);
+                            drcur["pa05825"] = Convert.ToString(m_GoodsSelect.m_RunDT.Rows[i]["pa05825"]);
+                            drcur["pa05824name"] = Convert.ToString(m_GoodsSelect.m_RunDT.Rows[i]["pa05824name"]);
+                            drcur["pa05809"] = Convert.ToString(m_GoodsSelect.m_RunDT.Rows[i]["pa05809"]);
+                            drcur["pa05829"] = Convert.ToDouble(m_GoodsSelect.m_RunDT.Rows[i]["pa05829"]);
+
+                            drcur["px00804"] = 1;
+
+                            if (FGeneralSysPrefer("AutoSalePrice", "ps00204").Trim() == "1")
+                            {
+                                drcur["px00805"] = Convert.ToDouble(m_GoodsSelect.m_RunDT.Rows[i]["pa05828"]);
+                            }
+                            else
+                            {
+                                drcur["px00805"] = 0;
+                            }
+
+                            drcur["px00806"] = edpx00720.Value;
+                            drcur["px00807"] = Convert.ToDouble(drcur["px00805"]) * Convert.ToDouble(drcur["px00806"]) * 0.01;
+                            drcur["px00808"] = Convert.ToInt32(FGeneralSysPrefer("SellVAT", "ps00204"));
+                            drcur["px00809"] = Convert.ToInt32(drcur["px00804"]) * Convert.ToDouble(drcur["px00807"]);
+                            drcur["px00810"] = Convert.ToInt32(drcur["px00808"]) * Convert.ToDouble(drcur["px00809"]) * 0.01;
+                            drcur["px00811"] = Convert.ToDouble(drcur["px00809"]) + Convert.ToDouble(drcur["px00810"]);
+
+                            drcur["px00812"] = false;
+                            drcur["px00813"] = String.Empty;
+                            drcur["px00814"] = String.Empty;
+                            drcur["px00815"] = 0;
+                            drcur["px00816"] = 0;
+                            drcur["px00817"] = 0;
+                            drcur["px00818name"] = 0;
+                            drcur["px00818"] = String.Empty;
+                            drcur["pc00504"] = String.Empty;
+                            drcur["pc00505"] = String.Empty;
+                            drcur["px00819"] = String.Empty;
+                            PMasterds.Tables[PDetailTableName].Rows.Add(drcur);
+                        }
+                    }
+                }
+            }
+            else if (MyGrid.CurrentCell.OwningColumn.Name == "px00818" && (Boolean)MyGrid.CurrentRow.Cells["px00818name"].EditedFormattedValue == true)
+            {
+                string Gid = Convert.ToString(MyGrid.CurrentRow.Cells["px00803"].Value);
+                string Gname = Convert.ToString(MyGrid.CurrentRow.Cells["pa05803"].Value);
+
+                if (String.IsNullOrEmpty(Gid))
+                {
+                    return;
+                }
+
+                if (Convert.ToInt16(MyGrid.CurrentRow.Cells["pa05809"].Value) == 1 && edpx00705.SelectedIndex == 1)
+                {
+                    return;
+                }
+
+
+                using (frmpc005 m_ch = new frmpc005("1600529", FGetFormRight("1600529"), " DepotID=''" + edpx00704.MyBar_ID + "'' ", 0, true, Gid, Gname))
+                {
+                    m_ch.ShowDialog();
+                    if (m_ch.DialogResult == DialogResult.Yes)
+                    {
+                        MyGrid.CurrentRow.Cells["px00818"].Value = Convert.ToString(m_ch.MyGrid.CurrentRow.Cells["pc00503"].Value);
+                        MyGrid.CurrentRow.Cells["pc00504"].Value = Convert.ToString(m_ch.MyGrid.CurrentRow.Cells["pc00504"].Value);
+                        MyGrid.CurrentRow.Cells["pc00505"].Value = Convert.ToString(m_ch.MyGrid.CurrentRow.Cells["pc00505"].Value);
+                    }
+                }
+            }
+        }
+        #endregion
+
+        #region 表格控件焦点离开操作
+        /// <summary>
+        /// 表格控件焦点离开操作
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        protected override void FGridCellLeave(object sender, DataGridViewCellEventArgs e)
+        {
+            // 查看状态
+            if (PMasterStatus == 0) return;
+
+            if (MyGrid.Columns[e.ColumnIndex].Name == "px00804" || MyGrid.Columns[e.ColumnIndex].Name == "px00805"
+                || MyGrid.Columns[e.ColumnIndex].Name == "px00806" || MyGrid.Columns[e.ColumnIndex].Name == "px00808")
+            {
+                try
+                {
+                    if (MyGrid.IsCurrentCellDirty == true)
+                    {
+                        MyGrid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    }
+
+                    if (MyGrid.Rows[e.RowIndex].Cells["px00804"].Value == System.DBNull.Value)
+                    {
+                        MyGrid.Rows[e.RowIndex].Cells["px00804"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00809"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00810"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00811"].Value = 0;
+                        return;
+                    }
+
+                    if (MyGrid.Rows[e.RowIndex].Cells["px00805"].Value == System.DBNull.Value)
+                    {
+                        MyGrid.Rows[e.RowIndex].Cells["px00805"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00807"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00809"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00810"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00811"].Value = 0;
+                        return;
+                    }
+
+                    if (MyGrid.Rows[e.RowIndex].Cells["px00806"].Value == System.DBNull.Value)
+                    {
+                        MyGrid.Rows[e.RowIndex].Cells["px00806"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00807"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00809"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00810"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00811"].Value = 0;
+                        return;
+                    }
+
+                    if (MyGrid.Rows[e.RowIndex].Cells["px00808"].Value == System.DBNull.Value)
+                    {
+                        MyGrid.Rows[e.RowIndex].Cells["px00808"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00810"].Value = 0;
+                        MyGrid.Rows[e.RowIndex].Cells["px00811"].Value = 0;
+                        return;
+                    }
+
+                    // 单价
+                    MyGrid.Rows[e.RowIndex].Cells["px00807"].Value = Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px00805"].Value) * Convert.ToInt32(MyGrid.Rows[e.RowIndex].Cells["px00806"].Value) * 0.01;
+                    // 金额
+                    MyGrid.Rows[e.RowIndex].Cells["px00809"].Value = Convert.ToInt32(MyGrid.Rows[e.RowIndex].Cells["px00804"].Value) * Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px00807"].Value);
+                    // 税额
+                    MyGrid.Rows[e.RowIndex].Cells["px00810"].Value = Convert.ToInt32(MyGrid.Rows[e.RowIndex].Cells["px00808"].Value) * Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px00809"].Value) * 0.01;
+                    // 合计
+                    MyGrid.Rows[e.RowIndex].Cells["px00811"].Value = Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px00809"].Value) + Convert.ToDouble(MyGrid.Rows[e.RowIndex].Cells["px00810"].Value);
+                }
+                catch
+                {
+                }
+            }
+        }
+        #endregion
+
+        #region 设置操作按钮使用状态
+        /// <summary>
+        /// 重写操作栏按钮设置
+        /// </summary>
+        /// <param name="status"></param>
+        protected override void FSetOptCtrlStatus(int status)
+        {
+            base.FSetOptCtrlStatus(status);
+            if (edpx00705.SelectedIndex == 1)
+            {
+                MyGrid.AllowUserToAddRows = false;
+            }
+        }
+        #endregion
+
+        #region 字段选择按钮操作
+        private void edpx00703ClearButton_Click(object sender, EventArgs e)
+        {
+            edpx00703.Text = String.Empty;
+            edpx00703.MyBar_ID = String.Empty;
+            edpx00703.Focus();
+        }
+
+        private void edpx00703Button_Click(object sender, EventArgs e)
+        {
+            using (frmpa062WithTree m_Object = new frmpa062WithTree("1600511", FGetFormRight("1600511"), " pa06227=1 ", false))
+            {
+                m_Object.ShowDialog();
+                if (m_Object.DialogResult == DialogResult.Yes)
+                {
+                    edpx00703.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06203"].Value);
+                    edpx00703.MyBar_ID = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06201"].Value);
+
+                    if (!String.IsNullOrEmpty(Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06223"].Value)))
+                    {
+                        edpx00706.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06223name"].Value);
+                        edpx00706.MyBar_ID = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06223"].Value);
+                        edpx0070601.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06222name"].Value);
+                    }
+
+                    edpx00715.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06211"].Value);
+                    edpx00716.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06213"].Value);
+                    edpx00717.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06214"].Value);
+                    edpx00721.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06224"].Value);
+                    edpx00722.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06215"].Value);
+                    edpx00723.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06217"].Value);
+
+                    FCodeRowClear("px00813");
+                }
+                edpx00703.Focus();
+            }
+        }
+
+        private void edpx00704ClearButton_Click(object sender, EventArgs e)
+        {
+            edpx00704.Text = String.Empty;
+            edpx00704.MyBar_ID = String.Empty;
+            edpx00704.Focus();
+        }
+
+        private void edpx00704Button_Click(object sender, EventArgs e)
+        {
+            using (frmpa065 m_Object = new frmpa065("1600516", FGetFormRight("1600516"), ""))
+            {
+                m_Object.ShowDialog();
+                if (m_Object.DialogResult == DialogResult.Yes)
+                {
+                    edpx00704.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06503"].Value);
+                    edpx00704.MyBar_ID = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa06501"].Value);
+                    if (edpx00705.SelectedIndex == 0)
+                    {
+                        FNoCodeRowClear("px00813");
+                    }
+                    else
+                    {
+                        FClearGrid();
+                    }
+                }
+                edpx00704.Focus();
+            }
+        }
+
+        private void edpx00706ClearButton_Click(object sender, EventArgs e)
+        {
+            edpx00706.Text = String.Empty;
+            edpx00706.MyBar_ID = String.Empty;
+            edpx00706.Focus();
+        }
+
+        private void edpx00706Button_Click(object sender, EventArgs e)
+        {
+            using (frmpa006 m_Object = new frmpa006("1600705", FGetFormRight("1600705"), " ( pa00607=1 and pa00609=1 ) ", false))
+            {
+                m_Object.ShowDialog();
+                if (m_Object.DialogResult == DialogResult.Yes)
+                {
+                    edpx00706.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa00603"].Value);
+                    edpx00706.MyBar_ID = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa00601"].Value);
+                    edpx0070601.Text = Convert.ToString(m_Object.MyGrid.CurrentRow.Cells["pa00604name"].Value);
+                }
+                edpx00706.Focus();
+            }
+        }
+        #endregion
+
+        private void edpx00705_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (edpx00705.SelectedIndex == 0)
+            {
+                SBGen1.Enabled = true;
+                SBGen2.Enabled = false;
+                MyGrid.AllowUserToAddRows = true;
+            }
+            else
+            {
+                SBGen1.Enabled = false;
+                SBGen2.Enabled = true;
+                MyGrid.AllowUserToAddRows = false;
+            }
+            if (PMasterStatus != 0)
+            {
+                PDetailBS.CancelEdit();
+                PMasterds.Tables[PDetailTableName].RejectChanges();
+            }
+        }
+
+        private void SBGen1_Click(object sender, EventArgs e)
+        {
+            if (String.IsNullOrEmpty(edpx00703.MyBar_ID.Trim()))
+            {
+                FMyMessageBox("请选择客户!", 0);
+                edpx00703.Focus();
+                return;
+            }
+
+            using (frmDouGridSel m_Object = new frmDouGridSel(" ClientID='" + edpx00703.MyBar_ID + "' ", "销售订单"))
+            {
+                m_Object.ShowDialog();
+                if (m_Object.DialogResult == DialogResult.Yes)
+                {
+                    DataRow drcur = null;
+                    bool fexist = false;
+                    for (int i = 0; i < m_Object.MyGrid2.RowCount; i++)
+                    {
+                        if ((Boolean)m_Object.MyGrid2.Rows[i].Cells["选择"].Value == true)
+                        {
+                            fexist = false;
+                            try
+                            {
+                                //验证是否存在
+
+                                for (int j = 0; j < MyGrid.RowCount; j++)
+                                {
+                                    if (Convert.ToString(MyGrid.Rows[j].Cells["px00813"].Value) == Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["ID"].Value))
+                                        fexist = true;
+                                }
+
+                                if (fexist == true)
+                                    continue;
+
+                                //增加数据
+                                drcur = PMasterds.Tables[PDetailTableName].NewRow();
+                                drcur[PDetailKeyFields] = FGetLongGuid();
+                                drcur[PDetailFKey] = PMasterid;
+                                drcur["pa05802"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05802"].Value);
+                                drcur["pa05803"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05803"].Value);
+                                drcur["pa05804"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05804"].Value);
+                                drcur["pa05825"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05825"].Value);
+                                drcur["pa05824name"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05824"].Value);
+                                drcur["pa05809"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["pa05809"].Value);
+                                drcur["pa05829"] = Convert.ToDouble(m_Object.MyGrid2.Rows[i].Cells["pa05829"].Value);
+                                drcur["px00803"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["px01203"].Value);
+                                drcur["px00804"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["px0120401"].Value);
+                                drcur["px00805"] = Convert.ToDecimal(m_Object.MyGrid2.Rows[i].Cells["px01205"].Value);
+                                drcur["px00806"] = edpx00720.Value;
+                                drcur["px00808"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["px01208"].Value);
+                                drcur["px00807"] = Convert.ToDouble(drcur["px00805"].ToString()) * Convert.ToInt32(drcur["px00806"].ToString()) * 0.01;
+                                drcur["px00809"] = Convert.ToInt32(drcur["px00804"].ToString()) * Convert.ToDouble(drcur["px00807"].ToString());
+                                drcur["px00810"] = Convert.ToInt32(drcur["px00808"].ToString()) * Convert.ToDouble(drcur["px00809"].ToString()) * 0.01;
+                                drcur["px00811"] = Convert.ToDouble(drcur["px00809"].ToString()) + Convert.ToDouble(drcur["px00810"].ToString());
+                                drcur["px00812"] = false;
+                                drcur["px00813"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["ID"].Value);
+                                drcur["px00814"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["CodeNo"].Value);
+                                drcur["px00815"] = 1;
+                                drcur["px00816"] = 0;
+                                drcur["px00817"] = 0;
+                                drcur["px00818"] = String.Empty;
+                                drcur["px00818name"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["pa05820"].Value) == 0 ? false : true;
+                                drcur["pc00504"] = String.Empty;
+                                drcur["pc00505"] = String.Empty;
+                                drcur["px00819"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["px01213"].Value);
+                                PMasterds.Tables[PDetailTableName].Rows.Add(drcur);
+
+                            }
+                            catch
+                            {
+                                FMyMessageBox("货品[" + Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整，未能引用!", 0);
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private void SBGen2_Click(object sender, EventArgs e)
+        {
+            if (String.IsNullOrEmpty(edpx00703.MyBar_ID.Trim()))
+            {
+                FMyMessageBox("请选择客户!", 0);
+                edpx00703.Focus();
+                return;
+            }
+
+            if (PisInit == 1 && String.IsNullOrEmpty(edpx00704.MyBar_ID.Trim()))
+            {
+                FMyMessageBox("请选择仓库!", 0);
+                edpx00704.Focus();
+                return;
+            }
+            using (frmDouGridSel m_Object = new frmDouGridSel(" SupperID='" + edpx00703.MyBar_ID + "' and DepotID='" +edpx00704.MyBar_ID + "' " ,"委托代销单"))
+            {
+                m_Object.ShowDialog();
+                if (m_Object.DialogResult == DialogResult.Yes)
+                {
+                    DataRow drcur = null;
+                    bool fexist = false;
+                    for (int i = 0; i < m_Object.MyGrid2.RowCount; i++)
+                    {
+                        if ((Boolean)m_Object.MyGrid2.Rows[i].Cells["选择"].Value == true)
+                        {
+                            fexist = false;
+                            try
+                            {
+                                //验证是否存在
+
+                                for (int j = 0; j < MyGrid.RowCount; j++)
+                                {
+                                    if (Convert.ToString(MyGrid.Rows[j].Cells["px00813"].Value) == Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["ID"].Value))
+                                        fexist = true;
+                                }
+
+                                if (fexist == true)
+                                    continue;
+
+                                //增加数据
+                                drcur = PMasterds.Tables[PDetailTableName].NewRow();
+                                drcur[PDetailKeyFields] = FGetLongGuid();
+                                drcur[PDetailFKey] = PMasterid;
+                                drcur["pa05802"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05802"].Value);
+                                drcur["pa05803"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05803"].Value);
+                                drcur["pa05804"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05804"].Value);
+                                drcur["pa05825"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05825"].Value);
+                                drcur["pa05824name"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05824"].Value);
+                                drcur["pa05809"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["pa05809"].Value);
+                                drcur["pa05829"] = Convert.ToDouble(m_Object.MyGrid2.Rows[i].Cells["pa05829"].Value);
+                                drcur["px00803"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["px00803"].Value);
+                                drcur["px00804"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["px0080401"].Value);
+                                drcur["px00805"] = Convert.ToDecimal(m_Object.MyGrid2.Rows[i].Cells["px00805"].Value);
+                                drcur["px00806"] = edpx00720.Value;
+                                drcur["px00808"] = Convert.ToInt32(m_Object.MyGrid2.Rows[i].Cells["px00808"].Value);
+                                drcur["px00807"] = Convert.ToDouble(drcur["px00805"].ToString()) * Convert.ToInt32(drcur["px00806"].ToString()) * 0.01;
+                                drcur["px00809"] = Convert.ToInt32(drcur["px00804"].ToString()) * Convert.ToDouble(drcur["px00807"].ToString());
+                                drcur["px00810"] = Convert.ToInt32(drcur["px00808"].ToString()) * Convert.ToDouble(drcur["px00809"].ToString()) * 0.01;
+                                drcur["px00811"] = Convert.ToDouble(drcur["px00809"].ToString()) + Convert.ToDouble(drcur["px00810"].ToString());
+
+                                if (m_Object.MyGrid2.Rows[i].Cells["px00812"].Value == System.DBNull.Value)
+                                {
+                                    drcur["px00812"] = false;
+                                }
+                                else
+                                {
+                                    drcur["px00812"] = Convert.ToBoolean(m_Object.MyGrid2.Rows[i].Cells["px00812"].Value);
+                                }
+
+                                drcur["px00813"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["ID"].Value);
+                                drcur["px00814"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["CodeNo"].Value);
+                                drcur["px00815"] = 2;
+                                drcur["px00816"] = 0;
+                                drcur["px00817"] = 0;
+                                drcur["px00818"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["px00818"].Value);
+                                drcur["px00818name"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["px00818"].Value) == String.Empty ? false : true;
+                                drcur["pc00504"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pc00504"].Value);
+                                drcur["pc00505"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pc00505"].Value);
+                                drcur["px00819"] = Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["px00819"].Value);
+                                PMasterds.Tables[PDetailTableName].Rows.Add(drcur);
+                            }
+                            catch
+                            {
+                                FMyMessageBox("货品[" + Convert.ToString(m_Object.MyGrid2.Rows[i].Cells["pa05803"].Value) + "]数据不完整，未能引用!", 0);
+                            }
+                        }
+                    }
+                }
+            }
+        }
+
+        private void edpx01509_ValueChanged(object sender, EventArgs e)
+        {
+            if (edpx00720.Value <= 100 && edpx00720.Value >= 0)
+            {
+                for (int i = 0; i < MyGrid.RowCount; i++)
+                {
+                    if (MyGrid.Rows[i].IsNewRow) continue;
+                    MyGrid.Rows[i].Cells["px00806"].Value = edpx00720.Value;
+                    try
+                    {
+                        // 单价
+                        MyGrid.Rows[i].Cells["px00807"].Value = Convert.ToDouble(MyGrid.Rows[i].Cells["px00805"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px00806"].Value) * 0.01;
+                        // 金额
+                        MyGrid.Rows[i].Cells["px00809"].Value = Convert.ToInt32(MyGrid.Rows[i].Cells["px00804"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px00807"].Value);
+                        // 税额
+                        MyGrid.Rows[i].Cells["px00810"].Value = Convert.ToInt32(MyGrid.Rows[i].Cells["px00808"].Value) * Convert.ToDouble(MyGrid.Rows[i].Cells["px00809"].Value) * 0.01;
+                        // 合计
+                        MyGrid.Rows[i].Cells["px00811"].Value = Convert.ToDouble(MyGrid.Rows[i].Cells["px00809"].Value) + Convert.ToDouble(MyGrid.Rows[i].Cells["px00810"].Value);
+                    }
+                    catch
+                    {
+                    }
+                }
+            }
+        }
     }
 }
