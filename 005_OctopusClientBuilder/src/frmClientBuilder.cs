@@ -857,9 +857,9 @@ namespace Octopus.ClientBuilder
             String bookCode = LeaderBooks.SelectedValue.ToString();
             DataRow drTemp = PSystemDS.Tables["book"].Rows.Find(bookCode);
             //重建立连接字符串
-            PConnectionString = " data source=" + drTemp["ey00104"].ToString() + ";Persist Security Info=False"
-                        + ";initial catalog=" + drTemp["ey00106"].ToString() + ";User ID=" + drTemp["ey00107"].ToString()
-                        + ";Password=" + drTemp["ey00108"].ToString() + ";Pooling=true;Connect Timeout=15; ";
+            PConnectionString = new System.Data.SqlClient.SqlConnectionStringBuilder { DataSource = drTemp["ey00104"].ToString(), PersistSecurityInfo = false,
+                        InitialCatalog = drTemp["ey00106"].ToString(), UserID = drTemp["ey00107"].ToString(),
+                        Password = drTemp["ey00108"].ToString(), Pooling = true, ConnectTimeout = 15 }.ConnectionString;
             //清空客户端连接
             PConn = null;
         }

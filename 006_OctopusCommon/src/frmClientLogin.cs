@@ -67,9 +67,9 @@ namespace Octopus.Common
         book = cbxAccount.SelectedValue.ToString();
 
         DataRow dr = dt.Rows.Find(book);
-        PConnectionString = " data source=" + dr["ey00104"].ToString() + ";Persist Security Info=False;initial catalog=" +
-                            dr["ey00106"].ToString() + ";User ID=" + dr["ey00107"].ToString() + ";Password=" +
-                            dr["ey00108"].ToString() + ";Pooling=true;Connect Timeout=15; ";
+        PConnectionString = new SqlConnectionStringBuilder { DataSource = dr["ey00104"].ToString(), PersistSecurityInfo = false, InitialCatalog =
+                            dr["ey00106"].ToString(), UserID = dr["ey00107"].ToString(), Password =
+                            dr["ey00108"].ToString(), Pooling = true, ConnectTimeout = 15 }.ConnectionString;
 
         var ds = default(DataSet);
         PConn = null;

@@ -456,19 +456,14 @@ namespace Octopus.TorviRo
                         // database from ey00106, user from ey00107, password from ey00108. Pooling
                         // is on and the connect timeout is 15 seconds. PConnectionString and
                         // PSqlCon receive identical text.
-                        PConnectionString = " data source="
-                                            + dtcon.Rows[0]["ey00104"].ToString()
-                                            + ";Persist Security Info=False;initial catalog="
-                                            + dtcon.Rows[0]["ey00106"]
-                                            + ";User ID=" + dtcon.Rows[0]["ey00107"]
-                                            + ";Password=" + dtcon.Rows[0]["ey00108"]
-                                            + ";Pooling=true;Connect Timeout=15; ";
-                        PSqlCon = " data source=" + dtcon.Rows[0]["ey00104"].ToString()
-                                  + ";Persist Security Info=False;initial catalog="
-                                  + dtcon.Rows[0]["ey00106"]
-                                  + ";User ID=" + dtcon.Rows[0]["ey00107"]
-                                  + ";Password=" + dtcon.Rows[0]["ey00108"]
-                                  + ";Pooling=true;Connect Timeout=15; ";
+                        PConnectionString = new System.Data.SqlClient.SqlConnectionStringBuilder { DataSource =
+                                            dtcon.Rows[0]["ey00104"].ToString(),
+                                            PersistSecurityInfo = false, InitialCatalog =
+                                            dtcon.Rows[0]["ey00106"].ToString(),
+                                            UserID = dtcon.Rows[0]["ey00107"].ToString(),
+                                            Password = dtcon.Rows[0]["ey00108"].ToString(),
+                                            Pooling = true, ConnectTimeout = 15 }.ConnectionString;
+                        PSqlCon = PConnectionString;
                         // Runs only after the connection strings are set and before the login
                         // dialog.
                         WinSysInfo1();
