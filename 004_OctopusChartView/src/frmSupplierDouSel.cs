@@ -273,15 +273,11 @@ namespace Octopus.ChartView
                 {
                     // Moving n relies on Nodes.Add detaching it from clnNode, so the same index
                     // then holds the next child.
-                    if (treeTwo.FindNodeByName(n.Name) == null)
-                    {
-                        Snode.Nodes.Add(n);
-                    }
-                    else
+                    if (treeTwo.FindNodeByName(n.Name) != null)
                     {
                         treeTwo.FindNodeByName(n.Name).Remove();
-                        Snode.Nodes.Add(n);
                     }
+                    Snode.Nodes.Add(n);
                 }
                 else
                 {

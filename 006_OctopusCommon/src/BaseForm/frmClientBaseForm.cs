@@ -1686,7 +1686,6 @@ namespace Octopus.Common.BaseForm
                 byte[] b = new byte[ms.Length];
                 ms.Position = 0;
                 ms.Read(b, 0, Convert.ToInt32 (ms.Length)) ;
-                bmp.Dispose() ;
                 ms.Close();                
                 return b;
                 }

@@ -330,11 +330,12 @@ namespace Octopus.Common.BaseForm
                 if (Convert.ToBoolean(MyGrid.Rows[i].Cells["checkbox"].EditedFormattedValue))
                 {
                     iCheck += 1;
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckField] = 1;
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckField + "name"] = 1;
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckMan] = this.FGeneralUser(frmBaseForm.PUserCode, "pa00601");
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckDept] = this.FGeneralUser(frmBaseForm.PUserCode, "pa00603");
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckTime] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");   
+                    DataRow row = ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row;
+                    row[PMasterCheckField] = 1;
+                    row[PMasterCheckField + "name"] = 1;
+                    row[PMasterCheckMan] = this.FGeneralUser(frmBaseForm.PUserCode, "pa00601");
+                    row[PMasterCheckDept] = this.FGeneralUser(frmBaseForm.PUserCode, "pa00603");
+                    row[PMasterCheckTime] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");   
                 }
             }
             // FCheckAllBillData is called only when at least one row was ticked and stamped.
@@ -416,11 +417,12 @@ namespace Octopus.Common.BaseForm
                 if (Convert.ToBoolean(MyGrid.Rows[i].Cells["checkbox"].EditedFormattedValue))
                 {
                     iCheck += 1;
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckField] = 2;
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckField + "name"] = 0;
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckMan] = "";
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckDept] = "";
-                    ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row[PMasterCheckTime] = "";
+                    DataRow row = ((DataRowView)MyGrid.Rows[i].DataBoundItem).Row;
+                    row[PMasterCheckField] = 2;
+                    row[PMasterCheckField + "name"] = 0;
+                    row[PMasterCheckMan] = "";
+                    row[PMasterCheckDept] = "";
+                    row[PMasterCheckTime] = "";
                 }
             }
             if (iCheck > 0) FUnCheckAllBillData();
