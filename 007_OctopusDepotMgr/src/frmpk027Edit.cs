@@ -467,8 +467,8 @@ namespace Octopus.DepotMgr
                         for (int i = 0; i < _select.m_RunDT.Rows.Count; i++)
                         {
                             // Each picked goods row becomes a new line with a fresh key, the
-                            // header key as foreign key, quantity 1, and batch flag, batch number
-                            // and dates empty or 0.
+                            // header key as foreign key, quantity 1, the goods' batch flag
+                            // (pa05820), and batch number and dates empty.
                             DataRow row = base.PMasterds.Tables[base.PDetailTableName].NewRow();
                             row[base.PDetailKeyFields] = base.FGetLongGuid();
                             row["pk02802"] = base.PMasterid;
@@ -482,7 +482,7 @@ namespace Octopus.DepotMgr
                             row["pk02804"] = 1;
                             row["pk02805"] = 0;
                             row["pk02806"] = 0;
-                            row["pk02807name"] = 0;
+                            row["pk02807name"] = Convert.ToInt32(_select.m_RunDT.Rows[i]["pa05820"] == DBNull.Value ? 0 : _select.m_RunDT.Rows[i]["pa05820"]) == 1;
                             row["pk02807"] = string.Empty;
                             row["pc00504"] = string.Empty;
                             row["pc00505"] = string.Empty;

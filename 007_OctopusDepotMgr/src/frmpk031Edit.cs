@@ -386,7 +386,7 @@ namespace Octopus.DepotMgr
                             row["pk03204"] = 1;
                             row["pk03205"] = 0;
                             row["pk03206"] = 0;
-                            row["pk03207name"] = 0;
+                            row["pk03207name"] = Convert.ToInt32(_select.m_RunDT.Rows[i]["pa05820"] == DBNull.Value ? 0 : _select.m_RunDT.Rows[i]["pa05820"]) == 1;
                             row["pk03207"] = string.Empty;
                             row["pc00504"] = string.Empty;
                             row["pc00505"] = string.Empty;

@@ -336,6 +336,42 @@ namespace Octopus.Tests
             }
         }
 
+        // Batch-managed goods picked for a stock-in line bring their batch flag, so the line takes a batch number.
+        [Fact]
+        public void Goods_picked_for_a_stock_in_line_bring_their_batch_flag()
+        {
+            Sql("update oppa058 set pa05820=1,pa05809=0 where pa05801='" + G2 + "'");
+            object flag = null;
+            try
+            {
+                using (frmpkListForm f = List(typeof(frmpk027), 0))
+                {
+                    Enter(f, "edpk02703=" + D1, L("pk028", "pk02804=2"), e =>
+                    {
+                        e.MyGrid.CurrentCell = e.MyGrid.Rows[0].Cells["pa05803"];
+                        using (Dialogs d = new Dialogs())
+                        {
+                            d.On<Octopus.BaseDoc.frmGoodsSelect>(s =>
+                            {
+                                foreach (DataRow g in s.PMasterds.Tables[s.PMasterTableName].Select("pa05801='" + G2 + "'")) s.m_RunDT.ImportRow(g);
+                                s.DialogResult = DialogResult.Yes;
+                            });
+                            Call(e, "FGridDoubleCellClick", e.MyGrid, null);
+                        }
+                        DataRow line = e.PMasterds.Tables[e.PDetailTableName].Select("pk02803='" + G2 + "'")[0];
+                        flag = line["pk02807name"];
+                        line["pk02807"] = "B1";
+                    });
+                    Dialogs(() => Assert.True(f.FDelData()));
+                }
+            }
+            finally
+            {
+                Sql("update oppa058 set pa05820=0,pa05809=null where pa05801='" + G2 + "'");
+            }
+            Assert.Equal(true, flag);
+        }
+
         [Fact]
         public void Assembly_takes_its_lines_from_the_assembly_list_and_turns_components_into_the_goods()
         {
