@@ -199,7 +199,7 @@ namespace Octopus.TorviRo
         private DataSet FReceiveDatagramBackDataSet(string recType)
         {
             // Sizes the buffer from recType: 40 bytes for "null" and "logined", 2 MB for the other
-            // listed kinds. A single Receive call fills it. Reply code "-3" yields a DataSet named
+            // listed kinds, read to the reply's end. Reply code "-3" yields a DataSet named
             // "error". Codes "-4", "-5" and "-6", an empty reply, or a decode failure yield null.
             // Anything else goes through FByteToDataset.
             if (m_SocketClient == null) return null;
@@ -219,6 +219,14 @@ namespace Octopus.TorviRo
                 // A receive failure, including the 15-second timeout set in Connect, lands in the
                 // catch below.
                 len = m_SocketClient.Client.Receive(strByte, 0, strByte.Length, SocketFlags.None);
+                // A DataSet reply (the 2 MB buffers) can arrive in several pieces: the rest is read
+                // here, so that it is not taken for the replies that follow on the same socket.
+                while (strByte.Length > 40 && len > 2 && len < strByte.Length && FByteToDataset(strByte) == null)
+                {
+                    int more = m_SocketClient.Client.Receive(strByte, len, strByte.Length - len, SocketFlags.None);
+                    if (more == 0) break;
+                    len += more;
+                }
             }
             catch (Exception)
             {
@@ -423,17 +431,17 @@ namespace Octopus.TorviRo
                             FMyMessageBox("获取帐套列表失败!", 0);
                             CloseClientSocket(); Disconnect(); Close(); return;
                         }
-                        // Checks run in order: a null reply, then no tables or no rows, then a
-                        // data set named "error".
-                        if (PSystemDS.Tables.Count < 1 || PSystemDS.Tables[0].Rows.Count < 1)
-                        {
-                            FMyMessageBox("请配置POS帐套!", 0);
-                            CloseClientSocket(); Disconnect();
-                            Close(); return;
-                        }
+                        // Checks run in order: a null reply, then a data set named "error" (it has
+                        // no tables), then no tables or no rows.
                         if (PSystemDS.DataSetName == "error")
                         {
                             FMyMessageBox("客户端与服务器的版本不匹配,请与软件服务商联系!", 0);
+                            CloseClientSocket(); Disconnect();
+                            Close(); return;
+                        }
+                        if (PSystemDS.Tables.Count < 1 || PSystemDS.Tables[0].Rows.Count < 1)
+                        {
+                            FMyMessageBox("请配置POS帐套!", 0);
                             CloseClientSocket(); Disconnect();
                             Close(); return;
                         }

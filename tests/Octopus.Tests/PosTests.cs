@@ -277,6 +277,49 @@ namespace Octopus.Tests
             }
         }
 
+        // A reply that comes in two pieces is read to its end.
+        [Fact]
+        public void ServerLink_ReadsAReplyThatComesInPieces()
+        {
+            TcpListener l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            DataSet books = new DataSet();
+            books.Tables.Add().Columns.Add("ey00101");
+            books.Tables[0].Rows.Add("001");
+            MemoryStream ms = new MemoryStream();
+            new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(ms, books);
+            byte[] reply = ms.ToArray();
+            System.Threading.Thread server = new System.Threading.Thread(() =>
+            {
+                using (TcpClient c = l.AcceptTcpClient())
+                {
+                    NetworkStream s = c.GetStream();
+                    s.Read(new byte[100], 0, 100);
+                    s.Write(reply, 0, 100);
+                    System.Threading.Thread.Sleep(300);
+                    s.Write(reply, 100, reply.Length - 100);
+                    System.Threading.Thread.Sleep(500);
+                }
+            });
+            server.Start();
+            frmPOSBuilder f = Till();
+            try
+            {
+                Set(f, "m_ServerIP", "127.0.0.1");
+                Set(f, "m_ServerPort", ((IPEndPoint)l.LocalEndpoint).Port.ToString());
+                Assert.True((bool)Call(f, "Connect"));
+                Assert.True((bool)Call(f, "FSendBackDataSet", "ǘconnectposǚ" + f.PMyBanBen + "ǜ"));
+                DataSet got = (DataSet)Call(f, "FReceiveDatagramBackDataSet", "connectpos");
+                Assert.Equal("001", got.Tables[0].Rows[0]["ey00101"]);
+            }
+            finally
+            {
+                Done(f);
+                server.Join();
+                l.Stop();
+            }
+        }
+
         // ---- selling
 
         [Fact]
