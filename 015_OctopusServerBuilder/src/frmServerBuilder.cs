@@ -249,7 +249,7 @@ namespace Octopus.ServerBuilder
                     lbport.Text = null;
                     lbsysdb.Text = null;
 
-                    return true;
+                    return false;
                 }
 
             }

@@ -202,6 +202,18 @@ namespace Octopus.Tests
             }
         }
 
+        // SData.DAT that cannot be read fails the start's settings step, so the start stops at its message.
+        [Fact]
+        public void Start_WithUnreadableSettings_Fails()
+        {
+            WithSettings(() =>
+            {
+                File.WriteAllText(Base + "SData.DAT", "<appSettings>");
+                using (frmServerBuilder form = new frmServerBuilder())
+                    Assert.False((bool)Call(form, "F_InitStudioStr"));
+            });
+        }
+
         [Fact]
         public void ServerWindow_PauseResumeStop_ControlListening()
         {
