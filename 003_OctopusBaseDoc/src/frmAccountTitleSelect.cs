@@ -71,7 +71,7 @@ namespace Octopus.BaseDoc
             this.PMasterKeyFields = "pa06101";
             this.PMasterSelectString =
             " select * from oppa061 ";
-            this.PMasterWhereString = " where pa06106 = 0 ";
+            this.PMasterWhereString = " where pa06106 = 0 and (" + m_Filter + ") ";
             this.PMasterOrderString = " order by pa06105,len(pa06105) ";
         }
 

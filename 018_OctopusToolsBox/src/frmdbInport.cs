@@ -567,14 +567,16 @@ namespace Octopus.ToolsBox
         {
 
             // Only the sheet named Sheet1 is read, with its first row used as column names (the
-            // Jet Excel default). A missing sheet, an unreadable file or any other error returns
+            // Excel providers' default; .xlsx is read by ACE 12.0, .xls by Jet 4.0). A missing sheet, an unreadable file or any other error returns
             // null, which the caller reports as a failed read.
             // Mono has no OLE DB: its OleDbConnection throws when made and again when finalized, which ends the program.
             if (Type.GetType("Mono.Runtime") != null) return null;
             try
             {
                 DataSet ds = new DataSet();
-                string _ConnectString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path + ";Extended Properties=Excel 8.0";
+                string _ConnectString = Path.EndsWith(".xlsx", StringComparison.OrdinalIgnoreCase)
+                    ? "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + Path + ";Extended Properties=Excel 12.0 Xml"
+                    : "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path + ";Extended Properties=Excel 8.0";
 
                 //取Sheet1中所有数据
                 using (OleDbConnection conn = new OleDbConnection(_ConnectString))

@@ -1399,10 +1399,11 @@ namespace Octopus.Common.BaseForm
         // Return：True=成功；False=失败
         public bool FRunMasterDetailDS()
         {
-            // Returns true without connecting when the table named by PDetailTableName in
-            // PMasterds has nothing pending; otherwise it saves the master table with generated
-            // commands, giving added master rows new GUID keys as FRunMasterGridViewUpdate does.
-            if (PMasterds.Tables[PDetailTableName].GetChanges() == null)
+            // Returns true without connecting when neither the master table nor the table named
+            // by PDetailTableName in PMasterds has anything pending; otherwise it saves the master
+            // table and then the detail table with generated commands, giving added master rows
+            // new GUID keys as FRunMasterGridViewUpdate does.
+            if (PMasterds.Tables[PMasterTableName].GetChanges() == null && PMasterds.Tables[PDetailTableName].GetChanges() == null)
             {
                 return true;
             }
@@ -1428,6 +1429,11 @@ namespace Octopus.Common.BaseForm
                     }
                 }
                 da.Update(PMasterds, PMasterTableName);
+                using (SqlDataAdapter da1 = new SqlDataAdapter(PDetailSQLStr, PConn))
+                using (SqlCommandBuilder myCb2 = new SqlCommandBuilder(da1) { ConflictOption = ConflictOption.OverwriteChanges, SetAllValues = false })
+                {
+                    da1.Update(PMasterds, PDetailTableName);
+                }
                 PMasterds.AcceptChanges();
                 return true;
             }
