@@ -385,14 +385,8 @@ namespace Octopus.ClientBuilder
                 // Receive blocks until data arrives or the 15-second ReceiveTimeout expires. A
                 // timeout or reset lands in the catch, which closes and nulls the socket.
                 lent = m_SocketClient.Client.Receive(serverBytes, 0, serverBytes.Length, SocketFlags.None);
-                // A DataSet reply (the 2 MiB buffers) can arrive in several pieces: the rest is read
-                // here, so that it is not taken for the replies that follow on the same socket.
-                while (serverBytes.Length > 40 && lent > 2 && lent < serverBytes.Length && FByteToDataset(serverBytes) == null)
-                {
-                    int more = m_SocketClient.Client.Receive(serverBytes, lent, serverBytes.Length - lent, SocketFlags.None);
-                    if (more == 0) break;
-                    lent += more;
-                }
+                // A DataSet reply (the 2 MiB buffers) can arrive in several pieces.
+                lent = FReceiveRest(m_SocketClient.Client, serverBytes, lent);
             }
             catch (System.Exception error)
             {

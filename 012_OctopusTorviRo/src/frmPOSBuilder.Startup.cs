@@ -219,14 +219,8 @@ namespace Octopus.TorviRo
                 // A receive failure, including the 15-second timeout set in Connect, lands in the
                 // catch below.
                 len = m_SocketClient.Client.Receive(strByte, 0, strByte.Length, SocketFlags.None);
-                // A DataSet reply (the 2 MB buffers) can arrive in several pieces: the rest is read
-                // here, so that it is not taken for the replies that follow on the same socket.
-                while (strByte.Length > 40 && len > 2 && len < strByte.Length && FByteToDataset(strByte) == null)
-                {
-                    int more = m_SocketClient.Client.Receive(strByte, len, strByte.Length - len, SocketFlags.None);
-                    if (more == 0) break;
-                    len += more;
-                }
+                // A DataSet reply (the 2 MB buffers) can arrive in several pieces.
+                len = FReceiveRest(m_SocketClient.Client, strByte, len);
             }
             catch (Exception)
             {

@@ -436,6 +436,23 @@ namespace Octopus.Common.BaseForm
         }
 
         /// <summary>
+        /// 读取分段到达的DataSet应答: after a first read of len bytes, a DataSet reply (a buffer
+        /// larger than 40 bytes) that does not yet convert is read on to its end, so that its rest
+        /// is not taken for the replies that follow on the same socket.
+        /// </summary>
+        /// <returns>the length read</returns>
+        protected int FReceiveRest(System.Net.Sockets.Socket m_Socket, byte[] bArrayResult, int len)
+        {
+            while (bArrayResult.Length > 40 && len > 2 && len < bArrayResult.Length && FByteToDataset(bArrayResult) == null)
+            {
+                int more = m_Socket.Receive(bArrayResult, len, bArrayResult.Length - len, System.Net.Sockets.SocketFlags.None);
+                if (more == 0) break;
+                len += more;
+            }
+            return len;
+        }
+
+        /// <summary>
         /// 验证文本是否符合正则表达式要求
         /// </summary>
         /// <param name="m_Text">验证文本</param>
