@@ -567,8 +567,9 @@ namespace Octopus.ToolsBox
         {
 
             // Only the sheet named Sheet1 is read, with its first row used as column names (the
-            // Excel providers' default; .xlsx is read by ACE 12.0, .xls by Jet 4.0). A missing sheet, an unreadable file or any other error returns
-            // null, which the caller reports as a failed read.
+            // Excel providers' default; .xlsx is read by ACE 12.0, .xls by Jet 4.0). A missing
+            // sheet, an unreadable file or any other error returns null, which the caller reports
+            // as a failed read.
             // Mono has no OLE DB: its OleDbConnection throws when made and again when finalized, which ends the program.
             if (Type.GetType("Mono.Runtime") != null) return null;
             try
